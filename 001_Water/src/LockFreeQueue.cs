@@ -1,0 +1,70 @@
+using System.Threading;
+
+
+public class LockFreeQueue<T>
+{
+    public int head;
+    public int tail;
+    public T[] items;
+    private int capacity;
+
+    public LockFreeQueue() : this(64)
+    {
+    }
+
+    public LockFreeQueue(int count)
+    {
+        items = new T[count];
+        tail = head = 0;
+        capacity = count;
+    }
+
+    public int Count
+    {
+        get { return tail - head; }
+    }
+
+    public bool IsEmpty()
+    {
+        return head == tail;
+    }
+
+    public void Clear()
+    {
+        head = tail = 0;
+    }
+
+    private bool IsFull()
+    {
+        return tail - head >= capacity;
+    }
+
+
+    public void Enqueue(T item)
+    {
+        while (IsFull())
+        {
+            Thread.Sleep(1);
+        }
+
+        // Head and tail only grow, and the slot is the index modulo capacity, so tail 70 with
+        // capacity 64 writes slot 6.
+        int n = tail % capacity;
+        items[n] = item;
+        ++tail;
+    }
+
+    public T Dequeue()
+    {
+        // An empty queue returns default(T), which looks the same as a stored default value.
+        if (IsEmpty())
+        {
+            return default(T);
+        }
+
+        int n = head % capacity;
+        T result = items[n];
+        ++head;
+        return result;
+    }
+}

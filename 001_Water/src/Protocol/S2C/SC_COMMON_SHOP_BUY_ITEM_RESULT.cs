@@ -1,0 +1,32 @@
+using Protocol;
+namespace Protocol.S2C
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"SC_COMMON_SHOP_BUY_ITEM_RESULT")]
+  public partial class SC_COMMON_SHOP_BUY_ITEM_RESULT : global::ProtoBuf.IExtensible
+  {
+    public SC_COMMON_SHOP_BUY_ITEM_RESULT() {}
+    
+    private int _cmd_id = (int)21204;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue((int)21204)]
+    public int cmd_id
+    {
+      get { return _cmd_id; }
+      set { _cmd_id = value; }
+    }
+    /// <summary>
+    /// Required reward with no initializer. A new instance holds null here until it is assigned or
+    /// deserialized.
+    /// </summary>
+    private global::Protocol.STRUCT_REWARD _rewards;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"rewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::Protocol.STRUCT_REWARD rewards
+    {
+      get { return _rewards; }
+      set { _rewards = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}

@@ -1,0 +1,73 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+using System.Collections.Generic;
+namespace Protocol.S2C
+{
+  /// <summary>
+  /// Arena leaderboard reply with the same wire layout as the other player rankings. Tags 1 to 5
+  /// must keep their numbers to match the server.
+  /// </summary>
+  [global::ProtoBuf.ProtoContract(Name=@"SC_RANK_GET_TOP_ARENA_RESULT")]
+  [Serializable]
+  public class SC_RANK_GET_TOP_ARENA_RESULT : IExtensible
+  {
+    
+    private int _top;
+    private int _rank;
+    private IExtension extensionObject;
+    private int _cmd_id = (int)21402;
+    private readonly List<STRUCT_RANK_PLAYER_SNAPSHOT> _players = new List<STRUCT_RANK_PLAYER_SNAPSHOT>();
+    /// <summary>
+    /// Paired with DefaultValue 401. An incoming 401 may be absent on the wire and is restored from
+    /// this initializer.
+    /// </summary>
+    private int _rank_id = (int)401;
+    public SC_RANK_GET_TOP_ARENA_RESULT()
+    {
+    }
+    
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [DefaultValue((int)21402)]
+    public int cmd_id
+    {
+      get { return _cmd_id; }
+      set { _cmd_id = value; }
+    }
+  
+    /// <summary>
+    /// Getter-only list, so deserialization appends into this instance rather than replacing it.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(2, Name=@"players", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public List<STRUCT_RANK_PLAYER_SNAPSHOT> players
+    {
+      get { return _players; }
+    }
+  
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"top", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int top
+    {
+      get { return _top; }
+      set { _top = value; }
+    }
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int rank
+    {
+      get { return _rank; }
+      set { _rank = value; }
+    }
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"rank_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [DefaultValue((int)401)]
+    public int rank_id
+    {
+      get { return _rank_id; }
+      set { _rank_id = value; }
+    }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+      return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+  
+}

@@ -1,0 +1,75 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+using System.Collections.Generic;
+namespace Protocol.S2C
+{
+  /// <summary>
+  /// WORLD_TREE leaderboard reply under command 21410. Its default rank_id is 104.
+  /// </summary>
+  [global::ProtoBuf.ProtoContract(Name=@"SC_RANK_GET_TOP_WORLD_TREE_RESULT")]
+  [Serializable]
+  public class SC_RANK_GET_TOP_WORLD_TREE_RESULT : IExtensible
+  {
+    
+    private int _top;
+    private int _rank;
+    private IExtension extensionObject;
+    private int _cmd_id = (int)21410;
+    private readonly List<STRUCT_RANK_PLAYER_SNAPSHOT> _players = new List<STRUCT_RANK_PLAYER_SNAPSHOT>();
+    /// <summary>
+    /// The initializer and DefaultValue both read 104. Changing one without the other alters what
+    /// an omitted rank_id decodes to.
+    /// </summary>
+    private int _rank_id = (int)104;
+    public SC_RANK_GET_TOP_WORLD_TREE_RESULT()
+    {
+    }
+    
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"cmd_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [DefaultValue((int)21410)]
+    public int cmd_id
+    {
+      get { return _cmd_id; }
+      set { _cmd_id = value; }
+    }
+  
+    /// <summary>
+    /// Never null; a reply with no players leaves it empty.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(2, Name=@"players", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public List<STRUCT_RANK_PLAYER_SNAPSHOT> players
+    {
+      get { return _players; }
+    }
+  
+    /// <summary>
+    /// Required, so 0 is still sent.
+    /// </summary>
+    [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"top", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int top
+    {
+      get { return _top; }
+      set { _top = value; }
+    }
+    [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"rank", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int rank
+    {
+      get { return _rank; }
+      set { _rank = value; }
+    }
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"rank_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [DefaultValue((int)104)]
+    public int rank_id
+    {
+      get { return _rank_id; }
+      set { _rank_id = value; }
+    }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+    {
+      return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+  
+}
