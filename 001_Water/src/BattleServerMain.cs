@@ -7,4 +7,12 @@ using BattleServer;
 
 public class BattleServerMain : MonoBehaviour {
 
+    void Start() {
+        new ProtocolConf().Awake();
+        ServerNet.startNet(typeof(BattleSession), Water.Main.Instance.battleServerPort);
+    }
+
+    void Update() {
+        ServerNet.processMessages();
+    }
 }

@@ -16,6 +16,9 @@ public class TestBattleServerClient : MonoBehaviour {
 
     static private GameBase.Protocol.ProtocolProxy.ConnectedHandler _connectedHandler = null;
 
+    public string battleServerAddr = "172.16.1.188";
+    public int battleServerPort = 11000;
+
     // Use this for initialization
     void Start () {
         // Both Awake calls run before Facade.Instance and ProtocolConf.GetIdByType are used below.
@@ -68,7 +71,7 @@ public class TestBattleServerClient : MonoBehaviour {
         // This replaces any handler already set on the shared proxy.
         GameBase.Protocol.ProtocolProxy.Instance.connectedHandler = handler_;
 
-        GameBase.Protocol.ProtocolProxy.Instance.Connect("172.16.1.188", 11000);
+        GameBase.Protocol.ProtocolProxy.Instance.Connect(battleServerAddr, battleServerPort);
     }
 
     private bool onEchoReply(Observers.Interfaces.INotification note)
