@@ -13,5 +13,6 @@ namespace UnityEngine
         public static void LogError(object message, Object context) { LogError(message); }
         public static void LogException(Exception exception) { Console.Error.WriteLine(exception); }
         public static void LogException(Exception exception, Object context) { LogException(exception); }
+        public static void LogErrorFormat(string format, params object[] args) { LogError(string.Format(format, args)); }
     }
 }

@@ -1,3 +1,4 @@
+using STRUCT_BATTLE_STAGE_INFO = Protocol.S2C.STRUCT_BATTLE_STAGE_INFO;
 namespace Protocol.C2S
 {
     using global::System;

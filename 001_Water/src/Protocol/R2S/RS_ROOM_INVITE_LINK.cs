@@ -32,9 +32,9 @@ namespace Protocol.R2S
         /// Required nested message, written length-prefixed. It has no initializer and starts null,
         /// so the sender supplies the snapshot.
         /// </summary>
-        private Protocol.S2C.STRUCT_PLAYER_SNAPSHOT _participant;
+        private Protocol.C2S.STRUCT_PLAYER_SNAPSHOT _participant;
         [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"participant", DataFormat = global::ProtoBuf.DataFormat.Default)]
-        public Protocol.S2C.STRUCT_PLAYER_SNAPSHOT participant
+        public Protocol.C2S.STRUCT_PLAYER_SNAPSHOT participant
         {
             get { return _participant; }
             set { _participant = value; }

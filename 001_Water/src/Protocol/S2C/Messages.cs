@@ -1,3 +1,4 @@
+using STRUCT_PLAYER_SNAPSHOT = Protocol.C2S.STRUCT_PLAYER_SNAPSHOT;
 namespace Protocol.S2C
 {
     using System;
@@ -624,6 +625,14 @@ namespace Protocol.S2C
         {
             get { return _player_num_when_start; }
             set { _player_num_when_start = value; }
+        }
+        private string _str_encryption = "";
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"str_encryption", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string str_encryption
+        {
+            get { return _str_encryption; }
+            set { _str_encryption = value; }
         }
         private ProtoBuf.IExtension extensionObject;
         ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -13,11 +13,11 @@ namespace Protocol.S2C {
     [global::ProtoBuf.ProtoContract(Name = @"STRUCT_MEMBER")]
     [global::System.Serializable]
     public class STRUCT_MEMBER : pb::IExtensible {
-      private global::Protocol.S2C.STRUCT_PLAYER_SNAPSHOT _player;
+      private global::Protocol.C2S.STRUCT_PLAYER_SNAPSHOT _player;
 
       private pb::IExtension extensionObject;
       [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"player", DataFormat = global::ProtoBuf.DataFormat.Default)]
-      public global::Protocol.S2C.STRUCT_PLAYER_SNAPSHOT player {
+      public global::Protocol.C2S.STRUCT_PLAYER_SNAPSHOT player {
         get { return _player; }
         set { _player = value; }
       }

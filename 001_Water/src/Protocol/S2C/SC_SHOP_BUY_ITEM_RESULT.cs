@@ -17,9 +17,9 @@ namespace Protocol.S2C
     /// Required reward block with no initializer. A freshly constructed message holds null here
     /// until it is assigned or read from the wire.
     /// </summary>
-    private global::Protocol.STRUCT_REWARD _rewards;
+    private global::Protocol.S2C.STRUCT_REWARD _rewards;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"rewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::Protocol.STRUCT_REWARD rewards
+    public global::Protocol.S2C.STRUCT_REWARD rewards
     {
       get { return _rewards; }
       set { _rewards = value; }

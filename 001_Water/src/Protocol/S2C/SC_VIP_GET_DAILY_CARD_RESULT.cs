@@ -17,9 +17,9 @@ namespace Protocol.S2C
     /// Required reward with no initializer, so it is null on a newly constructed message until
     /// assigned or read.
     /// </summary>
-    private global::Protocol.STRUCT_REWARD _reward;
+    private global::Protocol.S2C.STRUCT_REWARD _reward;
     [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::Protocol.STRUCT_REWARD reward
+    public global::Protocol.S2C.STRUCT_REWARD reward
     {
       get { return _reward; }
       set { _reward = value; }

@@ -27,9 +27,9 @@ namespace Protocol.S2C
     /// <summary>
     /// Required reward, null on a freshly built instance until it is set or read.
     /// </summary>
-    private global::Protocol.STRUCT_REWARD _reward;
+    private global::Protocol.S2C.STRUCT_REWARD _reward;
     [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"reward", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::Protocol.STRUCT_REWARD reward
+    public global::Protocol.S2C.STRUCT_REWARD reward
     {
       get { return _reward; }
       set { _reward = value; }

@@ -1,3 +1,4 @@
+using STRUCT_PLAYER_SNAPSHOT = Protocol.C2S.STRUCT_PLAYER_SNAPSHOT;
 namespace Protocol.S2R
 {
     using System;
