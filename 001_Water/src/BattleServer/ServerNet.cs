@@ -86,8 +86,17 @@ namespace BattleServer
             ConnSession session = (ConnSession)ar.AsyncState;
             Socket handler = session.workSocket;
 
-            // Read data from the client socket. 
-            int bytesRead = handler.EndReceive(ar);
+            // Read data from the client socket. A reset or closed socket throws here; like a read
+            // of 0 bytes, it ends the session below, as sendCallback does for writes.
+            int bytesRead = 0;
+            try
+            {
+                bytesRead = handler.EndReceive(ar);
+            }
+            catch (Exception ex)
+            {
+                UnityEngine.Debug.LogErrorFormat("[NET] session[{0}] read failed:{1}", session.sessionId, ex.Message);
+            }
             if (bytesRead > 0)
             {
                 // recive
