@@ -1,0 +1,50 @@
+// Stand-in for Unity's engine (UnityEngine.Resources): text assets from <Application.dataPath>/Resources;
+// any other asset is missing art and comes back as a blank placeholder named after its path.
+using System;
+using System.IO;
+
+namespace UnityEngine
+{
+    public static class Resources
+    {
+        private static readonly string[] TextExtensions = { ".txt", ".bytes", ".csv", ".json", ".xml", ".html", ".htm", ".yaml", ".fnt" };
+
+        public static Object Load(string path)
+        {
+            return Load(path, typeof(Object));
+        }
+
+        public static T Load<T>(string path) where T : Object
+        {
+            return (T)Load(path, typeof(T));
+        }
+
+        /// <summary>A text file found under Resources is a TextAsset; a missing TextAsset is null; anything else
+        /// missing (prefab, sprite, material, clip, texture) is a blank object of the asked type (a GameObject when
+        /// no type is asked) named after the path.</summary>
+        public static Object Load(string path, Type systemTypeInstance)
+        {
+            Type type = systemTypeInstance ?? typeof(Object);
+            string file = FindTextFile(path);
+            if (file != null && type.IsAssignableFrom(typeof(TextAsset)))
+                return new TextAsset(File.ReadAllBytes(file)) { name = Path.GetFileName(path) };
+            if (type == typeof(TextAsset)) return null;
+            if (type == typeof(Object) || type == typeof(GameObject))
+                return new GameObject(path, true);
+            if (typeof(Component).IsAssignableFrom(type))
+                return new GameObject(path, true).AddComponent(type);
+            if (type.IsAbstract) return null;
+            Object placeholder = (Object)Activator.CreateInstance(type, true);
+            placeholder.name = path;
+            return placeholder;
+        }
+
+        private static string FindTextFile(string path)
+        {
+            string basePath = Path.Combine(Application.dataPath, "Resources", path);
+            foreach (string ext in TextExtensions)
+                if (File.Exists(basePath + ext)) return basePath + ext;
+            return null;
+        }
+    }
+}

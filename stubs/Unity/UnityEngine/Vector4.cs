@@ -1,0 +1,31 @@
+// Stand-in for Unity's engine (UnityEngine.Vector4): a plain value.
+namespace UnityEngine
+{
+    public struct Vector4
+    {
+        public float x;
+        public float y;
+        public float z;
+        public float w;
+
+        public Vector4(float x, float y, float z, float w)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+            this.w = w;
+        }
+
+        public static Vector4 zero { get { return new Vector4(0f, 0f, 0f, 0f); } }
+        public static Vector4 one { get { return new Vector4(1f, 1f, 1f, 1f); } }
+
+        public static bool operator ==(Vector4 a, Vector4 b) { return a.x == b.x && a.y == b.y && a.z == b.z && a.w == b.w; }
+        public static bool operator !=(Vector4 a, Vector4 b) { return !(a == b); }
+        public static implicit operator Vector4(Vector3 v) { return new Vector4(v.x, v.y, v.z, 0f); }
+        public static implicit operator Vector3(Vector4 v) { return new Vector3(v.x, v.y, v.z); }
+
+        public override bool Equals(object other) { return other is Vector4 && this == (Vector4)other; }
+        public override int GetHashCode() { return x.GetHashCode() ^ (y.GetHashCode() << 2) ^ (z.GetHashCode() >> 2) ^ (w.GetHashCode() >> 1); }
+        public override string ToString() { return "(" + x.ToString("F1") + ", " + y.ToString("F1") + ", " + z.ToString("F1") + ", " + w.ToString("F1") + ")"; }
+    }
+}
