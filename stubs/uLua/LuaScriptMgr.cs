@@ -23,7 +23,8 @@ public partial class LuaScriptMgr
     /// <summary>
     /// Binds a wrap the first time Lua reads a name that is not registered yet; called with the bind
     /// key (dotted name with '.' as '_', and also without "System." for System types).
-    /// Issue 15 sets it to <c>LuaBinder.Bind</c> once LuaBinder is in the build.
+    /// Issue 15 sets it to <c>LuaBinder.Bind</c> once LuaBinder is in the build. A namespace Lua must reach
+    /// before any of its types is bound is registered as an empty static table: <c>RegisterLib(L, "Water", new LuaMethod[0])</c>.
     /// </summary>
     public static Action<IntPtr, string> Binder;
 
@@ -497,17 +498,15 @@ return bridge
             {
                 l.Pop(1);
                 l.NewTable();
-                if (i < parts.Length - 1)
-                {
-                    l.NewTable();
-                    l.PushString(prefix);
-                    l.SetField(-2, "__fullname");
-                    l.RawGetInteger(KeraLua_Registry.Index, bridgeRef);
-                    l.GetField(-1, "nsindex");
-                    l.SetField(-3, "__index");
-                    l.Pop(1);
-                    l.SetMetaTable(-2);
-                }
+                // Namespaces (and static tables) ask the Binder for names they lack; a class gets its type's metatable instead.
+                l.NewTable();
+                l.PushString(prefix);
+                l.SetField(-2, "__fullname");
+                l.RawGetInteger(KeraLua_Registry.Index, bridgeRef);
+                l.GetField(-1, "nsindex");
+                l.SetField(-3, "__index");
+                l.Pop(1);
+                l.SetMetaTable(-2);
                 l.PushString(parts[i]);
                 l.PushCopy(-2);
                 l.RawSet(-4);

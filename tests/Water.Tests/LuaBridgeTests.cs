@@ -62,6 +62,22 @@ namespace Water.Tests
         }
 
         [Fact]
+        public void BinderRegistersAWrapWhenLuaFirstReachesItsName()
+        {
+            LuaScriptMgr.Binder = (L, key) => { if (key == "DayOfWeek") DayOfWeekWrap.Register(L); };
+            try
+            {
+                LuaScriptMgr.RegisterLib(mgr.L, "System", new LuaMethod[0]);
+                Assert.Equal(DayOfWeek.Monday, Run("return System.DayOfWeek.Monday"));
+                Assert.Null(Run("return System.NoSuchType"));
+            }
+            finally
+            {
+                LuaScriptMgr.Binder = null;
+            }
+        }
+
+        [Fact]
         public void CallLuaFunctionByDottedName()
         {
             mgr.DoString(@"water = { role = { chat = {} } }
