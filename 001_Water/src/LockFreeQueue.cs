@@ -3,8 +3,8 @@ using System.Threading;
 
 public class LockFreeQueue<T>
 {
-    public int head;
-    public int tail;
+    public volatile int head;
+    public volatile int tail;
     public T[] items;
     private int capacity;
 
