@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using GameBase.Protocol;
 using LuaInterface;
 using Xunit;
 
@@ -60,6 +62,22 @@ namespace Water.Tests
         }
 
         [Fact]
+        public void BinderRegistersAWrapWhenLuaFirstReachesItsName()
+        {
+            LuaScriptMgr.Binder = (L, key) => { if (key == "DayOfWeek") DayOfWeekWrap.Register(L); };
+            try
+            {
+                LuaScriptMgr.RegisterLib(mgr.L, "System", new LuaMethod[0]);
+                Assert.Equal(DayOfWeek.Monday, Run("return System.DayOfWeek.Monday"));
+                Assert.Null(Run("return System.NoSuchType"));
+            }
+            finally
+            {
+                LuaScriptMgr.Binder = null;
+            }
+        }
+
+        [Fact]
         public void CallLuaFunctionByDottedName()
         {
             mgr.DoString(@"water = { role = { chat = {} } }
@@ -98,6 +116,46 @@ namespace Water.Tests
             mgr.DoString("function boom() error('boom') end");
             var e = Assert.Throws<LuaScriptException>(() => mgr.CallLuaFunction("boom"));
             Assert.Contains("boom", e.Message);
+        }
+
+        [Fact]
+        public void DoFileRunsMainFromDataPathLua()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "water-lua-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "lua"));
+            File.WriteAllText(Path.Combine(dir, "lua", "main.lua"), "return require('util').twice(21)");
+            File.WriteAllText(Path.Combine(dir, "lua", "util.lua"), "return { twice = function(x) return x * 2 end }");
+            string old = UnityEngine.Application.dataPath;
+            UnityEngine.Application.dataPath = dir;
+            LuaScriptMgr other = new LuaScriptMgr();
+            try
+            {
+                Assert.Equal(42.0, other.DoFile("main.lua")[0]);
+            }
+            finally
+            {
+                other.Destroy();
+                UnityEngine.Application.dataPath = old;
+                Directory.Delete(dir, true);
+            }
+        }
+
+        static ScriptPacketData sent;
+
+        static int Send(IntPtr L)
+        {
+            sent = new ScriptPacketData { packetId = (uint)LuaScriptMgr.GetNumber(L, 1), data = LuaScriptMgr.GetStringBuffer(L, 2) };
+            return 0;
+        }
+
+        [Fact]
+        public void ScriptPacketDataPacksLuaBytesBehindTheHeader()
+        {
+            LuaScriptMgr.RegisterLib(mgr.L, "net", new LuaMethod[] { new LuaMethod("send", Send) });
+            mgr.DoString(@"net.send(513, '\1\0\255')");
+            ProtocolItem.ProtocolBuffer pb = new ProtocolItem.ProtocolBuffer();
+            sent.ParseItem(pb);
+            Assert.Equal(new byte[] { 11, 0, 0, 0, 1, 2, 0, 0, 1, 0, 255 }, pb.stream.ToArray());
         }
     }
 }
