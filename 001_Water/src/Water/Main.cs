@@ -1,0 +1,50 @@
+using UnityEngine;
+
+namespace Water
+{
+	/// <summary>
+	/// The MonoBehaviour Unity starts on the boot object. Its inspector values say how the game starts
+	/// (startUpType) and where the battle server is.
+	/// </summary>
+	public class Main : MonoBehaviour
+	{
+		public static Main Instance;
+
+		/// <summary>
+		/// The running start type: the instance's startUpType, taken when it wakes.
+		/// </summary>
+		public static EStartupType StartUpType;
+
+		public EStartupType startUpType;
+		public bool battleRecord;
+		public string battleServerAddr;
+		public int battleServerPort;
+		public bool relayServer;
+		public string relayServerAddr;
+		public int relayServerPort;
+		public int battleTeamId;
+		public int battlePing;
+		public string testSkillHeroId;
+		public int testStageId;
+		public int testSkillId;
+		public string testAffect;
+		public string testAffectArg;
+		public PhoneDevice phoneDevice;
+		public GameObject root_loadGameobject;
+		public Canvas mainCanvas;
+		public VoiceRecognition voiceRecog;
+		public int fpsTips;
+		public bool isGamePaused;
+
+		public static bool IsServer()
+		{
+			return StartUpType == EStartupType.eBattleServer;
+		}
+
+		private void Awake()
+		{
+			Instance = this;
+			StartUpType = startUpType;
+		}
+	}
+}
