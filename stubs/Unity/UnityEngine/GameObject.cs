@@ -246,7 +246,11 @@ namespace UnityEngine
                 cc.awoken = false;
                 cc.enabledSent = false;
                 MonoBehaviour mb = cc as MonoBehaviour;
-                if (mb != null) mb.started = false;
+                if (mb != null)
+                {
+                    mb.started = false;
+                    PlayerLoop.RegisterBehaviour(mb);
+                }
                 copy.components.Add(cc);
                 map[c] = cc;
             }

@@ -102,6 +102,11 @@ namespace UnityEngine
             _scene.Add(go);
         }
 
+        internal static void RegisterBehaviour(MonoBehaviour mb)
+        {
+            _behaviours.Add(mb);
+        }
+
         internal static GameObject Find(string name)
         {
             if (name.IndexOf('/') < 0)
