@@ -43,4 +43,26 @@ public class StartTests
         Assert.Equal(new[] { "Awake", "Start", "Update 1", "Update 2", "coroutine 2" }, Probe.Calls);
         Assert.Equal(2, Time.frameCount);
     }
+
+    [Fact]
+    public void ClientStartRunsMainLuaOfTheDataFolder()
+    {
+        PlayerLoop.Reset();
+        // Stands in for LuaBinder (not in the build yet): Main's wrap, once Lua first reaches Water.
+        LuaScriptMgr.Binder = (L, name) => { if (name == "Water") Water_MainWrap.Register(L); };
+        string dir = DataFolder(
+            "local main = Water.Main.Instance\n" +
+            "started = tostring(Water.Main.IsServer()) .. ' ' .. main.battleServerAddr .. ':' .. main.battleServerPort\n");
+        try
+        {
+            Player.Program.Run(new[] { "--startup", "eNormal", "--data", dir, "--battle-server-addr", "127.0.0.1", "--battle-server-port", "7000", "--frames", "1" });
+
+            Assert.Equal("false 127.0.0.1:7000", LuaScriptMgr.Instance.DoString("return started")[0]);
+        }
+        finally
+        {
+            LuaScriptMgr.Binder = null;
+            LuaScriptMgr.Instance?.Destroy();
+        }
+    }
 }

@@ -46,5 +46,19 @@ namespace Water
 			Instance = this;
 			StartUpType = startUpType;
 		}
+
+		/// <summary>
+		/// The client starts the Lua bridge and hands over to &lt;dataPath&gt;/lua/main.lua.
+		/// </summary>
+		private void Start()
+		{
+			if (IsServer())
+			{
+				// The battle server runs no Lua client.
+				return;
+			}
+			new LuaScriptMgr();
+			LuaScriptMgr.Instance.DoFile("main.lua");
+		}
 	}
 }
