@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 
 namespace Player
@@ -12,7 +13,8 @@ namespace Player
     {
         private const string Usage =
             "usage: player [--startup eNormal|eBattleServer|...] [--data <folder>] [--battle-server-addr <host>]\n" +
-            "              [--battle-server-port <port>] [--add <MonoBehaviour type>]... [--frames <n>]\n" +
+            "              [--battle-server-port <port>] [--add <MonoBehaviour type>]... [--set <type>.<field>=<value>]...\n" +
+            "              [--frames <n>]\n" +
             "  --data    the data folder (Application.dataPath; holds lua/ and Resources/), default: current folder\n" +
             "  --frames  frames to run; 0 (default) runs until Application.Quit";
 
@@ -68,6 +70,9 @@ namespace Player
                         go.AddComponent(t);
                         scene.Add(go);
                         break;
+                    case "--set":
+                        SetField(scene, value);
+                        break;
                     default:
                         throw new ArgumentException("unknown argument: " + args[i]);
                 }
@@ -83,6 +88,19 @@ namespace Player
             int n;
             if (value == null || !int.TryParse(value, out n)) throw new ArgumentException(name + " needs a number");
             return n;
+        }
+
+        /// <summary>Sets an inspector value, "Type.field=value", on the MonoBehaviour of that type added before.</summary>
+        private static void SetField(List<GameObject> scene, string assignment)
+        {
+            int eq = assignment == null ? -1 : assignment.IndexOf('=');
+            int dot = eq < 0 ? -1 : assignment.LastIndexOf('.', eq);
+            if (dot < 0) throw new ArgumentException("--set needs <type>.<field>=<value>");
+            Type t = FindBehaviour(assignment.Substring(0, dot));
+            var field = t.GetField(assignment.Substring(dot + 1, eq - dot - 1));
+            Component c = scene.Select(go => go.GetComponent(t)).FirstOrDefault(x => x != null);
+            if (field == null || c == null) throw new ArgumentException("no field or no added " + assignment.Substring(0, eq));
+            field.SetValue(c, Convert.ChangeType(assignment.Substring(eq + 1), field.FieldType));
         }
 
         /// <summary>A MonoBehaviour of a loaded assembly (the game, the stand-in, ...), by full or short type name.</summary>

@@ -48,13 +48,15 @@ namespace Water
 		}
 
 		/// <summary>
-		/// The client starts the Lua bridge and hands over to &lt;dataPath&gt;/lua/main.lua.
+		/// The client starts the Lua bridge and hands over to &lt;dataPath&gt;/lua/main.lua; the battle
+		/// server starts BattleServerMain instead.
 		/// </summary>
 		private void Start()
 		{
 			if (IsServer())
 			{
 				// The battle server runs no Lua client.
+				gameObject.AddComponent<BattleServerMain>();
 				return;
 			}
 			new LuaScriptMgr();
