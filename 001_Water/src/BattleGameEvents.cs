@@ -1,0 +1,6 @@
+/// <summary>
+/// The battle's game events; Lua reaches it through its wrap.
+/// </summary>
+public class BattleGameEvents
+{
+}

@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// A click trigger on a UI object; Lua reaches it through its wrap.
+/// </summary>
+public class ClickEventTrigger : MonoBehaviour
+{
+}

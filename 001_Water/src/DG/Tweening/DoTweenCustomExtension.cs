@@ -1,0 +1,9 @@
+namespace DG.Tweening
+{
+	/// <summary>
+	/// The game's own DOTween extensions; Lua reaches it through its wrap.
+	/// </summary>
+	public static class DoTweenCustomExtension
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Water
+{
+	/// <summary>
+	/// Hero debris as the UI shows it; Lua reaches it through its wrap.
+	/// </summary>
+	public class HeroDebrisVO
+	{
+	}
+}

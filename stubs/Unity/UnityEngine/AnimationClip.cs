@@ -1,0 +1,7 @@
+// Stand-in for Unity's engine (UnityEngine.AnimationClip): animation data; moves nothing.
+namespace UnityEngine
+{
+    public sealed class AnimationClip : Object
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for Unity's engine (UnityEngine.Collider): a physics shape; collides with nothing.
+namespace UnityEngine
+{
+    public class Collider : Component
+    {
+    }
+}
