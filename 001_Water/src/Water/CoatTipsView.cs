@@ -26,7 +26,7 @@ namespace Water
         /// <summary>
         /// Reuses the BaseStringTipsUI layout.
         /// </summary>
-        public CoatTipsView() : base(Water.UIType.BaseStringTipsUI)
+        public CoatTipsView() : base(UIType.BaseStringTipsUI)
         {
         }
 

@@ -29,6 +29,8 @@ namespace Water
 
 		public static readonly Pool<List<StringBuilder>> sbListPool = new Pool<List<StringBuilder>>();
 
+		public static readonly Pool<List<UIBaseComponent>> uiCompsPool = new Pool<List<UIBaseComponent>>();
+
 		/// <summary>
 		/// Gives back the list from a split in pool and every builder in it.
 		/// </summary>

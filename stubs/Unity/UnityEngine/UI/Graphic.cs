@@ -4,5 +4,6 @@ namespace UnityEngine.UI
     public class Graphic : MonoBehaviour
     {
         public Color color { get; set; }
+        public Material material { get; set; }
     }
 }

@@ -1,0 +1,42 @@
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Game.Util
+{
+	public static class TransformUtil
+	{
+		/// <summary>
+		/// Adds the T components of root and of all its children, depth first, to list_ (which is
+		/// not cleared first); inactive children are included.
+		/// </summary>
+		public static void findComponentsInAllChildren<T>(Transform root_, List<T> list_) where T : Component
+		{
+			var comps = root_.GetComponents<T>();
+			for (int i = 0; i < comps.Length; ++i)
+			{
+				list_.Add(comps[i]);
+			}
+			for (int i = 0; i < root_.childCount; ++i)
+			{
+				findComponentsInAllChildren(root_.GetChild(i), list_);
+			}
+		}
+
+		/// <summary>
+		/// The sorting order of the canvas this transform draws in: its own Canvas or the nearest one
+		/// above it; 0 when there is none.
+		/// </summary>
+		public static int GetCanvasSortingOrder(this Transform trans_)
+		{
+			for (var t = trans_; t != null; t = t.parent)
+			{
+				var canvas = t.GetComponent<Canvas>();
+				if (canvas != null)
+				{
+					return canvas.sortingOrder;
+				}
+			}
+			return 0;
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace Water
+{
+	/// <summary>
+	/// What the floating information view is to show.
+	/// </summary>
+	public class FloatingShowVo
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace Water
+{
+	public class ItemsGetView : BaseView
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Water
+{
+	/// <summary>
+	/// A tips view whose behaviour is a Lua constructor (UIType.LuaTipsCtor), as ScriptBaseView.
+	/// </summary>
+	public class ScriptBaseTipsView : ScriptBaseView
+	{
+	}
+}

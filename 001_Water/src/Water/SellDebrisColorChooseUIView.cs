@@ -1,0 +1,6 @@
+namespace Water
+{
+	public class SellDebrisColorChooseUIView : BaseView
+	{
+	}
+}

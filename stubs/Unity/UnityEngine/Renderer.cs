@@ -1,0 +1,8 @@
+// Stand-in for Unity's engine (UnityEngine.Renderer): holds its values; draws nothing.
+namespace UnityEngine
+{
+    public class Renderer : Component
+    {
+        public int sortingOrder { get; set; }
+    }
+}
