@@ -206,5 +206,11 @@ namespace UnityEngine
                 }
             }
         }
+
+        /// <summary>The first live component of that type on an active object of the scene, or null.</summary>
+        public static Object FindObjectOfType(Type type)
+        {
+            return PlayerLoop.FindObjectOfType(type);
+        }
     }
 }

@@ -439,5 +439,16 @@ namespace UnityEngine
             }
             c.destroyed = true;
         }
+
+        internal static Object FindObjectOfType(Type type)
+        {
+            foreach (GameObject go in _scene)
+            {
+                if (!go.activeInHierarchy) continue;
+                Component c = go.GetComponent(type);
+                if (c != null) return c;
+            }
+            return null;
+        }
     }
 }

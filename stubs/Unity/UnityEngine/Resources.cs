@@ -46,5 +46,17 @@ namespace UnityEngine
                 if (File.Exists(basePath + ext)) return basePath + ext;
             return null;
         }
+
+        /// <summary>Loads at once; the request is done when it is returned.</summary>
+        public static ResourceRequest LoadAsync<T>(string path) where T : Object
+        {
+            return new ResourceRequest { asset = Load<T>(path) };
+        }
+
+        /// <summary>Nothing is held that could be unloaded; an operation that is done at once.</summary>
+        public static ResourceRequest UnloadUnusedAssets()
+        {
+            return new ResourceRequest();
+        }
     }
 }
