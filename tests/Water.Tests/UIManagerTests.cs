@@ -29,7 +29,7 @@ namespace Water.Tests
         {
             Assert.Same(mgr, SingletonFactory<UIManager>.Instance);
             Assert.NotNull(mgr.UICamera);
-            mgr.OpenUI(UIType.MainUI, null, false);
+            Assert.False(mgr.OpenUI(UIType.MainUI).keepWaiting);
             BaseView view = mgr.GetSingleViewByUIType(UIType.MainUI);
             LayerControl layer = mgr.GetParentLayer(EUILayer.MainUI);
             Assert.IsType<MainUIView>(view);
