@@ -1,7 +1,8 @@
-// Stand-in for Unity's UI (UnityEngine.EventSystems.EventSystem): no pointer is ever over an object.
+// Stand-in for Unity's UI event system (UnityEngine.EventSystems.EventSystem): routes no input, so no
+// pointer is ever over an object.
 namespace UnityEngine.EventSystems
 {
-    public class EventSystem : MonoBehaviour
+    public class EventSystem : UIBehaviour
     {
         public static EventSystem current { get; set; }
 
