@@ -1,0 +1,71 @@
+using System;
+using LuaInterface;
+
+public class GameObjectWrap
+{
+	static Type classType = typeof(UnityEngine.GameObject);
+
+	public static void Register(IntPtr L)
+	{
+		LuaMethod[] regs = new LuaMethod[]
+		{
+			new LuaMethod("New", _CreateGameObject),
+			new LuaMethod("GetClassType", GetClassType),
+			new LuaMethod("__eq", Lua_Eq),
+		};
+		LuaField[] fields = new LuaField[0];
+		LuaScriptMgr.RegisterLib(L, "UnityEngine.GameObject", classType, regs, fields, typeof(UnityEngine.Object));
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int _CreateGameObject(IntPtr L)
+	{
+		int count = LuaDLL.lua_gettop(L);
+
+		if (count == 0)
+		{
+			UnityEngine.GameObject obj = new UnityEngine.GameObject();
+			LuaScriptMgr.Push(L, obj);
+			return 1;
+		}
+		else if (count == 1)
+		{
+			string arg0 = LuaScriptMgr.GetString(L, 1);
+			UnityEngine.GameObject obj = new UnityEngine.GameObject(arg0);
+			LuaScriptMgr.Push(L, obj);
+			return 1;
+		}
+		else if (count >= 2)
+		{
+			string arg0 = LuaScriptMgr.GetString(L, 1);
+			System.Type[] arg1 = LuaScriptMgr.GetParamsObject<System.Type>(L, 2, count - 1);
+			UnityEngine.GameObject obj = new UnityEngine.GameObject(arg0, arg1);
+			LuaScriptMgr.Push(L, obj);
+			return 1;
+		}
+		else
+		{
+			LuaDLL.luaL_error(L, "invalid arguments to method: GameObject.New");
+		}
+
+		return 0;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetClassType(IntPtr L)
+	{
+		LuaScriptMgr.Push(L, classType);
+		return 1;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int Lua_Eq(IntPtr L)
+	{
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.Object arg0 = LuaScriptMgr.GetLuaObject(L, 1) as UnityEngine.Object;
+		UnityEngine.Object arg1 = LuaScriptMgr.GetLuaObject(L, 2) as UnityEngine.Object;
+		bool o = arg0 == arg1;
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+}

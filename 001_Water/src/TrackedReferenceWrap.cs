@@ -1,0 +1,32 @@
+using System;
+using LuaInterface;
+
+public class TrackedReferenceWrap
+{
+	static Type classType = typeof(UnityEngine.TrackedReference);
+
+	public static void Register(IntPtr L)
+	{
+		LuaMethod[] regs = new LuaMethod[]
+		{
+			new LuaMethod("New", _CreateTrackedReference),
+			new LuaMethod("GetClassType", GetClassType),
+		};
+		LuaField[] fields = new LuaField[0];
+		LuaScriptMgr.RegisterLib(L, "UnityEngine.TrackedReference", classType, regs, fields, typeof(object));
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int _CreateTrackedReference(IntPtr L)
+	{
+		LuaDLL.luaL_error(L, "UnityEngine.TrackedReference class does not have a constructor function");
+		return 0;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetClassType(IntPtr L)
+	{
+		LuaScriptMgr.Push(L, classType);
+		return 1;
+	}
+}
