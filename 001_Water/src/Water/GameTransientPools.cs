@@ -43,5 +43,16 @@ namespace Water
 			list.Clear();
 			sbListPool.Recycle(list);
 		}
+
+		private static readonly Dictionary<int, ObjectBox> _eventArgs = new Dictionary<int, ObjectBox>();
+
+		/// <summary>
+		/// The one battle-event argument table, emptied for the next event.
+		/// </summary>
+		public static Dictionary<int, ObjectBox> GetEventArgs()
+		{
+			_eventArgs.Clear();
+			return _eventArgs;
+		}
 	}
 }

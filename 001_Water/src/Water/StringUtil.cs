@@ -7,7 +7,7 @@ namespace Water
 	public static class StringUtil
 	{
 		//fix:heap
-		public static List<StringBuilder> splitStringInPool(string str, char sep, System.StringSplitOptions opt = System.StringSplitOptions.None, int limit = -1) {
+		public static List<StringBuilder> splitStringInPool(this string str, char sep, System.StringSplitOptions opt = System.StringSplitOptions.None, int limit = -1) {
 			List<StringBuilder> list = GameTransientPools.sbListPool.Get();
 			list.Clear();
 
@@ -47,7 +47,7 @@ namespace Water
 		}
 
 		//fix:heap
-		public static List<StringBuilder> splitStringBuilderInPool(StringBuilder str, char sep, System.StringSplitOptions opt = System.StringSplitOptions.None, int limit = -1) {
+		public static List<StringBuilder> splitStringBuilderInPool(this StringBuilder str, char sep, System.StringSplitOptions opt = System.StringSplitOptions.None, int limit = -1) {
 			List<StringBuilder> list = GameTransientPools.sbListPool.Get();
 			list.Clear();
 
@@ -382,7 +382,7 @@ namespace Water
 
 		//移除空字符串
 		//fix:heap
-		public static void removeEmptyEntry(List<StringBuilder> sbList_) {
+		public static void removeEmptyEntry(this List<StringBuilder> sbList_) {
 			// Removed builders go back to sbPool. i advances only when nothing was removed, since
 			// RemoveAt shifts the next item into slot i.
 			int i = 0;

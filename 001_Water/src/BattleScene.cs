@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using Protocol.S2C;
+using UnityEngine;
+
+/// <summary>
+/// The battle's scene: how it is connected, the uids of its synced objects and the relation of
+/// its teams.
+/// </summary>
+public class BattleScene : MonoBehaviour
+{
+	public static BattleScene Inst;
+
+	public static Vector3 INVISIBLE_POS = new Vector3(0f, -1000f, 0f);
+
+	public bool PackEnable;
+	public bool UnpackEnable;
+	public bool TreeEnable = true;
+	public BattleConnectType ConnectType;
+	public int teamID;
+	public int srvToken;
+
+	private int _uid;
+	private readonly Dictionary<int, NetworkLink> _links = new Dictionary<int, NetworkLink>();
+
+	private void Awake()
+	{
+		Inst = this;
+	}
+
+	private void OnDestroy()
+	{
+		if (Inst == this) {
+			Inst = null;
+		}
+	}
+
+	/// <summary>
+	/// Where packed updates go: the team they are for, or 0 for every team. The battle's network
+	/// side sends them on.
+	/// </summary>
+	public event Action<int, SC_BATTLE_MULTI_UPDATE> UpdateSent;
+
+	public void BroadcastUpdate(SC_BATTLE_MULTI_UPDATE proto)
+	{
+		SendUpdate(0, proto);
+	}
+
+	public void SendUpdate(int teamId, SC_BATTLE_MULTI_UPDATE proto)
+	{
+		if (UpdateSent != null) {
+			UpdateSent(teamId, proto);
+		}
+	}
+
+	public int NextUID()
+	{
+		return ++_uid;
+	}
+
+	public void AddLink(NetworkLink link)
+	{
+		_links[link.uid] = link;
+	}
+
+	public NetworkLink FetchLink(int uid)
+	{
+		NetworkLink link;
+		return _links.TryGetValue(uid, out link) ? link : null;
+	}
+
+	/// <summary>The link on the object or its nearest parent that has one.</summary>
+	public NetworkLink FindLink(Transform t)
+	{
+		return t.GetComponentInParent<NetworkLink>();
+	}
+
+	public RelationType GetRelation(TeamProxy a, TeamProxy b)
+	{
+		return a.TeamID == b.TeamID ? RelationType.Friend : RelationType.Enemy;
+	}
+}

@@ -1,0 +1,10 @@
+using Water;
+
+/// <summary>
+/// What the running battle is: its stage and kind.
+/// </summary>
+public class BattleSceneData
+{
+	public int StageId;
+	public BattleType BattleType;
+}

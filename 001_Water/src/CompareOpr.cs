@@ -1,0 +1,7 @@
+public enum CompareOpr
+{
+	L,
+	LE,
+	G,
+	GE,
+}

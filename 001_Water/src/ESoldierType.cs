@@ -1,0 +1,7 @@
+public enum ESoldierType
+{
+	Hero,
+	Monster,
+	NPC,
+	Trap,
+}

@@ -1,0 +1,6 @@
+public enum NetworkLinkType
+{
+	Soldier,
+	Npc,
+	Effect,
+}

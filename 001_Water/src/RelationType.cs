@@ -1,0 +1,5 @@
+public enum RelationType
+{
+	Friend,
+	Enemy,
+}

@@ -1,0 +1,21 @@
+using UnityEngine;
+
+namespace Water.Game.Util
+{
+	public static class UnityMathUtil
+	{
+		/// <summary>The squared distance on the ground plane; height is ignored.</summary>
+		public static float CalXZDistanceSquare(Vector3 a, Vector3 b)
+		{
+			float dx = a.x - b.x;
+			float dz = a.z - b.z;
+			return dx * dx + dz * dz;
+		}
+
+		/// <summary>Animation frames at 30 a second to seconds: 30 gives 1.</summary>
+		public static float Cal_UnityFrameToSeconds(float frames)
+		{
+			return frames / 30f;
+		}
+	}
+}
