@@ -11,16 +11,12 @@ namespace Water
 		public static readonly GameAssetCache Inst = new GameAssetCache();
 
 		/// <summary>
-		/// A routine whose last value is the spawned object: an instance of a prefab, or the asset
-		/// itself (a clip, ...); null when nothing is at the path.
+		/// A routine whose last value is a new instance of the prefab at path.
 		/// </summary>
 		public IEnumerator Spawn(string path, bool async = true, bool loadCollider = true)
 		{
-			var asset = Resources.Load(path);
-			if (asset is GameObject) {
-				asset = Object.Instantiate(asset);
-			}
-			yield return asset;
+			var prefab = Resources.Load<GameObject>(path);
+			yield return prefab != null ? Object.Instantiate(prefab) : null;
 		}
 
 		public void Despawn(GameObject go, float delay = 0)
