@@ -20,6 +20,7 @@ namespace BehaviorDesigner.Runtime
         private bool _awoken;
         private bool _running;
         private bool _started;
+        private bool _paused;
 
         public bool StartWhenEnabled { get; set; } = true;
 
@@ -70,6 +71,11 @@ namespace BehaviorDesigner.Runtime
 
         public void EnableBehavior()
         {
+            if (_paused) {
+                _paused = false;
+                _running = true;
+                return;
+            }
             if (_running || RootTask == null) {
                 return;
             }
@@ -89,9 +95,21 @@ namespace BehaviorDesigner.Runtime
 
         public void DisableBehavior()
         {
-            if (!_running) {
+            DisableBehavior(false);
+        }
+
+        /// <summary>With pause, the tree stops where it is and EnableBehavior goes on from there.</summary>
+        public void DisableBehavior(bool pause)
+        {
+            if (pause) {
+                _paused = _paused || _running;
+                _running = false;
                 return;
             }
+            if (!_running && !_paused) {
+                return;
+            }
+            _paused = false;
             RootTask.Abort();
             ExecutionStatus = TaskStatus.Inactive;
             Complete();

@@ -444,5 +444,11 @@ namespace UnityEngine
             }
             c.destroyed = true;
         }
+
+        /// <summary>The scene's objects that have no parent (SceneManagement.Scene).</summary>
+        internal static GameObject[] RootGameObjects()
+        {
+            return _scene.FindAll(go => !go.destroyed && go.transform.parent == null).ToArray();
+        }
     }
 }
