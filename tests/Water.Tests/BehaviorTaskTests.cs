@@ -6,7 +6,6 @@ using BehaviorDesigner.Runtime.Tasks.Basic.UnityGameObject;
 using UnityEngine;
 using Water;
 using Water.Config;
-using Water.Event;
 using Xunit;
 
 /// <summary>
