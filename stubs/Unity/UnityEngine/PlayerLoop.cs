@@ -450,5 +450,16 @@ namespace UnityEngine
         {
             return _scene.FindAll(go => !go.destroyed && go.transform.parent == null).ToArray();
         }
+
+        internal static Object FindObjectOfType(Type type)
+        {
+            foreach (GameObject go in _scene)
+            {
+                if (!go.activeInHierarchy) continue;
+                Component c = go.GetComponent(type);
+                if (c != null) return c;
+            }
+            return null;
+        }
     }
 }
