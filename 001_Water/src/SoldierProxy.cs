@@ -68,6 +68,7 @@ public class SoldierProxy : MonoBehaviour
 
 	public MoveAvatar moveAvatar;
 	public AvatarBehavior avatarBehavior;
+	public Renderer[] skinRenderers;
 	public List<SoldierBuff> buffs = new List<SoldierBuff>();
 
 	/// <summary>Skill levels by skill id.</summary>

@@ -5,6 +5,7 @@ using BehaviorDesigner.Runtime.Tasks.Basic.SharedVariables;
 using BehaviorDesigner.Runtime.Tasks.Basic.UnityGameObject;
 using UnityEngine;
 using Water;
+using Water.Battle;
 using Water.Config;
 using Xunit;
 
@@ -279,5 +280,49 @@ public class BehaviorTaskTests : System.IDisposable
         check.evtFilter.Value = "";
         target.buffs.Clear();
         Assert.Equal(TaskStatus.Success, run());
+    }
+
+    [Fact]
+    public void MateCtrlSelectorFollowsStandsOrGoesItsWayAsItsRangesSay()
+    {
+        BattlePauseControl.Inst.Reset();
+        var leader = Soldier(heroes, 0);
+        leader.IsLeader = true;
+        var mate = Soldier(heroes, 8);
+        mate.FollowRange = 3;
+        mate.BackRange = 6;
+        var follow = new Probe { runFor = 1000 };
+        var other = new Probe { runFor = 1000 };
+        var stand = new Probe { runFor = 1000 };
+        var selector = new MateCtrlSelector();
+        selector.AddChild(follow, 0);
+        selector.AddChild(other, 1);
+        selector.AddChild(stand, 2);
+        Tree(mate, selector);
+        System.Func<float, Probe> at = x => {
+            mate.transform.position = new Vector3(x, 0, 0);
+            Step();
+            return new[] { follow, other, stand }[System.Array.FindIndex(new[] { follow, other, stand }, p => p.Status == TaskStatus.Running)];
+        };
+        // Beyond BackRange it follows, and keeps following until inside FollowRange.
+        Assert.Same(follow, at(8));
+        Assert.Equal(leader.gameObject, selector.Leader.Value);
+        Assert.True(selector.HasLeader.Value);
+        Assert.Same(follow, at(4));
+        Assert.Same(other, at(2));
+        Assert.Equal(1, follow.ends);
+        Assert.Same(other, at(4));
+
+        // While a guide pauses the battle, it stands inside FollowRange and follows outside it.
+        int pause = BattlePauseControl.Inst.PauseTime(EPauseTrigger.Guide);
+        Assert.Same(follow, at(4));
+        Assert.Same(stand, at(2));
+        BattlePauseControl.Inst.ResumeTime(pause);
+        Assert.Same(other, at(2));
+
+        // Without a living leader it goes its own way.
+        leader.Hp = 0;
+        Assert.Same(other, at(8));
+        Assert.False(selector.HasLeader.Value);
     }
 }

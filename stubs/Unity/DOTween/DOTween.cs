@@ -1,8 +1,12 @@
-// Stand-in for DOTween (DG.Tweening.DOTween): tweens nothing. UIManager names the namespace only; the
-// members the behaviour tasks call come with them.
+// Stand-in for DOTween (DG.Tweening.DOTween): the members the behaviour tasks call; tweens run on the
+// player loop (see Tween).
 namespace DG.Tweening
 {
     public static class DOTween
     {
+        public static Sequence Sequence()
+        {
+            return new Sequence();
+        }
     }
 }

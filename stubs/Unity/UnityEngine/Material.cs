@@ -3,5 +3,10 @@ namespace UnityEngine
 {
     public class Material : Object
     {
+        private readonly System.Collections.Generic.Dictionary<string, float> _floats = new System.Collections.Generic.Dictionary<string, float>();
+
+        public void SetFloat(string name, float value) { _floats[name] = value; }
+
+        public float GetFloat(string name) { float v; return _floats.TryGetValue(name, out v) ? v : 0f; }
     }
 }
