@@ -1,5 +1,7 @@
 using System.Threading;
+using GameBase.Protocol;
 using GameBase.Util;
+using Protocol.S2C;
 using LuaInterface;
 using UnityEngine;
 using Xunit;
@@ -46,6 +48,26 @@ namespace Water.Tests
             {
                 mgr.Destroy();
             }
+        }
+
+        [Fact]
+        public void ChatMediatorTurnsAReceivedVoiceIntoAClipFoundByChannelAndToken()
+        {
+            new Observers.Facade().Awake();
+            ChatMediator chat = new ChatMediator();
+            SC_CHAT_UPDATE_AND_ADD msg = new SC_CHAT_UPDATE_AND_ADD { chat_chanel = 3 };
+            msg.voices.Add(new STRUCT_CHAT_VOICE { voice_token = 7, voice_byte = ZipUtil.Compress(new byte[] { 0, 64, 0, 192 }), voice_cnt = 2, voice_freq = 8000 });
+            msg.voices.Add(new STRUCT_CHAT_VOICE { voice_token = 8 });
+            Observers.Facade.Instance.SendNotification(ProtocolConf.GetIdByType(typeof(SC_CHAT_UPDATE_AND_ADD)).ToString(), msg);
+            Observers.Facade.Instance.DeliverNotifications();
+
+            Assert.True(chat.IsRecvVoiceReq);
+            Assert.NotNull(chat.findChatVoiceClip(3, 7));
+            Assert.Null(chat.findChatVoiceClip(3, 8));
+            Assert.Null(chat.findChatVoiceClip(4, 7));
+            float[] samples;
+            SampleRateDll.convertPCMInt16ToFloat(new byte[] { 0, 64, 0, 192 }, 2, out samples);
+            Assert.Equal(new[] { 0.5f, -0.5f }, samples);
         }
     }
 }
