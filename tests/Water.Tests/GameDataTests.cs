@@ -1,0 +1,91 @@
+using Protocol.S2C;
+using UnityEngine;
+using Water.Config;
+using Xunit;
+
+namespace Water.Tests
+{
+    [Collection("Lua")]
+    public class GameDataTests
+    {
+        [Fact]
+        public void StateIntChangeRecomputesDependentProperty()
+        {
+            var level = new WaterStateInt();
+            var prop = new WaterPropertyBaseProp<float>(EPropertyType.Atk);
+            int calcs = 0;
+            prop.CalcBasePropCB = p => { calcs++; level.AddStateDependency(p); return level.Value * 10f; };
+            var total = new WaterPropertyBaseProp<float>(EPropertyType.Atk);
+            total.CalcBasePropCB = p => prop.GetValue() + 1f;
+            prop.AddStateDependency(total);
+
+            level.Value = 2;
+            Assert.Equal(21f, total.GetValue());
+            Assert.Equal(20f, prop.GetValue());
+            Assert.Equal(1, calcs);
+            level.Value = 2;
+            Assert.Equal(20f, prop.GetValue());
+            Assert.Equal(1, calcs);
+            level.Value = 5;
+            Assert.Equal(51f, total.GetValue());
+            Assert.Equal(2, calcs);
+        }
+
+        [Fact]
+        public void RedDotFollowsItsConditionAndDependency()
+        {
+            RedDotReminderHandle.Clear();
+            bool canUp = false;
+            var id = new RedDotID(RedDotHandleID.Talisman_Coat_Upgrade_ID, 7);
+            RedDotReminderHandle.SetRedDotStateCallback(id, s => canUp);
+            RedDotReminderHandle.SetRedDotStateCallback(new RedDotID(RedDotHandleID.Talisman_All_ID, 7),
+                s => RedDotReminderHandle.GetRedDotStateValue(RedDotHandleID.Talisman_Coat_Upgrade_ID, 7));
+            RedDotReminderHandle.SetRedDotStateDependency(RedDotHandleID.Talisman_All_ID, 7, RedDotHandleID.Talisman_Coat_Upgrade_ID, 7);
+            var tab = new GameObject("tab").transform;
+            RedDotReminderHandle.AddRedDotReminderSingle(RedDotHandleID.Talisman_All_ID, 7, tab);
+            Assert.Null(tab.Find(RedDotReminderHandle.RedDotGameObjectName));
+
+            canUp = true;
+            RedDotReminderHandle.MarkRedDotStateDirty(id);
+            Assert.True(tab.Find(RedDotReminderHandle.RedDotGameObjectName).gameObject.activeSelf);
+            Assert.True(RedDotReminderHandle.IsRedDotDisplay(RedDotHandleID.Talisman_All_ID, 7));
+
+            canUp = false;
+            RedDotReminderHandle.MarkRedDotStateDirty(id);
+            Assert.False(tab.Find(RedDotReminderHandle.RedDotGameObjectName).gameObject.activeSelf);
+            RedDotReminderHandle.Clear();
+        }
+
+        [Fact]
+        public void TeamSlotUpdateReportsEquippedHeroAndEquipment()
+        {
+            HeroData.linkLuaConfig(null);
+            HeroData.LoadFromContent("k_Hero_Id,i_Job\n101,1\n");
+            EquipData.linkLuaConfig(null);
+            EquipData.LoadFromContent("k_Item_Id\n5001\n");
+            var heroes = new SC_HERO_INFO_ADD_UPDATE();
+            heroes.heroes.Add(new SC_HERO_INFO_ADD_UPDATE.STRUCT_HERO_INFO { uid = 11, id = 101, lv = 3 });
+            Role.Instance.hero.UpdateHeroes(heroes);
+            var equips = new SC_EQUIP_INFO_ADD_UPDATE();
+            equips.equips.Add(new SC_EQUIP_INFO_ADD_UPDATE.STRUCT_EQUIP_INFO { uid = 21, id = 5001, star = 2 });
+            Role.Instance.equip.UpdateEquips(equips);
+
+            var slotMsg = new SC_BATTLE_SLOT_ADD_UPDATE { idx = 0, hero_uid = 11 };
+            slotMsg.equips.Add(new SC_BATTLE_SLOT_ADD_UPDATE.STRUCT_BATTLE_SLOT_EQUIP_INFO { pos = 2, equip_uid = 21 });
+            var team = new Team(Role.Instance.equip);
+            team.TeamUpdate(team, slotMsg, null);
+
+            TeamSlotSeverData leader = team.GetLeader();
+            Assert.Equal(101, leader.Id);
+            Assert.Equal(1, leader.heroData.skillModule.HeroSkillJob);
+            Assert.True(leader.isEquipSlotEquiped(2));
+            Assert.False(leader.isEquipSlotEquiped(0));
+            Assert.Equal(5001u, leader.equipData[2].equipData.ExcelData.Item_Id);
+            Assert.Same(leader.heroData, leader.equipData[2].equipedHero);
+
+            slotMsg.equips[0].equip_uid = 0;
+            team.TeamUpdate(team, slotMsg, null);
+            Assert.False(leader.HasEquips());
+        }
+    }
+}
