@@ -1,3 +1,4 @@
+using LuaInterface;
 using Protocol.S2C;
 using UnityEngine;
 using Water.Config;
@@ -32,28 +33,37 @@ namespace Water.Tests
         }
 
         [Fact]
-        public void RedDotFollowsItsConditionAndDependency()
+        public void RedDotFromLuaFollowsItsConditionAndDependency()
         {
-            RedDotReminderHandle.Clear();
-            bool canUp = false;
-            var id = new RedDotID(RedDotHandleID.Talisman_Coat_Upgrade_ID, 7);
-            RedDotReminderHandle.SetRedDotStateCallback(id, s => canUp);
-            RedDotReminderHandle.SetRedDotStateCallback(new RedDotID(RedDotHandleID.Talisman_All_ID, 7),
-                s => RedDotReminderHandle.GetRedDotStateValue(RedDotHandleID.Talisman_Coat_Upgrade_ID, 7));
-            RedDotReminderHandle.SetRedDotStateDependency(RedDotHandleID.Talisman_All_ID, 7, RedDotHandleID.Talisman_Coat_Upgrade_ID, 7);
-            var tab = new GameObject("tab").transform;
-            RedDotReminderHandle.AddRedDotReminderSingle(RedDotHandleID.Talisman_All_ID, 7, tab);
-            Assert.Null(tab.Find(RedDotReminderHandle.RedDotGameObjectName));
+            var mgr = new LuaScriptMgr();
+            try
+            {
+                Water_RedDotReminderHandleWrap.Register(mgr.L);
+                Water_RedDotHandleIDWrap.Register(mgr.L);
+                Water_RedDotStateWrap.Register(mgr.L);
+                RedDotReminderHandle.Clear();
+                mgr.DoString(@"canUp = false
+                    local H, ID = Water.RedDotReminderHandle, Water.RedDotHandleID
+                    H.SetRedDotStateCallbackLua(ID.Talisman_Coat_Upgrade_ID, 7, function(state) return canUp end)
+                    H.SetRedDotStateCallbackLua(ID.Talisman_All_ID, 7, function(state)
+                        return H.GetRedDotStateValue(ID.Talisman_Coat_Upgrade_ID, 7) end)
+                    H.SetRedDotStateDependency(ID.Talisman_All_ID, 7, ID.Talisman_Coat_Upgrade_ID, 7)");
+                var tab = new GameObject("tab").transform;
+                RedDotReminderHandle.AddRedDotReminderSingle(RedDotHandleID.Talisman_All_ID, 7, tab);
+                Assert.Null(tab.Find(RedDotReminderHandle.RedDotGameObjectName));
 
-            canUp = true;
-            RedDotReminderHandle.MarkRedDotStateDirty(id);
-            Assert.True(tab.Find(RedDotReminderHandle.RedDotGameObjectName).gameObject.activeSelf);
-            Assert.True(RedDotReminderHandle.IsRedDotDisplay(RedDotHandleID.Talisman_All_ID, 7));
+                mgr.DoString("canUp = true; Water.RedDotReminderHandle.MarkRedDotStateDirty(Water.RedDotHandleID.Talisman_Coat_Upgrade_ID, 7)");
+                Assert.True(tab.Find(RedDotReminderHandle.RedDotGameObjectName).gameObject.activeSelf);
+                Assert.Equal(true, mgr.DoString("return Water.RedDotReminderHandle.IsRedDotDisplay(33000005, 7)")[0]);
 
-            canUp = false;
-            RedDotReminderHandle.MarkRedDotStateDirty(id);
-            Assert.False(tab.Find(RedDotReminderHandle.RedDotGameObjectName).gameObject.activeSelf);
-            RedDotReminderHandle.Clear();
+                mgr.DoString("canUp = false; Water.RedDotReminderHandle.MarkRedDotStateDirty(33000004, 7)");
+                Assert.False(tab.Find(RedDotReminderHandle.RedDotGameObjectName).gameObject.activeSelf);
+            }
+            finally
+            {
+                RedDotReminderHandle.Clear();
+                mgr.Destroy();
+            }
         }
 
         [Fact]
