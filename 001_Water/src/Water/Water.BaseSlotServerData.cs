@@ -32,10 +32,41 @@ namespace Water
 			get { return heroData != null; }
 		}
 
-		public virtual void SetTeamSlotData(int index, int uid)
+		private int teamId;
+
+		public virtual void SetTeamSlotData(int teamId, int index)
 		{
+			this.teamId = teamId;
 			this.index = index;
+		}
+
+		/// <summary>
+		/// Whether the last hero set into the slot replaced another.
+		/// </summary>
+		public bool hasSlotHeroSwapped { get; private set; }
+
+		/// <summary>
+		/// Heroes of table type 1 are the role itself.
+		/// </summary>
+		public bool IsRole
+		{
+			get { return heroData != null && heroData._config != null && heroData._config.Type == 1; }
+		}
+
+		public string ModelName
+		{
+			get
+			{
+				if (heroData == null || heroData._config == null) return string.Empty;
+				return WaterGameConst.GetHeroJobUrl(heroData._config.ModelId, heroData.skillModule.HeroSkillJob);
+			}
+		}
+
+		internal void SetHero(int uid, HeroServerData hsd)
+		{
+			hasSlotHeroSwapped = this.uid != 0 && this.uid != uid;
 			this.uid = uid;
+			heroData = hsd;
 		}
 	}
 }

@@ -53,8 +53,7 @@ namespace Water
 				team.member.Add(slot);
 				if (msg.idx == 0) team.leader = slot;
 			}
-			slot.SetTeamSlotData(msg.idx, msg.hero_uid);
-			slot.heroData = detail != null ? detail.GetHero(msg.hero_uid) : Role.Instance.hero.GetHero(msg.hero_uid);
+			slot.SetHero(msg.hero_uid, detail != null ? detail.GetHero(msg.hero_uid) : Role.Instance.hero.GetHero(msg.hero_uid));
 			foreach (var e in msg.equips)
 			{
 				var equipSlot = slot.GetEquipByIndex(e.pos);
