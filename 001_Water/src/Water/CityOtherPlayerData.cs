@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Protocol.S2C.SC_AREA_ROLE_INFO_UPDATE_AND_ADD;
+using static Protocol.S2C.SC_AREA_ROLE_INFO_UPDATE_AND_ADD;
 using Protocol;
 using UnityEngine;
 using Water.Config;
