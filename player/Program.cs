@@ -38,7 +38,7 @@ namespace Player
             var boot = new GameObject("Main");
             boot.SetActive(false);
             Water.Main main = boot.AddComponent<Water.Main>();
-            var scene = new List<GameObject> { boot };
+            var scene = new List<GameObject> { boot, UIRoot.Make() };
             int frames = 0;
             for (int i = 0; i < args.Length; i++)
             {

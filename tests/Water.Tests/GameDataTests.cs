@@ -97,5 +97,24 @@ namespace Water.Tests
             team.TeamUpdate(team, slotMsg, null);
             Assert.False(leader.HasEquips());
         }
+
+        [Fact]
+        public void AvatarFromBattlePlayerInfoHoldsEquipmentAndFashion()
+        {
+            EquipData.linkLuaConfig(null);
+            EquipData.LoadFromContent("k_Item_Id\n5001\n5002\n");
+            var info = new STRUCT_BATTLE_PLAYER_INFO { hero_id = 101, career_idx = 1, wing = 3, is_fashion_on = 1 };
+            info.equips.Add(new SC_AREA_ROLE_INFO_UPDATE_AND_ADD.STRUCT_EQUIP_INFO { idx = 1, equip_id = 5001 });
+            info.equips.Add(new SC_AREA_ROLE_INFO_UPDATE_AND_ADD.STRUCT_EQUIP_INFO { idx = 4, equip_id = 5002 });
+            info.equips.Add(new SC_AREA_ROLE_INFO_UPDATE_AND_ADD.STRUCT_EQUIP_INFO { idx = 5, equip_id = 5001 });
+            info.fasions.Add(new SC_AREA_ROLE_INFO_UPDATE_AND_ADD.STRUCT_FASHION { pos = (int)EquipPart.Leg, id = 77 });
+            info.fasions.Add(new SC_AREA_ROLE_INFO_UPDATE_AND_ADD.STRUCT_FASHION { pos = (int)EquipPart.Ring, id = 78 });
+
+            var avatar = new AvatarShowInfo(info);
+            Assert.True(avatar.IsDisplayFashion);
+            Assert.Equal(new uint[] { 5001, 0, 0, 5002 }, avatar.HeroEquipList.ConvertAll(e => e == null ? 0u : e.Item_Id).ToArray());
+            Assert.Equal(new[] { -1, 77, -1 }, avatar.HeroFashionList.ToArray());
+            Assert.Equal(3, avatar.WingId);
+        }
     }
 }
