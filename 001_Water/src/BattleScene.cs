@@ -19,6 +19,7 @@ public class BattleScene : MonoBehaviour
 	public BattleConnectType ConnectType;
 	public int teamID;
 	public int srvToken;
+	public CameraCtrl CameraCtrl;
 
 	private int _uid;
 	private readonly Dictionary<int, NetworkLink> _links = new Dictionary<int, NetworkLink>();

@@ -69,6 +69,7 @@ public class SoldierProxy : MonoBehaviour
 	public MoveAvatar moveAvatar;
 	public AvatarBehavior avatarBehavior;
 	public Renderer[] skinRenderers;
+	public List<AudioSource> audioSources = new List<AudioSource>();
 	public List<SoldierBuff> buffs = new List<SoldierBuff>();
 
 	/// <summary>Skill levels by skill id.</summary>
