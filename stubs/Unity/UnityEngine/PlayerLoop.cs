@@ -445,6 +445,12 @@ namespace UnityEngine
             c.destroyed = true;
         }
 
+        /// <summary>The scene's objects that have no parent (SceneManagement.Scene).</summary>
+        internal static GameObject[] RootGameObjects()
+        {
+            return _scene.FindAll(go => !go.destroyed && go.transform.parent == null).ToArray();
+        }
+
         internal static Object FindObjectOfType(Type type)
         {
             foreach (GameObject go in _scene)
