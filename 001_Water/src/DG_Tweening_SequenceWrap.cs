@@ -1,0 +1,32 @@
+using System;
+using LuaInterface;
+
+public class DG_Tweening_SequenceWrap
+{
+	static Type classType = typeof(DG.Tweening.Sequence);
+
+	public static void Register(IntPtr L)
+	{
+		LuaMethod[] regs = new LuaMethod[]
+		{
+			new LuaMethod("New", _CreateDG_Tweening_Sequence),
+			new LuaMethod("GetClassType", GetClassType),
+		};
+		LuaField[] fields = new LuaField[0];
+		LuaScriptMgr.RegisterLib(L, "DG.Tweening.Sequence", classType, regs, fields, typeof(DG.Tweening.Tween));
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int _CreateDG_Tweening_Sequence(IntPtr L)
+	{
+		LuaDLL.luaL_error(L, "DG.Tweening.Sequence class does not have a constructor function");
+		return 0;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetClassType(IntPtr L)
+	{
+		LuaScriptMgr.Push(L, classType);
+		return 1;
+	}
+}

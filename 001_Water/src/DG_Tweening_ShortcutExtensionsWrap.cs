@@ -1,0 +1,31 @@
+using System;
+using LuaInterface;
+
+public class DG_Tweening_ShortcutExtensionsWrap
+{
+	static Type classType = typeof(DG.Tweening.ShortcutExtensions);
+
+	public static void Register(IntPtr L)
+	{
+		LuaMethod[] regs = new LuaMethod[]
+		{
+			new LuaMethod("New", _CreateDG_Tweening_ShortcutExtensions),
+			new LuaMethod("GetClassType", GetClassType),
+		};
+		LuaScriptMgr.RegisterLib(L, "DG.Tweening.ShortcutExtensions", regs);
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int _CreateDG_Tweening_ShortcutExtensions(IntPtr L)
+	{
+		LuaDLL.luaL_error(L, "DG.Tweening.ShortcutExtensions class does not have a constructor function");
+		return 0;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetClassType(IntPtr L)
+	{
+		LuaScriptMgr.Push(L, classType);
+		return 1;
+	}
+}
