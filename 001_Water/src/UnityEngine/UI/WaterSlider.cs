@@ -1,0 +1,9 @@
+namespace UnityEngine.UI
+{
+	/// <summary>
+	/// The game's Slider: the prefabs use it in place of Unity's, so Lua can reach it by its own name.
+	/// </summary>
+	public class WaterSlider : Slider
+	{
+	}
+}

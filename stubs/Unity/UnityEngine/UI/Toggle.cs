@@ -1,0 +1,28 @@
+// Stand-in for Unity's UI (UnityEngine.UI.Toggle): setting isOn to a new value raises onValueChanged.
+using UnityEngine.Events;
+
+namespace UnityEngine.UI
+{
+    public class Toggle : Selectable
+    {
+        public class ToggleEvent : UnityEvent<bool>
+        {
+        }
+
+        private bool _isOn;
+
+        public ToggleEvent onValueChanged { get; set; } = new ToggleEvent();
+
+        public bool isOn
+        {
+            get { return _isOn; }
+            set
+            {
+                if (_isOn == value)
+                    return;
+                _isOn = value;
+                onValueChanged.Invoke(value);
+            }
+        }
+    }
+}
