@@ -12,6 +12,7 @@ namespace UnityEngine.UI
         private float _value;
 
         public SliderEvent onValueChanged { get; set; } = new SliderEvent();
+        public RectTransform fillRect { get; set; }
 
         public float value
         {
