@@ -1,12 +1,6 @@
-using BaseCommon;
-using BehaviorDesigner.Runtime;
-using BehaviorDesigner.Runtime.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
 using Water.Config;
-using Water.Spawn;
-using Water.Game.Component;
-using Water.Game.Object;
 
 /// <summary>
 /// Each echo reply triggers another send, so the exchange repeats for as long as replies keep
@@ -15,6 +9,9 @@ using Water.Game.Object;
 public class TestBattleServerClient : MonoBehaviour {
 
     static private GameBase.Protocol.ProtocolProxy.ConnectedHandler _connectedHandler = null;
+
+    public string battleServerAddr = "172.16.1.188";
+    public int battleServerPort = 11000;
 
     // Use this for initialization
     void Start () {
@@ -68,7 +65,7 @@ public class TestBattleServerClient : MonoBehaviour {
         // This replaces any handler already set on the shared proxy.
         GameBase.Protocol.ProtocolProxy.Instance.connectedHandler = handler_;
 
-        GameBase.Protocol.ProtocolProxy.Instance.Connect("172.16.1.188", 11000);
+        GameBase.Protocol.ProtocolProxy.Instance.Connect(battleServerAddr, battleServerPort);
     }
 
     private bool onEchoReply(Observers.Interfaces.INotification note)
