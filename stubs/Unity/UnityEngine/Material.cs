@@ -3,5 +3,16 @@ namespace UnityEngine
 {
     public class Material : Object
     {
+        public Material()
+        {
+        }
+
+        public Material(Shader shader)
+        {
+            this.shader = shader;
+        }
+
+        public Shader shader { get; set; }
+        public Color color { get; set; } = Color.white;
     }
 }

@@ -4,5 +4,6 @@ namespace UnityEngine
     public class Renderer : Component
     {
         public int sortingOrder { get; set; }
+        public Material[] sharedMaterials { get; set; } = new Material[0];
     }
 }
