@@ -295,11 +295,15 @@ namespace Water
 		private BaseListItem takeItem(TypePrefabAndCache info_, int showIdx_)
 		{
 			Transform parent = Item_Prefab.parent != null ? Item_Prefab.parent : transform;
+			bool isNew = info_.cache.Count == 0;
 			Transform t = addChildFromPrefab(parent, info_, "item" + showIdx_, showIdx_ + Item_Prefab.GetSiblingIndex() + 1);
 			var item = t.GetComponent(info_.itemType) as BaseListItem;
 			if (item == null)
 			{
 				item = t.gameObject.AddComponent(info_.itemType) as BaseListItem;
+			}
+			if (isNew)
+			{
 				var scriptItem = item as ScriptMultipleListItem;
 				if (scriptItem != null)
 				{

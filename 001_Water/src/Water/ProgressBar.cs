@@ -30,10 +30,16 @@ namespace Water
 			}
 		}
 
-		public override void InitUIView(object param_)
+		private Slider slider
 		{
-			base.InitUIView(param_);
-			_slider = GetComponent<Slider>();
+			get
+			{
+				if (_slider == null)
+				{
+					_slider = GetComponent<Slider>();
+				}
+				return _slider;
+			}
 		}
 
 		public void SetProgress(float value_)
@@ -47,7 +53,7 @@ namespace Water
 		{
 			_target = target_;
 			_fullTimes = fullTimes_;
-			float distance = fullTimes_ + target_ - _slider.value;
+			float distance = fullTimes_ + target_ - slider.value;
 			_speed = duration_ > 0f ? distance / duration_ : float.MaxValue;
 			isAnimating = true;
 		}
@@ -80,7 +86,7 @@ namespace Water
 			{
 				return;
 			}
-			float v = _slider.value + _speed * Time.deltaTime;
+			float v = slider.value + _speed * Time.deltaTime;
 			if (_fullTimes > 0)
 			{
 				if (v >= 1f)
@@ -99,8 +105,8 @@ namespace Water
 
 		private void setValue(float value_)
 		{
-			_slider.value = value_;
-			fixSliderDisplayBug(_slider);
+			slider.value = value_;
+			fixSliderDisplayBug(slider);
 		}
 	}
 }
