@@ -53,6 +53,7 @@ namespace Water.Tests
         [Fact]
         public void ChatMediatorTurnsAReceivedVoiceIntoAClipFoundByChannelAndToken()
         {
+            ProtocolTests.EnsureProtocolConf();
             new Observers.Facade().Awake();
             ChatMediator chat = new ChatMediator();
             SC_CHAT_UPDATE_AND_ADD msg = new SC_CHAT_UPDATE_AND_ADD { chat_chanel = 3 };
