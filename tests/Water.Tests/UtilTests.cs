@@ -43,6 +43,8 @@ public class UtilTests
         Assert.Equal(4, end);
         Assert.Equal(7, StringUtil.convertStringToInt("7.9", 0, 3, ref end));
         Assert.Equal(1, end);
+        Assert.Equal(-1, new System.Text.StringBuilder("x").convertStringBuilderToInt(defaultValue: -1));
+        Assert.Equal(0, new System.Text.StringBuilder("0").convertStringBuilderToInt(defaultValue: -1));
     }
 
     [Fact]

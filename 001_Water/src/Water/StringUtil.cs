@@ -323,11 +323,12 @@ namespace Water
         }
 
         /// <summary>
-        /// endIdx_ of -1 means up to the end of the builder.
+        /// endIdx_ of -1 means up to the end of the builder; text without a digit gives defaultValue.
         /// </summary>
-        public static int convertStringBuilderToInt(StringBuilder str_, int startIdx_ = 0, int endIdx_ = -1) {
+        public static int convertStringBuilderToInt(this StringBuilder str_, int startIdx_ = 0, int endIdx_ = -1, int defaultValue = 0) {
             int value = 0;
             int sign = 1;
+            bool hasDigit = false;
 
             if (endIdx_ == -1) {
                 endIdx_ = str_.Length;
@@ -337,16 +338,17 @@ namespace Water
                 char c = str_[i];
                 if ((c >= '0') && (c <= '9')) {
                     value = value * 10 + (c - '0');
+                    hasDigit = true;
                 } else if (c == '+') {
                     sign = 1;
                 } else if (c == '-') {
                     sign = -1;
                 } else {
-                    return value * sign;
+                    return hasDigit ? value * sign : defaultValue;
                 }
             }
 
-            return value * sign;
+            return hasDigit ? value * sign : defaultValue;
         }
 
         /// <summary>

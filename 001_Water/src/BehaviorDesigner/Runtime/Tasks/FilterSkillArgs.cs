@@ -57,7 +57,7 @@ namespace BehaviorDesigner.Runtime.Tasks
                 var splits = c.splitStringBuilderInPool(CSVUtil.SYMBOL_SECOND[0]);
                 splits.removeEmptyEntry();
                 if (splits.Count == 2) {
-                    sect = StringUtil.convertStringBuilderToInt(splits[0]);
+                    sect = splits[0].convertStringBuilderToInt(defaultValue: -1);
                     c = splits[1];
                 } else if (splits.Count != 1) {
                     Debug.LogError("invalid format "+cs[i].ToString());
@@ -65,7 +65,7 @@ namespace BehaviorDesigner.Runtime.Tasks
                 splits = c.splitStringBuilderInPool(CSVUtil.SYMBOL_EIGHTH[0]);
                 splits.removeEmptyEntry();
                 if (splits.Count == 2) {
-                    atk = StringUtil.convertStringBuilderToInt(splits[0]);
+                    atk = splits[0].convertStringBuilderToInt(defaultValue: -1);
                     // A negative attack number matches its absolute value and also clears
                     // withDefault. For example, "-2" matches attack 2.
                     if (atk < 0) {
@@ -76,7 +76,7 @@ namespace BehaviorDesigner.Runtime.Tasks
                 } else if (splits.Count != 1) {
                     Debug.LogError("invalid format "+cs[i].ToString());
                 }
-                // -1 means the field is absent, and it then matches any section.
+                // -1 means the field is absent or unparsable, and it then matches any section.
                 if (sect != -1 && sect != sectionIdx) continue;
                 if (atk != -1 && atk != atkIdx) continue;
                 // An entry without an attack number matches every attack except index 0.
