@@ -8,5 +8,17 @@ namespace UnityEngine
         public void SetFloat(string name, float value) { _floats[name] = value; }
 
         public float GetFloat(string name) { float v; return _floats.TryGetValue(name, out v) ? v : 0f; }
+
+        public Material()
+        {
+        }
+
+        public Material(Shader shader)
+        {
+            this.shader = shader;
+        }
+
+        public Shader shader { get; set; }
+        public Color color { get; set; } = Color.white;
     }
 }

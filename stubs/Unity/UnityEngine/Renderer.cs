@@ -13,5 +13,7 @@ namespace UnityEngine
             get { return _material ?? (_material = new Material { name = name + " (Instance)" }); }
             set { _material = value; }
         }
+
+        public Material[] sharedMaterials { get; set; } = new Material[0];
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Unity's engine (UnityEngine.SkinnedMeshRenderer): holds its values; draws nothing.
+// Stand-in for Unity's engine (UnityEngine.SkinnedMeshRenderer): holds its materials; draws nothing.
 namespace UnityEngine
 {
     public class SkinnedMeshRenderer : Renderer
