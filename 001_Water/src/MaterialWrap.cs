@@ -28,6 +28,13 @@ public class MaterialWrap
 			LuaScriptMgr.Push(L, obj);
 			return 1;
 		}
+		else if (count == 1)
+		{
+			UnityEngine.Shader arg0 = (UnityEngine.Shader)LuaScriptMgr.GetUnityObject(L, 1, typeof(UnityEngine.Shader));
+			UnityEngine.Material obj = new UnityEngine.Material(arg0);
+			LuaScriptMgr.Push(L, obj);
+			return 1;
+		}
 		else
 		{
 			LuaDLL.luaL_error(L, "invalid arguments to method: Material.New");
