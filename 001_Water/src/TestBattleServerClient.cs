@@ -1,6 +1,12 @@
+using BaseCommon;
+using BehaviorDesigner.Runtime;
+using BehaviorDesigner.Runtime.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
 using Water.Config;
+using Water.Spawn;
+using Water.Game.Component;
+using Water.Game.Object;
 
 /// <summary>
 /// Each echo reply triggers another send, so the exchange repeats for as long as replies keep
