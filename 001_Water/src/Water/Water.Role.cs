@@ -16,7 +16,20 @@ namespace Water
 			}
 		}
 
+		public RoleBaseInfoMediator baseInfo = new RoleBaseInfoMediator();
+		public BagMediator bag = new BagMediator();
 		public HeroMediator hero = new HeroMediator();
 		public EquipsMediator equip = new EquipsMediator();
+
+		/// <summary>
+		/// Leaves the game server: the role's mediators stop listening, and the next Instance is a new,
+		/// empty role for the next login.
+		/// </summary>
+		public void logoutGameServer()
+		{
+			baseInfo.Dispose();
+			bag.Dispose();
+			if (_instance == this) _instance = null;
+		}
 	}
 }
