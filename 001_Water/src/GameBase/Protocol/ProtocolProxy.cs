@@ -9,7 +9,8 @@ namespace GameBase.Protocol
 {
     /// <summary>
     /// The client's connection to a server: sends messages in the framing ProtocolItem writes, and
-    /// hands each message it receives to Observers.Facade under its protocol id as a string.
+    /// hands each message it receives to Observers.Facade under its protocol id as a string (one with no
+    /// C# message class, for Lua, under ScriptPacketNotification).
     /// </summary>
     public class ProtocolProxy
     {
@@ -71,6 +72,27 @@ namespace GameBase.Protocol
             }
         }
 
+        /// <summary>
+        /// The notification a received packet with no C# message class goes out under, as a ScriptPacketData
+        /// for Lua.
+        /// </summary>
+        public const string ScriptPacketNotification = "ScriptPacket";
+
+        public void SendScriptPacket(ScriptPacketData packet)
+        {
+            if (!Connected)
+            {
+                Debug.LogError("[NET] not connected, dropped script packet " + packet.packetId);
+                return;
+            }
+
+            lock (_sendBuffer)
+            {
+                packet.ParseItem(_sendBuffer);
+                _socket.Send(_sendBuffer.stream.GetBuffer(), 0, _sendBuffer.len, SocketFlags.None);
+            }
+        }
+
         public void SendProtocol(IExtensible protocol)
         {
             if (!Connected)
@@ -119,7 +141,10 @@ namespace GameBase.Protocol
                         Type type = ProtocolConf.GetTypeByID(id);
                         if (type == null)
                         {
-                            Debug.LogError("[NET] no protocol with id " + id);
+                            ScriptPacketData packet = new ScriptPacketData();
+                            packet.packetId = id;
+                            packet.data = new LuaStringBuffer(new MemoryStream(data, pos + ProtocolConf.PROTOCOL_HEAD_LENGTH, length - ProtocolConf.PROTOCOL_HEAD_LENGTH).ToArray());
+                            Observers.Facade.Instance.SendNotification(ScriptPacketNotification, packet);
                         }
                         else
                         {
