@@ -9,6 +9,56 @@ namespace Water.Tests
     [Collection("Lua")]
     public class GameDataTests
     {
+        // The role's mediators listen for server messages: the id table and the Facade come first, as in the game.
+        internal static Role OnlineRole()
+        {
+            ProtocolTests.EnsureProtocolConf();
+            if (Observers.Facade.Instance == null)
+                new Observers.Facade().Awake();
+            return Role.Instance;
+        }
+
+        [Fact]
+        public void BagAnswersItemCountsFromTheItemsItWasGiven()
+        {
+            OnlineRole();
+            ItemData.linkLuaConfig(null);
+            ItemData.LoadFromContent("k_Item_Id,i_Class\n10503001,106\n10503002,106\n");
+            var bag = new BagMediator();
+            try
+            {
+                var add = new SC_ITEM_ADD();
+                add.items.Add(new SC_ITEM_ADD.STRUCT_ITEM_INFO { uid = 1, id = 10503001, qty = 3 });
+                add.items.Add(new SC_ITEM_ADD.STRUCT_ITEM_INFO { uid = 2, id = 10503001, qty = 4 });
+                add.items.Add(new SC_ITEM_ADD.STRUCT_ITEM_INFO { uid = 3, id = 10503002, qty = 1 });
+                Deliver(add);
+                Assert.Equal(7, bag.getItemNumByItemID(10503001));
+                Assert.True(bag.isEnoughItem(10503001, 7));
+                Assert.False(bag.isEnoughItem(10503001, 8));
+                Assert.Equal(3, bag.FindAllItemByKind(ItemDataClass.HallowStrengthItem).Count);
+
+                var update = new SC_ITEM_UPDATE();
+                update.uids.Add(2);
+                update.qtys.Add(1);
+                Deliver(update);
+                var remove = new SC_ITEM_REMOVE();
+                remove.uids.Add(3);
+                Deliver(remove);
+                Assert.Equal(4, bag.getItemNumByItemID(10503001));
+                Assert.Equal(0, bag.getItemNumByItemID(10503002));
+                Assert.Null(bag.findItem(3));
+            }
+            finally
+            {
+                bag.Dispose();
+            }
+        }
+
+        static void Deliver(ProtoBuf.IExtensible msg)
+        {
+            Observers.Facade.Instance.SendNotification(GameBase.Protocol.ProtocolConf.GetIdByType(msg.GetType()).ToString(), msg);
+            Observers.Facade.Instance.DeliverNotifications();
+        }
         [Fact]
         public void StateIntChangeRecomputesDependentProperty()
         {
@@ -75,7 +125,7 @@ namespace Water.Tests
             EquipData.LoadFromContent("k_Item_Id\n5001\n");
             var heroes = new SC_HERO_INFO_ADD_UPDATE();
             heroes.heroes.Add(new SC_HERO_INFO_ADD_UPDATE.STRUCT_HERO_INFO { uid = 11, id = 101, lv = 3 });
-            Role.Instance.hero.UpdateHeroes(heroes);
+            OnlineRole().hero.UpdateHeroes(heroes);
             var equips = new SC_EQUIP_INFO_ADD_UPDATE();
             equips.equips.Add(new SC_EQUIP_INFO_ADD_UPDATE.STRUCT_EQUIP_INFO { uid = 21, id = 5001, star = 2 });
             Role.Instance.equip.UpdateEquips(equips);

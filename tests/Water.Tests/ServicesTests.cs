@@ -70,5 +70,23 @@ namespace Water.Tests
             SampleRateDll.convertPCMInt16ToFloat(new byte[] { 0, 64, 0, 192 }, 2, out samples);
             Assert.Equal(new[] { 0.5f, -0.5f }, samples);
         }
+
+        [Fact]
+        public void ChannelPurchaseWithoutTheSdkIsNotPaid()
+        {
+            Role role = GameDataTests.OnlineRole();
+            role.baseInfo.diamond = 5;
+            LoginSystem.Instance.SelectedServer = new ServerInfo { Id = 1, Name = "local" };
+            try
+            {
+                ChannelManager.purchase("CNY", 6f, "1", "diamond60", "60 diamonds", 1);
+                Assert.Equal(5, role.baseInfo.diamond);
+                Assert.False(ChannelManager.isLogined());
+            }
+            finally
+            {
+                LoginSystem.Instance.SelectedServer = null;
+            }
+        }
     }
 }
