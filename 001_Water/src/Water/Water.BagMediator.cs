@@ -25,6 +25,15 @@ namespace Water
 		public int selectPageTabIndex;
 		public Action ItemInfoChange;
 		public Action ItemComposeCompelete;
+		public DataProvider<BagListItemVO> _ShowDataProvider = new DataProvider<BagListItemVO>();
+
+		/// <summary>
+		/// Whether the bag holds a box to open.
+		/// </summary>
+		public bool IsShowBagBoxReddot
+		{
+			get { return FindAllItemByKind(ItemDataClass.ItemBoxType).Count > 0; }
+		}
 
 		protected override void InitListener()
 		{
@@ -48,7 +57,7 @@ namespace Water
 			{
 				BagListItemVO vo;
 				if (Totallist_dic_.TryGetValue(info.uid, out vo)) vo.num = info.qty;
-				else Totallist_dic_[info.uid] = new BagListItemVO(info.uid, (uint)info.id, info.qty);
+				else AddToShowList(Totallist_dic_[info.uid] = new BagListItemVO(info.uid, (uint)info.id, info.qty));
 			}
 			OnItemsChanged(BagMediatorItemAddUpdate);
 			return true;
@@ -75,6 +84,7 @@ namespace Water
 				if (Totallist_dic_.TryGetValue(uid, out vo))
 				{
 					Totallist_dic_.Remove(uid);
+					RemoveItemVo(vo);
 					if (nowSelectItem == vo) CancelMediatorSelectItem();
 				}
 			}
@@ -131,6 +141,46 @@ namespace Water
 			sendItemUse(vo_, num_);
 		}
 
+		/// <summary>
+		/// Shows the items of the bag page tab_, sorted as that page sorts.
+		/// </summary>
+		public void TabChange(int tab_)
+		{
+			selectPageTabIndex = tab_;
+			List<BagListItemVO> list = new List<BagListItemVO>();
+			foreach (var vo in Totallist_dic_.Values)
+			{
+				if (IsOnShownPage(vo)) list.Add(vo);
+			}
+			list.Sort(tab_ == (int)BagTabPage.Gem ? new Comparison<BagListItemVO>(SortGemBagInfo) : SortNormalBagInfo);
+			_ShowDataProvider.ReplaceAll(list, false);
+		}
+
+		private bool IsOnShownPage(BagListItemVO vo_)
+		{
+			return vo_.config != null && vo_.config.BagTab == selectPageTabIndex;
+		}
+
+		public void RemoveItemVo(BagListItemVO vo_)
+		{
+			if (_ShowDataProvider.Contains(vo_)) _ShowDataProvider.RemoveItem(vo_);
+		}
+
+		public void AddToShowList(BagListItemVO vo_)
+		{
+			if (IsOnShownPage(vo_) && !_ShowDataProvider.Contains(vo_)) _ShowDataProvider.AddItem(vo_);
+		}
+
+		public void AddGemToShowList(BagListItemVO vo_)
+		{
+			AddToShowList(vo_);
+		}
+
+		public void RemoveGemFromShowList(BagListItemVO vo_)
+		{
+			RemoveItemVo(vo_);
+		}
+
 		public BagListItemVO findItem(int uid_)
 		{
 			BagListItemVO vo;
@@ -168,6 +218,15 @@ namespace Water
 				if (vo.config != null && vo.config.Class == (int)kind_) list.Add(vo);
 			}
 			return list;
+		}
+
+		/// <summary>
+		/// Lua's form of FindAllItemByKind: the items go into list_ from index 1.
+		/// </summary>
+		public void ScriptFindAllItemsByKind(int kind_, LuaInterface.LuaTable list_)
+		{
+			int i = 1;
+			foreach (var vo in FindAllItemByKind((ItemDataClass)kind_)) list_[i++] = vo;
 		}
 
 		public bool isEnoughItem(int itemId_, int num_)

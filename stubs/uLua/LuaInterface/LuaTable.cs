@@ -110,6 +110,20 @@ namespace LuaInterface
             }
         }
 
+        /// <summary>Sets t[key] = value (a raw write), value as PushVarObject gives it.</summary>
+        public object this[int key]
+        {
+            set
+            {
+                KLua l = mgr.MainState;
+                int top = l.GetTop();
+                Push(l);
+                LuaScriptMgr.PushVarObject(l.Handle, value);
+                l.RawSetInteger(top + 1, key);
+                l.SetTop(top);
+            }
+        }
+
         /// <summary>Pushes t[key]: a raw read, or under pcall when a metatable may run; returns the old top.</summary>
         int PushField(KLua l, string key)
         {
