@@ -88,5 +88,31 @@ namespace Water.Tests
                 LoginSystem.Instance.SelectedServer = null;
             }
         }
+
+        [Fact]
+        public void SceneSwitchRecordsCurrentAndLastAndRaisesItsEventOnce()
+        {
+            GameDataTests.OnlineRole();
+            int opened = 0;
+            System.Action onOpen = () => opened++;
+            SingletonFactory<EventManager>.Instance.AddEventListener(GameEventNames.GameSwitchOpenSceneEvtName, onOpen);
+            try
+            {
+                GameScene before = GameSceneSwitcher.curScene;
+                GameSceneSwitcher.changeScene(GameScene.E_BATTLE);
+                Assert.Equal(GameScene.E_BATTLE, GameSceneSwitcher.curScene);
+                Assert.Equal(before, GameSceneSwitcher.lastScene);
+                Assert.Equal(1, opened);
+
+                GameSceneSwitcher.changeScene(GameScene.E_BATTLE);
+                Assert.Equal(before, GameSceneSwitcher.lastScene);
+                Assert.Equal(1, opened);
+            }
+            finally
+            {
+                GameSceneSwitcher.changeScene(GameScene.E_NONE);
+                SingletonFactory<EventManager>.Instance.RemoveEventListener(GameEventNames.GameSwitchOpenSceneEvtName, onOpen);
+            }
+        }
     }
 }

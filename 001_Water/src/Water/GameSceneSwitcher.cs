@@ -14,12 +14,12 @@ namespace Water
 		public static GameScene curScene { get { return _curScene; } }
 		public static GameScene lastScene { get { return _lastScene; } }
 
-		private static GameScene _curScene = GameScene.E_UNKNOWN;
+		private static GameScene _curScene = GameScene.E_NONE;
 		private static GameScene _lastScene;
 
 		/// <summary>
 		/// Tears down the current scene, then records and shows the new one. Requesting the current
-		/// scene does nothing. The first switch to E_UNKNOWN is also ignored, since that is the
+		/// scene does nothing. The first switch to E_NONE is also ignored, since that is the
 		/// start value.
 		/// </summary>
 		public static void changeScene(GameScene scene_, string scenePath_ = "", string scriptGOName_ = "",LuaFunction luaCtor_ = null, object param_ = null, bool isShowWaitLoad = true)
@@ -64,9 +64,9 @@ namespace Water
             {
                 ScriptLoadScene.Instance.loadScene(scenePath_, scriptGOName_, luaCtor_, param_, isShowWaitLoad);
             }
-            else if (_curScene == GameScene.E_UNKNOWN)
+            else if (_curScene == GameScene.E_NONE)
             {
-                // Unknown loads the empty scene, replacing everything loaded.
+                // None loads the empty scene, replacing everything loaded.
                 SceneManager.LoadScene("EmptyScene",  LoadSceneMode.Single);
             }
             if( Role.Instance != null )

@@ -13,6 +13,7 @@ namespace Water
 		/// The uid of the equipment the equipment views show.
 		/// </summary>
 		public int ShowUid;
+		public QuickEquipModule quickEquipModule = new QuickEquipModule();
 
 		private Dictionary<int, EquipServerData> equips = new Dictionary<int, EquipServerData>();
 

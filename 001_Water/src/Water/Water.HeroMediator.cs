@@ -8,6 +8,7 @@ namespace Water
 	/// </summary>
 	public class HeroMediator
 	{
+		public WaitingForServer waitForServer = new WaitingForServer();
 		private Dictionary<int, HeroServerData> heroes = new Dictionary<int, HeroServerData>();
 
 		public void UpdateHeroes(SC_HERO_INFO_ADD_UPDATE msg)
