@@ -114,5 +114,22 @@ namespace Water.Tests
                 SingletonFactory<EventManager>.Instance.RemoveEventListener(GameEventNames.GameSwitchOpenSceneEvtName, onOpen);
             }
         }
+
+        [Fact]
+        public void LuaPacketWithoutAServerComesBackToLuasHandler()
+        {
+            LuaScriptMgr mgr = new LuaScriptMgr();
+            try
+            {
+                Water_LuaPacketDataWrap.Register(mgr.L);
+                mgr.DoString(@"function handleServerPacket(id, data) got = id .. ':' .. data end
+                               Water.LuaPacketData.testSendServerPacket(7, 'abc')");
+                Assert.Equal("7:abc", mgr.DoString("return got")[0]);
+            }
+            finally
+            {
+                mgr.Destroy();
+            }
+        }
     }
 }
