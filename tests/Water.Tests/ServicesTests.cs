@@ -70,5 +70,66 @@ namespace Water.Tests
             SampleRateDll.convertPCMInt16ToFloat(new byte[] { 0, 64, 0, 192 }, 2, out samples);
             Assert.Equal(new[] { 0.5f, -0.5f }, samples);
         }
+
+        [Fact]
+        public void ChannelPurchaseWithoutTheSdkIsNotPaid()
+        {
+            Role role = GameDataTests.OnlineRole();
+            role.baseInfo.diamond = 5;
+            LoginSystem.Instance.SelectedServer = new ServerInfo { Id = 1, Name = "local" };
+            try
+            {
+                ChannelManager.purchase("CNY", 6f, "1", "diamond60", "60 diamonds", 1);
+                Assert.Equal(5, role.baseInfo.diamond);
+                Assert.False(ChannelManager.isLogined());
+            }
+            finally
+            {
+                LoginSystem.Instance.SelectedServer = null;
+            }
+        }
+
+        [Fact]
+        public void SceneSwitchRecordsCurrentAndLastAndRaisesItsEventOnce()
+        {
+            GameDataTests.OnlineRole();
+            int opened = 0;
+            System.Action onOpen = () => opened++;
+            SingletonFactory<EventManager>.Instance.AddEventListener(GameEventNames.GameSwitchOpenSceneEvtName, onOpen);
+            try
+            {
+                GameScene before = GameSceneSwitcher.curScene;
+                GameSceneSwitcher.changeScene(GameScene.E_BATTLE);
+                Assert.Equal(GameScene.E_BATTLE, GameSceneSwitcher.curScene);
+                Assert.Equal(before, GameSceneSwitcher.lastScene);
+                Assert.Equal(1, opened);
+
+                GameSceneSwitcher.changeScene(GameScene.E_BATTLE);
+                Assert.Equal(before, GameSceneSwitcher.lastScene);
+                Assert.Equal(1, opened);
+            }
+            finally
+            {
+                GameSceneSwitcher.changeScene(GameScene.E_NONE);
+                SingletonFactory<EventManager>.Instance.RemoveEventListener(GameEventNames.GameSwitchOpenSceneEvtName, onOpen);
+            }
+        }
+
+        [Fact]
+        public void LuaPacketWithoutAServerComesBackToLuasHandler()
+        {
+            LuaScriptMgr mgr = new LuaScriptMgr();
+            try
+            {
+                Water_LuaPacketDataWrap.Register(mgr.L);
+                mgr.DoString(@"function handleServerPacket(id, data) got = id .. ':' .. data end
+                               Water.LuaPacketData.testSendServerPacket(7, 'abc')");
+                Assert.Equal("7:abc", mgr.DoString("return got")[0]);
+            }
+            finally
+            {
+                mgr.Destroy();
+            }
+        }
     }
 }
