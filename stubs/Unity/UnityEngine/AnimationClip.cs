@@ -3,5 +3,6 @@ namespace UnityEngine
 {
     public sealed class AnimationClip : Object
     {
+        public float length;
     }
 }
