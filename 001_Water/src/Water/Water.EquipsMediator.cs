@@ -27,6 +27,11 @@ namespace Water
 			}
 		}
 
+		internal IEnumerable<EquipServerData> Equips
+		{
+			get { return equips.Values; }
+		}
+
 		public EquipServerData GetEquipServerDataByUid(int equipUid)
 		{
 			EquipServerData esd;

@@ -233,5 +233,36 @@ namespace Water
 			}
 			return EquipPart.Weapon;
 		}
+
+		/// <summary>
+		/// The Value of a Property table row; empty when there is no such row.
+		/// </summary>
+		public static string GetPropertyValueById(int configId)
+		{
+			PropertyData data = PropertyData.GetData((uint)configId);
+			return data != null && data.Value != null ? data.Value : string.Empty;
+		}
+
+		public static string GetPropertyValueByPropertyId(TablePropertyId configId)
+		{
+			return GetPropertyValueById((int)configId);
+		}
+
+		/// <summary>
+		/// A Property row's value as a whole number; 0 when missing or not a number.
+		/// </summary>
+		public static int GetIntProperty(TablePropertyId configId)
+		{
+			int v;
+			int.TryParse(GetPropertyValueByPropertyId(configId), System.Globalization.NumberStyles.Integer, System.Globalization.CultureInfo.InvariantCulture, out v);
+			return v;
+		}
+
+		public static float GetPropertyNumByID(TablePropertyId configId)
+		{
+			float v;
+			float.TryParse(GetPropertyValueByPropertyId(configId), System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out v);
+			return v;
+		}
 	}
 }
