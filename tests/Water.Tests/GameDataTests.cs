@@ -149,6 +149,86 @@ namespace Water.Tests
         }
 
         [Fact]
+        public void TeamSlotPositionsFromLuaRemindOfEquipmentGemsAndHallows()
+        {
+            HeroData.linkLuaConfig(null);
+            HeroData.LoadFromContent("k_Hero_Id,i_Job\n101,1\n");
+            EquipData.linkLuaConfig(null);
+            EquipData.LoadFromContent("k_Item_Id,i_Part\n5101,1\n");
+            PropertyData.linkLuaConfig(null);
+            PropertyData.LoadFromContent("k_i_Id,s_Value\n2008,2\n");
+            GemData.linkLuaConfig(null);
+            GemData.LoadFromContent("k_Gem_Id,i_Type\n7001,2\n");
+            var heroes = new SC_HERO_INFO_ADD_UPDATE();
+            heroes.heroes.Add(new SC_HERO_INFO_ADD_UPDATE.STRUCT_HERO_INFO { uid = 12, id = 101 });
+            OnlineRole().hero.UpdateHeroes(heroes);
+            var equips = new SC_EQUIP_INFO_ADD_UPDATE();
+            equips.equips.Add(new SC_EQUIP_INFO_ADD_UPDATE.STRUCT_EQUIP_INFO { uid = 31, id = 5101 });
+            Role.Instance.equip.UpdateEquips(equips);
+            var team = new Team(Role.Instance.equip);
+            var slotMsg = new SC_BATTLE_SLOT_ADD_UPDATE { idx = 1, hero_uid = 12 };
+            team.TeamUpdate(team, slotMsg, null);
+            TeamSlotSeverData slot = team.getTeamMemberBySlotIndex(1);
+
+            var mgr = new LuaScriptMgr();
+            try
+            {
+                Water_TeamSlotSeverData_EquipslotDataWrap.Register(mgr.L);
+                Water_TeamSlotSeverData_HallowslotDataWrap.Register(mgr.L);
+                mgr.DoString(@"function check(e, h)
+                    return tostring(e:IsCanRedDotReminder(7000006, nil)) .. ' ' .. tostring(e:IsCanGemReminder())
+                        .. ' ' .. tostring(h:IsCanRedDotReminder(38000001, nil)) end");
+                Assert.Equal("true false true", mgr.CallLuaFunction("check", slot.GetEquipByIndex(0), slot.hallowData)[0]);
+
+                slotMsg.equips.Add(new SC_BATTLE_SLOT_ADD_UPDATE.STRUCT_BATTLE_SLOT_EQUIP_INFO { pos = 0, equip_uid = 31 });
+                slotMsg.hallow_uid = 41;
+                team.TeamUpdate(team, slotMsg, null);
+                Role.Instance.bag.Totallist_dic_[99] = new BagListItemVO(99, 7001, 1);
+                Assert.Equal("false true false", mgr.CallLuaFunction("check", slot.GetEquipByIndex(0), slot.hallowData)[0]);
+            }
+            finally
+            {
+                Role.Instance.bag.Totallist_dic_.Remove(99);
+                mgr.Destroy();
+            }
+        }
+
+        [Fact]
+        public void PlayerDetailsFromLuaGiveTheTeamHeroesAndCombatPoints()
+        {
+            HeroData.linkLuaConfig(null);
+            HeroData.LoadFromContent("k_Hero_Id,i_Job\n101,1\n");
+            EquipData.linkLuaConfig(null);
+            EquipData.LoadFromContent("k_Item_Id,i_Part\n5101,1\n");
+            var details = new STRUCT_PLAYER_DETAILS { role_id = 9, name = "other" };
+            details.heroes.Add(new SC_HERO_INFO_ADD_UPDATE.STRUCT_HERO_INFO { uid = 5, id = 101 });
+            details.equips.Add(new SC_EQUIP_INFO_ADD_UPDATE.STRUCT_EQUIP_INFO { uid = 6, id = 5101 });
+            var slot = new SC_BATTLE_SLOT_ADD_UPDATE { idx = 0, hero_uid = 5 };
+            slot.equips.Add(new SC_BATTLE_SLOT_ADD_UPDATE.STRUCT_BATTLE_SLOT_EQUIP_INFO { pos = 0, equip_uid = 6 });
+            details.slots.Add(slot);
+            details.hero_props.Add(new STRUCT_PLAYER_DETAILS.STRUCT_HERO_PROPS { idx = 0, combat_pt = 300 });
+            details.hero_props.Add(new STRUCT_PLAYER_DETAILS.STRUCT_HERO_PROPS { idx = 1, combat_pt = 200 });
+
+            var mgr = new LuaScriptMgr();
+            try
+            {
+                Water_PlayerDetailInfoWrap.Register(mgr.L);
+                mgr.DoString(@"function show(d)
+                    local p = Water.PlayerDetailInfo.New(d)
+                    return p.Name .. ' ' .. p.RoleID .. ' ' .. p.TeamGS .. ' ' .. p:GetHeroCombatPointBySlotIndex(1), p end");
+                object[] r = mgr.CallLuaFunction("show", details);
+                Assert.Equal("other 9 500 200", r[0]);
+                var info = (PlayerDetailInfo)r[1];
+                Assert.Same(info.GetHero(5), info.m_Team.GetLeader().heroData);
+                Assert.Same(info.GetEquipServerDataByUid(6), info.m_Team.GetLeader().GetEquipByIndex(0).equipData);
+            }
+            finally
+            {
+                mgr.Destroy();
+            }
+        }
+
+        [Fact]
         public void AvatarFromBattlePlayerInfoHoldsEquipmentAndFashion()
         {
             EquipData.linkLuaConfig(null);
