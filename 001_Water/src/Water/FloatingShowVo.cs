@@ -5,5 +5,7 @@ namespace Water
 	/// </summary>
 	public class FloatingShowVo
 	{
+		public FloatingShowType showType;
+		public string str;
 	}
 }

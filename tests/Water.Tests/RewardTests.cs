@@ -1,0 +1,50 @@
+using Protocol.S2C;
+using UnityEngine;
+using Xunit;
+
+namespace Water.Tests
+{
+    [Collection("Lua")]
+    public class RewardTests
+    {
+        [Fact]
+        public void RewardFromServerListsCurrenciesAndMergesItemsOfOneId()
+        {
+            var rwd = new STRUCT_REWARD { gold = 100, role_exp = 50 };
+            rwd.items.Add(new STRUCT_REWARD.STRUCT_REWARD_ITEM { id = 10503001, qty = 2 });
+            rwd.items.Add(new STRUCT_REWARD.STRUCT_REWARD_ITEM { id = 10503001, qty = 3 });
+
+            var list = new Reward(rwd).getRwdList();
+
+            Assert.Equal(3, list.Count);
+            Assert.Equal(RewardType.role_exp, list[0].RewardType);
+            Assert.Equal(50, list[0].num);
+            Assert.Equal(RewardType.gold, list[1].RewardType);
+            Assert.Equal(100, list[1].num);
+            var item = Assert.IsType<RewardItem>(list[2]);
+            Assert.Equal(10503001u, item.id);
+            Assert.Equal(5, item.num);
+        }
+
+        [Fact]
+        public void MessageBoxOpensItsViewThroughUIManager()
+        {
+            PlayerLoop.Reset();
+            try
+            {
+                Player.UIRoot.Make().SetActive(true);
+                UIManager.Instance.BeforeManifestUIInit();
+
+                MessageBoxUtils.ShowMessgeBox("hello");
+
+                BaseView view = UIManager.Instance.GetSingleViewByUIType(UIType.PopBaseWinUI);
+                Assert.IsType<NoticePopBaseWinCom>(view);
+                Assert.Same(view, UIManager.Instance.GetParentLayer(EUILayer.MessageBox).GetTopUI(true));
+            }
+            finally
+            {
+                PlayerLoop.Reset();
+            }
+        }
+    }
+}
