@@ -1,5 +1,6 @@
 using Protocol.S2C;
 using UnityEngine;
+using Water.Config;
 using Xunit;
 
 namespace Water.Tests
@@ -24,6 +25,20 @@ namespace Water.Tests
             var item = Assert.IsType<RewardItem>(list[2]);
             Assert.Equal(10503001u, item.id);
             Assert.Equal(5, item.num);
+        }
+
+        [Fact]
+        public void StageInfoReportsRemainingChallengesAndOpenFromItsServerInfo()
+        {
+            var stage = new StageInfo(new StageData { Stage_Id = 101, Battle_Num = 5, MainMissionId = 7 });
+            Assert.False(stage.isOpenForBattle);
+            Assert.Equal(5, stage.RemainChallengeCnt());
+
+            stage.updateSrvData(new SC_STAGE_INFO_ADD_UPDATE.STRUCT_STAGE_INFO { stage_id = 101, challenge_cnt = 2, star = 3 });
+
+            Assert.True(stage.isOpenForBattle);
+            Assert.Equal(3, stage.RemainChallengeCnt());
+            Assert.True(stage.isFastCompleteAllowed(false));
         }
 
         [Fact]
