@@ -40,6 +40,11 @@ namespace Water
 			get { return true; }
 		}
 
+		public string GetColorName()
+		{
+			return WaterGameConst.GetColorTextStrByColorInt(name, Color);
+		}
+
 		public static int RewardContentBaseSortByTypeColorID(RewardContentBase a, RewardContentBase b)
 		{
 			if (a.type != b.type)

@@ -1,0 +1,120 @@
+using LuaInterface;
+using Protocol.S2C;
+using UnityEngine;
+using Water.Config;
+using Xunit;
+
+namespace Water.Tests
+{
+    [Collection("Lua")]
+    public class GameDataTests
+    {
+        [Fact]
+        public void StateIntChangeRecomputesDependentProperty()
+        {
+            var level = new WaterStateInt();
+            var prop = new WaterPropertyBaseProp<float>(EPropertyType.Atk);
+            int calcs = 0;
+            prop.CalcBasePropCB = p => { calcs++; level.AddStateDependency(p); return level.Value * 10f; };
+            var total = new WaterPropertyBaseProp<float>(EPropertyType.Atk);
+            total.CalcBasePropCB = p => prop.GetValue() + 1f;
+            prop.AddStateDependency(total);
+
+            level.Value = 2;
+            Assert.Equal(21f, total.GetValue());
+            Assert.Equal(20f, prop.GetValue());
+            Assert.Equal(1, calcs);
+            level.Value = 2;
+            Assert.Equal(20f, prop.GetValue());
+            Assert.Equal(1, calcs);
+            level.Value = 5;
+            Assert.Equal(51f, total.GetValue());
+            Assert.Equal(2, calcs);
+        }
+
+        [Fact]
+        public void RedDotFromLuaFollowsItsConditionAndDependency()
+        {
+            var mgr = new LuaScriptMgr();
+            try
+            {
+                Water_RedDotReminderHandleWrap.Register(mgr.L);
+                Water_RedDotHandleIDWrap.Register(mgr.L);
+                Water_RedDotStateWrap.Register(mgr.L);
+                RedDotReminderHandle.Clear();
+                mgr.DoString(@"canUp = false
+                    local H, ID = Water.RedDotReminderHandle, Water.RedDotHandleID
+                    H.SetRedDotStateCallbackLua(ID.Talisman_Coat_Upgrade_ID, 7, function(state) return canUp end)
+                    H.SetRedDotStateCallbackLua(ID.Talisman_All_ID, 7, function(state)
+                        return H.GetRedDotStateValue(ID.Talisman_Coat_Upgrade_ID, 7) end)
+                    H.SetRedDotStateDependency(ID.Talisman_All_ID, 7, ID.Talisman_Coat_Upgrade_ID, 7)");
+                var tab = new GameObject("tab").transform;
+                RedDotReminderHandle.AddRedDotReminderSingle(RedDotHandleID.Talisman_All_ID, 7, tab);
+                Assert.Null(tab.Find(RedDotReminderHandle.RedDotGameObjectName));
+
+                mgr.DoString("canUp = true; Water.RedDotReminderHandle.MarkRedDotStateDirty(Water.RedDotHandleID.Talisman_Coat_Upgrade_ID, 7)");
+                Assert.True(tab.Find(RedDotReminderHandle.RedDotGameObjectName).gameObject.activeSelf);
+                Assert.Equal(true, mgr.DoString("return Water.RedDotReminderHandle.IsRedDotDisplay(33000005, 7)")[0]);
+
+                mgr.DoString("canUp = false; Water.RedDotReminderHandle.MarkRedDotStateDirty(33000004, 7)");
+                Assert.False(tab.Find(RedDotReminderHandle.RedDotGameObjectName).gameObject.activeSelf);
+            }
+            finally
+            {
+                RedDotReminderHandle.Clear();
+                mgr.Destroy();
+            }
+        }
+
+        [Fact]
+        public void TeamSlotUpdateReportsEquippedHeroAndEquipment()
+        {
+            HeroData.linkLuaConfig(null);
+            HeroData.LoadFromContent("k_Hero_Id,i_Job\n101,1\n");
+            EquipData.linkLuaConfig(null);
+            EquipData.LoadFromContent("k_Item_Id\n5001\n");
+            var heroes = new SC_HERO_INFO_ADD_UPDATE();
+            heroes.heroes.Add(new SC_HERO_INFO_ADD_UPDATE.STRUCT_HERO_INFO { uid = 11, id = 101, lv = 3 });
+            Role.Instance.hero.UpdateHeroes(heroes);
+            var equips = new SC_EQUIP_INFO_ADD_UPDATE();
+            equips.equips.Add(new SC_EQUIP_INFO_ADD_UPDATE.STRUCT_EQUIP_INFO { uid = 21, id = 5001, star = 2 });
+            Role.Instance.equip.UpdateEquips(equips);
+
+            var slotMsg = new SC_BATTLE_SLOT_ADD_UPDATE { idx = 0, hero_uid = 11 };
+            slotMsg.equips.Add(new SC_BATTLE_SLOT_ADD_UPDATE.STRUCT_BATTLE_SLOT_EQUIP_INFO { pos = 2, equip_uid = 21 });
+            var team = new Team(Role.Instance.equip);
+            team.TeamUpdate(team, slotMsg, null);
+
+            TeamSlotSeverData leader = team.GetLeader();
+            Assert.Equal(101, leader.Id);
+            Assert.Equal(1, leader.heroData.skillModule.HeroSkillJob);
+            Assert.True(leader.isEquipSlotEquiped(2));
+            Assert.False(leader.isEquipSlotEquiped(0));
+            Assert.Equal(5001u, leader.equipData[2].equipData.ExcelData.Item_Id);
+            Assert.Same(leader.heroData, leader.equipData[2].equipedHero);
+
+            slotMsg.equips[0].equip_uid = 0;
+            team.TeamUpdate(team, slotMsg, null);
+            Assert.False(leader.HasEquips());
+        }
+
+        [Fact]
+        public void AvatarFromBattlePlayerInfoHoldsEquipmentAndFashion()
+        {
+            EquipData.linkLuaConfig(null);
+            EquipData.LoadFromContent("k_Item_Id\n5001\n5002\n");
+            var info = new STRUCT_BATTLE_PLAYER_INFO { hero_id = 101, career_idx = 1, wing = 3, is_fashion_on = 1 };
+            info.equips.Add(new SC_AREA_ROLE_INFO_UPDATE_AND_ADD.STRUCT_EQUIP_INFO { idx = 1, equip_id = 5001 });
+            info.equips.Add(new SC_AREA_ROLE_INFO_UPDATE_AND_ADD.STRUCT_EQUIP_INFO { idx = 4, equip_id = 5002 });
+            info.equips.Add(new SC_AREA_ROLE_INFO_UPDATE_AND_ADD.STRUCT_EQUIP_INFO { idx = 5, equip_id = 5001 });
+            info.fasions.Add(new SC_AREA_ROLE_INFO_UPDATE_AND_ADD.STRUCT_FASHION { pos = (int)EquipPart.Leg, id = 77 });
+            info.fasions.Add(new SC_AREA_ROLE_INFO_UPDATE_AND_ADD.STRUCT_FASHION { pos = (int)EquipPart.Ring, id = 78 });
+
+            var avatar = new AvatarShowInfo(info);
+            Assert.True(avatar.IsDisplayFashion);
+            Assert.Equal(new uint[] { 5001, 0, 0, 5002 }, avatar.HeroEquipList.ConvertAll(e => e == null ? 0u : e.Item_Id).ToArray());
+            Assert.Equal(new[] { -1, 77, -1 }, avatar.HeroFashionList.ToArray());
+            Assert.Equal(3, avatar.WingId);
+        }
+    }
+}
