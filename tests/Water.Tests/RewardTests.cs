@@ -28,6 +28,34 @@ namespace Water.Tests
         }
 
         [Fact]
+        public void ReqItemIsMetOnceTheBagHoldsEnough()
+        {
+            Role role = GameDataTests.OnlineRole();
+            try
+            {
+                var req = new ReqItem(10503001, 5);
+                GiveItem(2, 3);
+                Assert.Equal(3, req.OwnNum);
+                Assert.False(req.isMeetTheNeed);
+
+                GiveItem(3, 2);
+                Assert.True(req.isMeetTheNeed);
+            }
+            finally
+            {
+                role.logoutGameServer();
+            }
+        }
+
+        static void GiveItem(int uid, int qty)
+        {
+            var add = new SC_ITEM_ADD();
+            add.items.Add(new SC_ITEM_ADD.STRUCT_ITEM_INFO { uid = uid, id = 10503001, qty = qty });
+            Observers.Facade.Instance.SendNotification(GameBase.Protocol.ProtocolConf.GetIdByType(typeof(SC_ITEM_ADD)).ToString(), add);
+            Observers.Facade.Instance.DeliverNotifications();
+        }
+
+        [Fact]
         public void StageInfoReportsRemainingChallengesAndOpenFromItsServerInfo()
         {
             var stage = new StageInfo(new StageData { Stage_Id = 101, Battle_Num = 5, MainMissionId = 7 });

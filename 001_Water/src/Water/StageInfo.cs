@@ -92,6 +92,36 @@ namespace Water
 			get { return srvData == null ? 0 : srvData.refill_cnt; }
 		}
 
+		/// <summary>
+		/// Diamonds the next refill costs, as the server says.
+		/// </summary>
+		public int refillCost
+		{
+			get { return srvData == null ? 0 : srvData.refill_cost; }
+		}
+
+		/// <summary>
+		/// Refills a day at the role's VIP level (Viplv ResetStage).
+		/// </summary>
+		public int maxRefillTimes
+		{
+			get { return VipRefillTimes(Role.Instance.baseInfo.vip); }
+		}
+
+		/// <summary>
+		/// Refills a day at the next VIP level.
+		/// </summary>
+		public int nextVipRefillTimes
+		{
+			get { return VipRefillTimes(Role.Instance.baseInfo.vip + 1); }
+		}
+
+		private static int VipRefillTimes(int vip_)
+		{
+			ViplvData vip = ViplvData.GetData((uint)vip_);
+			return vip == null ? 0 : vip.ResetStage;
+		}
+
 		public int challengedCnt
 		{
 			get { return srvData == null ? 0 : srvData.challenge_cnt; }

@@ -8,7 +8,7 @@ namespace Protocol.S2C
 	/// No cmd_id: its id is not known, so ProtocolConf registers no id for it. The member tags
 	/// start at 2, as in the messages beside it, where tag 1 is cmd_id.
 	/// Its own members are read nowhere in the code; StageInfo and MapInfo read its two structs: a
-	/// stage's stars and today's challenges and refills, a map's opened star chests.
+	/// stage's stars, today's challenges and refills and the next refill's cost, a map's opened star chests.
 	/// </summary>
 	[Serializable, ProtoContract(Name=@"SC_STAGE_INFO_ADD_UPDATE")]
 	public class SC_STAGE_INFO_ADD_UPDATE : IExtensible
@@ -51,6 +51,14 @@ namespace Protocol.S2C
 			{
 				get { return _refill_cnt; }
 				set { _refill_cnt = value; }
+			}
+			private int _refill_cost = default(int);
+			[ProtoMember(5, IsRequired = false, Name=@"refill_cost", DataFormat = DataFormat.TwosComplement)]
+			[global::System.ComponentModel.DefaultValue(default(int))]
+			public int refill_cost
+			{
+				get { return _refill_cost; }
+				set { _refill_cost = value; }
 			}
 			private IExtension extensionObject;
 			IExtension IExtensible.GetExtensionObject(bool createIfMissing)
