@@ -246,5 +246,100 @@ namespace Water.Tests
             Assert.Equal(new[] { -1, 77, -1 }, avatar.HeroFashionList.ToArray());
             Assert.Equal(3, avatar.WingId);
         }
+
+        // A hero of talisman 900 whose advance rows open coat 302 at advance 2 and coat 301 at advance 3.
+        static TreasureModule TreasureOfNewHero(int uid)
+        {
+            HeroData.linkLuaConfig(null);
+            HeroData.LoadFromContent("k_Hero_Id,i_Talisman\n102,900\n");
+            TalismanAdvData.linkLuaConfig(null);
+            TalismanAdvData.LoadFromContent("k_Id,i_AdvId,i_Level,i_CoatId\n1,900,1,0\n2,900,2,302\n3,900,3,301\n4,901,1,303\n");
+            TalismanCoatData.linkLuaConfig(null);
+            TalismanCoatData.LoadFromContent("k_Coat_Id,i_StarCost\n301,7\n302,7\n303,7\n");
+            var heroes = new SC_HERO_INFO_ADD_UPDATE();
+            heroes.heroes.Add(new SC_HERO_INFO_ADD_UPDATE.STRUCT_HERO_INFO { uid = uid, id = 102 });
+            OnlineRole().hero.UpdateHeroes(heroes);
+            return TreasureModule.GetModuleByHeroUid(uid);
+        }
+
+        // Other tests parse these tables themselves.
+        static void ForgetCoatTables()
+        {
+            TalismanAdvData.linkLuaConfig(null);
+            TalismanCoatData.linkLuaConfig(null);
+            TalismanCoatCostData.linkLuaConfig(null);
+            LevelConfigData.linkLuaConfig(null);
+        }
+
+        [Fact]
+        public void HeroTreasureCoatsReportTheirLevelsFromTheServer()
+        {
+            TreasureModule treasure = TreasureOfNewHero(13);
+            var coats = new System.Collections.Generic.List<STRUCT_TALISMAN_INFO.STRUCT_COAT>
+            {
+                new STRUCT_TALISMAN_INFO.STRUCT_COAT { coat_id = 302, level = 5, star = 1, exp = 10 },
+                new STRUCT_TALISMAN_INFO.STRUCT_COAT { coat_id = 301, level = 2 },
+            };
+            treasure.UpdateModule(2, 0, coats);
+            ForgetCoatTables();
+
+            Assert.Equal(new[] { 301, 302 }, treasure.Coats.ConvertAll(c => c.id).ToArray());
+            Assert.Equal(5, treasure.GetCoatByIndex(1).Level);
+            Assert.Equal(2, treasure.GetCoatById(301).Level);
+            Assert.True(treasure.GetCoatByIndex(1).IsOpen);
+            Assert.False(treasure.GetCoatByIndex(0).IsOpen);
+            treasure.UpdateModule(3, 0, null);
+            Assert.True(treasure.GetCoatByIndex(0).IsOpen);
+        }
+
+        [Fact]
+        public void CoatLevelAndStarChecksFollowTheCoatTables()
+        {
+            TreasureModule treasure = TreasureOfNewHero(14);
+            LevelConfigData.linkLuaConfig(null);
+            LevelConfigData.LoadFromContent("k_Level,i_TalismanCoatExp\n1,100\n2,200\n3,300\n4,400\n");
+            ItemData.linkLuaConfig(null);
+            ItemData.LoadFromContent("k_Item_Id,i_Effect_Num1,i_Effect_Num2\n10503001,100,10\n10503002,500,40\n10503003,1000,70\n10503004,5000,300\n10600001,0,0\n");
+            TalismanCoatCostData.linkLuaConfig(null);
+            TalismanCoatCostData.LoadFromContent("k_Id,i_StarLevel,i_CostId,i_ReqMoney,i_ReqItem1,i_ItemNum1\n1,2,7,100,10600001,3\n");
+            var role = Role.Instance;
+            role.baseInfo.level = 3;
+            role.baseInfo.gold = 1000;
+            treasure.UpdateModule(2, 0, null);
+            CoatServerData coat = treasure.GetCoatById(302);
+            coat.Update(1, 1, 50);
+            int expAdds = 0, levelUps = 0;
+            coat.simulExpAddComplete = () => expAdds++;
+            coat.simulLevelUpComplete = () => levelUps++;
+            try
+            {
+                coat.SimulateUplevelWithExp(300);
+                Assert.Equal(new[] { 2, 150, 1, 1 }, new[] { coat.Level, coat.Exp, expAdds, levelUps });
+                coat.SimulateUplevelWithExp(1000);
+                Assert.Equal(new[] { 3, 400, 2, 2 }, new[] { coat.Level, coat.Exp, expAdds, levelUps });
+
+                coat.Update(2, 1, 150);
+                Assert.False(coat.IsCanUpgrade());
+                role.bag.Totallist_dic_[91] = new BagListItemVO(91, 10503001, 2);
+                Assert.True(coat.IsCanUpgrade());
+                role.baseInfo.gold = 15;
+                Assert.False(coat.IsCanUpgrade());
+
+                role.baseInfo.gold = 1000;
+                Assert.False(coat.IsCanStarUp());
+                role.bag.Totallist_dic_[92] = new BagListItemVO(92, 10600001, 3);
+                Assert.True(coat.IsCanStarUp());
+                Assert.True(coat.IsCanRedDotReminder(RedDotHandleID.Talisman_Coat_StarUp_ID));
+                role.baseInfo.gold = 99;
+                Assert.False(coat.IsCanStarUp());
+                Assert.False(treasure.GetCoatById(301).IsCanStarUp());
+            }
+            finally
+            {
+                role.bag.Totallist_dic_.Remove(91);
+                role.bag.Totallist_dic_.Remove(92);
+                ForgetCoatTables();
+            }
+        }
     }
 }

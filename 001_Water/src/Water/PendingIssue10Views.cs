@@ -3,14 +3,6 @@
 // EquipmentsOtherUI name these placeholders. Delete this file when those three files come in.
 namespace Water
 {
-	public class CoatUIView : BaseView
-	{
-	}
-
-	public class CoatTipsView : BaseTipsView
-	{
-	}
-
 	public class EquipmentsOtherUIView : BaseView
 	{
 	}

@@ -55,5 +55,24 @@ namespace Water
 			}
 			return false;
 		}
+
+		/// <summary>
+		/// The component T on the descendant named name_ (active or not), or null.
+		/// </summary>
+		public T getUIComponent<T>(string name_)
+		{
+			var t = global::Game.Util.TransformUtil.FindChildAccurately(transform, name_, true);
+			return t != null ? t.GetComponent<T>() : default(T);
+		}
+
+		/// <summary>
+		/// A plain component T over the descendant named name_ (param_ is not used).
+		/// </summary>
+		public T addVirtualUIComponent<T>(string name_, object param_ = null) where T : VirtualUIBaseComponent, new()
+		{
+			T com = new T();
+			com.transform = global::Game.Util.TransformUtil.FindChildAccurately(transform, name_, true);
+			return com;
+		}
 	}
 }

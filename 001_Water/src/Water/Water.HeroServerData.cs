@@ -11,6 +11,19 @@ namespace Water
 		public SC_HERO_INFO_ADD_UPDATE.STRUCT_HERO_INFO serverData;
 		public HeroData _config;
 		public HeroSkillModule skillModule;
+		private TreasureModule _treasureModule;
+
+		/// <summary>
+		/// The hero's treasure, made when first reached (its coats come from the talisman tables).
+		/// </summary>
+		public TreasureModule treasureModule
+		{
+			get
+			{
+				if (_treasureModule == null) _treasureModule = new TreasureModule(this);
+				return _treasureModule;
+			}
+		}
 
 		public HeroServerData(SC_HERO_INFO_ADD_UPDATE.STRUCT_HERO_INFO info)
 		{
