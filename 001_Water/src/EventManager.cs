@@ -75,4 +75,19 @@ public class EventManager
 			list.Remove(listener_);
 		}
 	}
+
+	/// <summary>
+	/// A listener as added under an event name, handed back so that it can be told apart later.
+	/// </summary>
+	public class ListenerEntry
+	{
+		public string evtName;
+		public Action<object, WaterEventArgs> listener;
+
+		public ListenerEntry(string evtName_, Action<object, WaterEventArgs> listener_)
+		{
+			evtName = evtName_;
+			listener = listener_;
+		}
+	}
 }

@@ -17,5 +17,10 @@ namespace UnityEngine
             ScreenPointToLocalPointInRectangle(rect, screenPoint, cam, out local);
             return rect.rect.Contains(local);
         }
+
+        public static Vector2 WorldToScreenPoint(Camera cam, Vector3 worldPoint)
+        {
+            return new Vector2(worldPoint.x, worldPoint.y);
+        }
     }
 }
