@@ -163,5 +163,44 @@ namespace Water.Tests
             Assert.Same(btn.gameObject, mgr.DoString("return clicked")[0]);
             Assert.Equal(1, csharpClicks);
         }
+
+        [Fact]
+        public void ARewardIconFromLuaShowsTheEntryItIsGiven()
+        {
+            Water_RewardIconWithNumWrap.Register(mgr.L);
+            Water.Config.ItemData.linkLuaConfig(null);
+            Water.Config.ItemData.LoadFromContent("k_Item_Id,i_Class,i_Color,s_Icon,i_ifPiece\n10503001,106,3,stone,1\n");
+            var icon = new GameObject("icon", typeof(UIImageMultipleSprites));
+            var frame = icon.GetComponent<UIImageMultipleSprites>();
+            frame.sprites = new[] { new Sprite(), new Sprite(), new Sprite(), new Sprite() };
+            var num = Child(icon.transform, "num_txt", typeof(TextMeshProUGUI)).GetComponent<TextMeshProUGUI>();
+            var piece = Child(icon.transform, "piece_img", typeof(Image));
+            piece.SetActive(false);
+            var com = icon.AddComponent<RewardIconWithNum>();
+            com.InitUIView(null);
+            var entry = RewardContentBase.CreateRewardContentBaseByItemType(ItemType.Item, 10503001, 5);
+
+            ((LuaFunction)mgr.DoString("return function(icon, entry) icon:showItem(entry, false) end")[0]).Call(com, entry);
+
+            Assert.Equal("5", num.text);
+            Assert.Same(frame.sprites[3], frame.sprite);
+            Assert.True(piece.activeSelf);
+            Assert.Equal(entry.IconPath, com.load_url);
+        }
+
+        [Fact]
+        public void ScriptUIManagerShowGetItemUIOpensTheItemsGotViewThroughUIManager()
+        {
+            Water_ScriptUIManagerWrap.Register(mgr.L);
+            Player.UIRoot.Make().SetActive(true);
+            UIManager.Instance.BeforeManifestUIInit();
+            var reward = new Reward(new Protocol.S2C.STRUCT_REWARD { gold = 100 });
+
+            ((LuaFunction)mgr.DoString("return function(r) Water.ScriptUIManager.Instance:ShowGetItemUI(r) end")[0]).Call(reward);
+
+            BaseView view = UIManager.Instance.GetSingleViewByUIType(UIType.ItemsGetViewUI);
+            Assert.IsType<ItemsGetView>(view);
+            Assert.Same(view, UIManager.Instance.GetParentLayer(EUILayer.NoticePop).GetTopUI(true));
+        }
     }
 }
