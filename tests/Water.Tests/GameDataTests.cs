@@ -117,6 +117,37 @@ namespace Water.Tests
         }
 
         [Fact]
+        public void EquipmentEnhanceFollowsItsTableRowAndTheServersGoldCost()
+        {
+            EquipData.linkLuaConfig(null);
+            EquipData.LoadFromContent("k_Item_Id,i_EquipType,s_MainProp,s_MainPropMin,s_StrPropNum,i_StrMax\n5201,2,1;3,0;40,10;4,3\n");
+            var equips = new SC_EQUIP_INFO_ADD_UPDATE();
+            equips.equips.Add(new SC_EQUIP_INFO_ADD_UPDATE.STRUCT_EQUIP_INFO { uid = 31, id = 5201, upgrade = 2, main_prop_base = 100, cost_gold = 500 });
+            Role role = OnlineRole();
+            role.equip.UpdateEquips(equips);
+            var esd = role.equip.GetEquipServerDataByUid(31);
+            long gold = role.baseInfo.gold;
+            try
+            {
+                Assert.Equal(120L, esd.mainProp);
+                Assert.Equal(48L, esd.getMainProp(1));
+                Assert.Equal(130L, esd.operateMainPropWithUpgrade(3, 0));
+                Assert.False(esd.EnhanceModule.isMaxEnhanceLevel);
+                role.baseInfo.gold = 499;
+                Assert.False(esd.EnhanceModule.Validate());
+                role.baseInfo.gold = 500;
+                Assert.True(esd.EnhanceModule.Validate());
+                equips.equips[0].upgrade = 3;
+                role.equip.UpdateEquips(equips);
+                Assert.True(esd.EnhanceModule.isMaxEnhanceLevel);
+            }
+            finally
+            {
+                role.baseInfo.gold = gold;
+            }
+        }
+
+        [Fact]
         public void TeamSlotUpdateReportsEquippedHeroAndEquipment()
         {
             HeroData.linkLuaConfig(null);

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using UnityEngine;
+
 namespace Water
 {
 	/// <summary>
@@ -11,6 +14,21 @@ namespace Water
 		public static bool CheckIsAnyGuideActive()
 		{
 			return false;
+		}
+
+		private static Dictionary<int, RectTransform> _rectransforms = new Dictionary<int, RectTransform>();
+
+		/// <summary>
+		/// Names the part of a view that guide step key_ points at.
+		/// </summary>
+		public static void BindRectransform(int key_, RectTransform rect_)
+		{
+			_rectransforms[key_] = rect_;
+		}
+
+		public static void UnBindRectransform(int key_)
+		{
+			_rectransforms.Remove(key_);
 		}
 	}
 }

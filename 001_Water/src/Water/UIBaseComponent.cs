@@ -20,6 +20,24 @@ namespace Water
 			set { gameObject.SetActive(value); }
 		}
 
+		/// <summary>
+		/// The form the equipment panels call: every caller passes null as the second argument.
+		/// </summary>
+		public T getUIComponent<T>(string name, object param_) where T : Component
+		{
+			return getUIComponent<T>(name);
+		}
+
+		/// <summary>
+		/// A plain component of type T over the child at name.
+		/// </summary>
+		public T addVirtualUIComponent<T>(string name, object param_ = null) where T : VirtualUIBaseComponent, new()
+		{
+			T com = new T();
+			com.transform = transform.Find(name);
+			return com;
+		}
+
 		protected virtual void Awake()
 		{
 			AwakeInit();
@@ -54,6 +72,12 @@ namespace Water
 				}
 			}
 			return false;
+		}
+
+		public T getUIComponent<T>(string name) where T : Component
+		{
+			Transform child = transform.Find(name);
+			return child == null ? null : child.GetComponent<T>();
 		}
 	}
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Protocol.S2C;
 using Water.Config;
@@ -14,6 +15,11 @@ namespace Water
 		/// </summary>
 		public int ShowUid;
 		public QuickEquipModule quickEquipModule = new QuickEquipModule();
+
+		/// <summary>
+		/// An enhance result: crit times, then enhance times.
+		/// </summary>
+		public event Action<int, int> EquipEnhanceCompleteWithCrit;
 
 		private Dictionary<int, EquipServerData> equips = new Dictionary<int, EquipServerData>();
 
@@ -83,6 +89,77 @@ namespace Water
 			{
 				ServerData = info;
 				ExcelData = EquipData.GetData((uint)info.id);
+			}
+
+			private EquipEnhanceModule _enhanceModule;
+
+			public EquipEnhanceModule EnhanceModule
+			{
+				get
+				{
+					if (_enhanceModule == null) _enhanceModule = new EquipEnhanceModule(this);
+					return _enhanceModule;
+				}
+			}
+
+			public string IconUrl
+			{
+				get { return UIAssetPath.GetEquipFullPath(ExcelData.Icon); }
+			}
+
+			public int Color
+			{
+				get { return ExcelData.Color; }
+			}
+
+			public bool IsAccessEquip
+			{
+				get { return ExcelData.EquipType == (int)EquipType.Accessory; }
+			}
+
+			/// <summary>
+			/// The type of main stat index_: the table's MainProp lists one per main stat (accessories
+			/// have two).
+			/// </summary>
+			public PropConfigData getExcelMainPropType(int index_)
+			{
+				return PropConfigData.GetData((uint)tableNum(ExcelData.MainProp, index_));
+			}
+
+			public PropConfigData ExcelMainPropType
+			{
+				get { return getExcelMainPropType(0); }
+			}
+
+			/// <summary>
+			/// Main stat index_ at enhance level upgrade_: the server's base value for the first stat (the
+			/// table's MainPropMin for the others), plus the table's StrPropNum per enhance level.
+			/// </summary>
+			public long operateMainPropWithUpgrade(int upgrade_, int index_)
+			{
+				long baseNum = index_ == 0 ? ServerData.main_prop_base : tableNum(ExcelData.MainPropMin, index_);
+				return baseNum + (long)upgrade_ * tableNum(ExcelData.StrPropNum, index_);
+			}
+
+			public long getMainProp(int index_)
+			{
+				return operateMainPropWithUpgrade(upgrade, index_);
+			}
+
+			public long mainProp
+			{
+				get { return getMainProp(0); }
+			}
+
+			/// <summary>
+			/// Entry index_ of a table list cell ("a;b", "a,b" or "a|b"); 0 when the cell has fewer.
+			/// </summary>
+			private static int tableNum(string cell_, int index_)
+			{
+				if (string.IsNullOrEmpty(cell_)) return 0;
+				string[] parts = cell_.Split(new char[] { ',', ';', '|' }, StringSplitOptions.RemoveEmptyEntries);
+				int num;
+				return index_ < parts.Length && int.TryParse(parts[index_], out num) ? num : 0;
 			}
 		}
 	}
