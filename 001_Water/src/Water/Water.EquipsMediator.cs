@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using GameBase.Protocol;
+using Protocol.C2S;
 using Protocol.S2C;
 using Water.Config;
 
@@ -20,6 +22,7 @@ namespace Water
 		/// An enhance result: crit times, then enhance times.
 		/// </summary>
 		public event Action<int, int> EquipEnhanceCompleteWithCrit;
+		public WaitingForServer waitForServer = new WaitingForServer();
 
 		private Dictionary<int, EquipServerData> equips = new Dictionary<int, EquipServerData>();
 
@@ -36,6 +39,16 @@ namespace Water
 		internal IEnumerable<EquipServerData> Equips
 		{
 			get { return equips.Values; }
+		}
+
+		/// <summary>
+		/// Asks the server to advance the equipment equipUid_.
+		/// </summary>
+		public void AdvanceEquipments(int equipUid_)
+		{
+			CS_EQUIP_ADV send = new CS_EQUIP_ADV();
+			send.equip_uid = equipUid_;
+			ProtocolProxy.Instance.SendProtocol(send);
 		}
 
 		public EquipServerData GetEquipServerDataByUid(int equipUid)
@@ -132,23 +145,105 @@ namespace Water
 			}
 
 			/// <summary>
-			/// Main stat index_ at enhance level upgrade_: the server's base value for the first stat (the
-			/// table's MainPropMin for the others), plus the table's StrPropNum per enhance level.
+			/// Main stat index_ at enhance level upgrade_ and advance level adv_: the server's base value
+			/// for the first stat (the table's MainPropMin for the others), plus the table's StrPropNum per
+			/// enhance level, raised by the AdvVar percent of the EquipAdvance row of adv_. Stars do not
+			/// enter: no table in this build gives equipment stars a stat.
 			/// </summary>
-			public long operateMainPropWithUpgrade(int upgrade_, int index_)
+			public long operating(int upgrade_, int adv_, int star_, int index_)
 			{
 				long baseNum = index_ == 0 ? ServerData.main_prop_base : tableNum(ExcelData.MainPropMin, index_);
-				return baseNum + (long)upgrade_ * tableNum(ExcelData.StrPropNum, index_);
+				long num = baseNum + (long)upgrade_ * tableNum(ExcelData.StrPropNum, index_);
+				EquipAdvanceData advRow = EquipAdvanceModule.GetAdvanceData(adv_);
+				return advRow == null ? num : num * (100 + advRow.AdvVar) / 100;
+			}
+
+			public long operateMainPropWithUpgrade(int upgrade_, int index_)
+			{
+				return operating(upgrade_, adv, star, index_);
+			}
+
+			public long operateMainPropWithAdv(int adv_, int index_)
+			{
+				return operating(upgrade, adv_, star, index_);
 			}
 
 			public long getMainProp(int index_)
 			{
-				return operateMainPropWithUpgrade(upgrade, index_);
+				return operating(upgrade, adv, star, index_);
 			}
 
 			public long mainProp
 			{
 				get { return getMainProp(0); }
+			}
+
+			/// <summary>
+			/// The advance stat (the table's AdvProp) at advance level adv_: the AdvPropNum of its
+			/// EquipAdvance row.
+			/// </summary>
+			public int getExProp(int adv_)
+			{
+				EquipAdvanceData advRow = EquipAdvanceModule.GetAdvanceData(adv_);
+				return advRow == null ? 0 : advRow.AdvPropNum;
+			}
+
+			public int exProp
+			{
+				get { return getExProp(adv); }
+			}
+
+			public PropConfigData AdvProp
+			{
+				get { return PropConfigData.GetData((uint)ExcelData.AdvProp); }
+			}
+
+			private EquipAdvanceModule _advModule;
+
+			public EquipAdvanceModule advModule
+			{
+				get
+				{
+					if (_advModule == null) _advModule = new EquipAdvanceModule(this);
+					return _advModule;
+				}
+			}
+
+			public string BigIconUrl
+			{
+				get { return UIAssetPath.GetEquipFullPath(ExcelData.ShowPic); }
+			}
+
+			/// <summary>
+			/// The gold the next advance costs.
+			/// </summary>
+			public ReqItem GetReqGold()
+			{
+				return new ReqItem((int)SpecialItemID.GOLD, advModule.reqGold);
+			}
+
+			public bool ValidateAdvItem1()
+			{
+				return advModule.GetAdvanceReqItem()[0].isMeetTheNeed;
+			}
+
+			public bool ValidateEquipCard()
+			{
+				return advModule.GetAdvanceReqItem()[1].isMeetTheNeed;
+			}
+
+			public bool ValidateAdvMoney()
+			{
+				return advModule.isGoldMeetNeed;
+			}
+
+			/// <summary>
+			/// The equipment's colour reaches the next advance row's ReqColor.
+			/// </summary>
+			public bool ValidateAdvColor()
+			{
+				EquipAdvanceData advRow = advModule.nextAdvData;
+				return advRow == null || Color >= advRow.ReqColor;
 			}
 
 			/// <summary>
