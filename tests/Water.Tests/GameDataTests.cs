@@ -148,6 +148,43 @@ namespace Water.Tests
         }
 
         [Fact]
+        public void EquipmentAdvanceNeedsTheNextRowsColourItemsCardsAndGold()
+        {
+            EquipData.linkLuaConfig(null);
+            EquipData.LoadFromContent("k_Item_Id,i_Color,i_Drawing,i_AdvMax\n5301,3,6301,2\n");
+            EquipAdvanceData.linkLuaConfig(null);
+            EquipAdvanceData.LoadFromContent("k_Id,i_Level,i_ReqColor,i_ReqItem1,i_ItemNum1,i_DrawingNum,i_ReqMoney,i_AdvVar,i_AdvPropNum\n1,1,3,6401,2,1,300,10,5\n2,2,4,6401,4,2,600,20,9\n");
+            var equips = new SC_EQUIP_INFO_ADD_UPDATE();
+            equips.equips.Add(new SC_EQUIP_INFO_ADD_UPDATE.STRUCT_EQUIP_INFO { uid = 41, id = 5301, main_prop_base = 100 });
+            Role role = OnlineRole();
+            role.equip.UpdateEquips(equips);
+            var esd = role.equip.GetEquipServerDataByUid(41);
+            long gold = role.baseInfo.gold;
+            try
+            {
+                role.baseInfo.gold = 300;
+                role.bag.Totallist_dic_[98] = new BagListItemVO(98, 6401, 2);
+                Assert.True(esd.ValidateAdvColor() && esd.ValidateAdvItem1() && esd.ValidateAdvMoney());
+                Assert.False(esd.ValidateEquipCard());
+                Assert.Equal(110L, esd.operateMainPropWithAdv(1, 0));
+                Assert.Equal(5, esd.getExProp(1));
+
+                equips.equips[0].adv = 1;
+                role.equip.UpdateEquips(equips);
+                Assert.Equal(110L, esd.mainProp);
+                Assert.False(esd.ValidateAdvColor());
+                Assert.False(esd.ValidateAdvItem1());
+                Assert.False(esd.ValidateAdvMoney());
+                Assert.False(esd.advModule.isMaxAdv);
+            }
+            finally
+            {
+                role.baseInfo.gold = gold;
+                role.bag.Totallist_dic_.Remove(98);
+            }
+        }
+
+        [Fact]
         public void TeamSlotUpdateReportsEquippedHeroAndEquipment()
         {
             HeroData.linkLuaConfig(null);

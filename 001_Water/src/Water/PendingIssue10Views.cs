@@ -10,8 +10,4 @@ namespace Water
 	public class CoatTipsView : BaseTipsView
 	{
 	}
-
-	public class EquipmentsOtherUIView : BaseView
-	{
-	}
 }

@@ -209,6 +209,47 @@ namespace Water
 				}
 			}
 
+			private EquipStarModule _starModule;
+
+			public EquipStarModule starModule
+			{
+				get
+				{
+					if (_starModule == null) _starModule = new EquipStarModule(this);
+					return _starModule;
+				}
+			}
+
+			private EquipSuitModule _suitModule;
+
+			public EquipSuitModule SuitModule
+			{
+				get
+				{
+					if (_suitModule == null) _suitModule = new EquipSuitModule(this);
+					return _suitModule;
+				}
+			}
+
+			/// <summary>
+			/// The table's Potential.
+			/// </summary>
+			public int quality
+			{
+				get { return ExcelData.Potential; }
+			}
+
+			/// <summary>
+			/// The value of stat type_ on this equipment: a main stat or the advance stat, else 0.
+			/// </summary>
+			public long getPropByType(EPropertyType type_)
+			{
+				if (ExcelMainPropType != null && ExcelMainPropType.Id == (uint)type_) return getMainProp(0);
+				if (IsAccessEquip && getExcelMainPropType(1) != null && getExcelMainPropType(1).Id == (uint)type_) return getMainProp(1);
+				if (AdvProp != null && AdvProp.Id == (uint)type_) return exProp;
+				return 0;
+			}
+
 			public string BigIconUrl
 			{
 				get { return UIAssetPath.GetEquipFullPath(ExcelData.ShowPic); }
