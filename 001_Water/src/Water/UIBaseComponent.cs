@@ -23,19 +23,9 @@ namespace Water
 		/// <summary>
 		/// The form the equipment panels call: every caller passes null as the second argument.
 		/// </summary>
-		public T getUIComponent<T>(string name, object param_) where T : Component
+		public T getUIComponent<T>(string name, object param_)
 		{
 			return getUIComponent<T>(name);
-		}
-
-		/// <summary>
-		/// A plain component of type T over the child at name.
-		/// </summary>
-		public T addVirtualUIComponent<T>(string name, object param_ = null) where T : VirtualUIBaseComponent, new()
-		{
-			T com = new T();
-			com.transform = transform.Find(name);
-			return com;
 		}
 
 		protected virtual void Awake()
@@ -74,10 +64,23 @@ namespace Water
 			return false;
 		}
 
-		public T getUIComponent<T>(string name) where T : Component
+		/// <summary>
+		/// The component T on the descendant named name_ (active or not), or null.
+		/// </summary>
+		public T getUIComponent<T>(string name_)
 		{
-			Transform child = transform.Find(name);
-			return child == null ? null : child.GetComponent<T>();
+			var t = global::Game.Util.TransformUtil.FindChildAccurately(transform, name_, true);
+			return t != null ? t.GetComponent<T>() : default(T);
+		}
+
+		/// <summary>
+		/// A plain component T over the descendant named name_ (param_ is not used).
+		/// </summary>
+		public T addVirtualUIComponent<T>(string name_, object param_ = null) where T : VirtualUIBaseComponent, new()
+		{
+			T com = new T();
+			com.transform = global::Game.Util.TransformUtil.FindChildAccurately(transform, name_, true);
+			return com;
 		}
 	}
 }
