@@ -98,12 +98,6 @@ namespace Water
 				get { return ServerData.star; }
 			}
 
-			public void UpdateServerData(SC_EQUIP_INFO_ADD_UPDATE.STRUCT_EQUIP_INFO info)
-			{
-				ServerData = info;
-				ExcelData = EquipData.GetData((uint)info.id);
-			}
-
 			private EquipEnhanceModule _enhanceModule;
 
 			public EquipEnhanceModule EnhanceModule
@@ -296,6 +290,12 @@ namespace Water
 				string[] parts = cell_.Split(new char[] { ',', ';', '|' }, StringSplitOptions.RemoveEmptyEntries);
 				int num;
 				return index_ < parts.Length && int.TryParse(parts[index_], out num) ? num : 0;
+			}
+
+			public void UpdateServerData(SC_EQUIP_INFO_ADD_UPDATE.STRUCT_EQUIP_INFO info)
+			{
+				ServerData = info;
+				ExcelData = EquipData.GetData((uint)info.id);
 			}
 		}
 	}
