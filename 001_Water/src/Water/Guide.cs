@@ -8,14 +8,6 @@ namespace Water
 	/// </summary>
 	public class Guide
 	{
-		/// <summary>
-		/// True while a guide step is running; no guide step is started in this build.
-		/// </summary>
-		public static bool CheckIsAnyGuideActive()
-		{
-			return false;
-		}
-
 		private static Dictionary<int, RectTransform> _rectransforms = new Dictionary<int, RectTransform>();
 
 		/// <summary>
@@ -29,6 +21,14 @@ namespace Water
 		public static void UnBindRectransform(int key_)
 		{
 			_rectransforms.Remove(key_);
+		}
+
+		/// <summary>
+		/// True while a guide step is running; no guide step is started in this build.
+		/// </summary>
+		public static bool CheckIsAnyGuideActive()
+		{
+			return false;
 		}
 	}
 }
