@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using UnityEngine;
+
 namespace Water
 {
 	/// <summary>
@@ -5,6 +8,21 @@ namespace Water
 	/// </summary>
 	public class Guide
 	{
+		private static Dictionary<int, RectTransform> _rectransforms = new Dictionary<int, RectTransform>();
+
+		/// <summary>
+		/// Names the part of a view that guide step key_ points at.
+		/// </summary>
+		public static void BindRectransform(int key_, RectTransform rect_)
+		{
+			_rectransforms[key_] = rect_;
+		}
+
+		public static void UnBindRectransform(int key_)
+		{
+			_rectransforms.Remove(key_);
+		}
+
 		/// <summary>
 		/// True while a guide step is running; no guide step is started in this build.
 		/// </summary>
