@@ -21,4 +21,13 @@ public class MoveAvatar : MonoBehaviour
 	{
 		transform.position = transform.position + offset;
 	}
+
+	/// <summary>Puts the soldier at pos at once.</summary>
+	public void warp(Vector3 pos, bool stop)
+	{
+		transform.position = pos;
+		if (stop) {
+			IsMoving = false;
+		}
+	}
 }

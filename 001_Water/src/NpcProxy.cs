@@ -7,4 +7,6 @@ public class NpcProxy : MonoBehaviour
 {
 	public int npcId;
 	public int uid;
+
+	public BattleNpcData data;
 }

@@ -129,4 +129,27 @@ public class SoldierProxy : MonoBehaviour
 			}
 		}
 	}
+
+	public Vector3 OutFieldPos;
+	public Quaternion OutFieldRotate;
+	public BehaviorDesigner.Runtime.BehaviorTree selfBT;
+	public NetworkLink networkLink;
+	public List<BattleSkill> skills = new List<BattleSkill>();
+	public bool IsMarked { get; private set; }
+	public int ControlType { get; private set; }
+
+	public void SetControlType(int type)
+	{
+		ControlType = type;
+	}
+
+	public void SetMark(bool mark)
+	{
+		IsMarked = mark;
+	}
+
+	public BattleSkill GetFirstSkillOf(System.Predicate<BattleSkill> match)
+	{
+		return skills.Find(match);
+	}
 }

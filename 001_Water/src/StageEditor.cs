@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
@@ -5,4 +6,13 @@ using UnityEngine;
 /// </summary>
 public class StageEditor : MonoBehaviour
 {
+
+	public List<StageAirWall> airWalls = new List<StageAirWall>();
+	public List<StageWave> waves = new List<StageWave>();
+
+	/// <summary>Raises (active) or lowers an air wall, by its index in airWalls.</summary>
+	public void SetAirWall(int index, bool active)
+	{
+		airWalls[index].Animator.gameObject.SetActive(active);
+	}
 }

@@ -12,5 +12,13 @@ namespace Water
 		{
 			return false;
 		}
+
+		/// <summary>
+		/// Tells the guide that the click it waits for (by operation id) was made; with no guide step
+		/// running, there is nothing to finish.
+		/// </summary>
+		public static void FinishClickOperation(int operationId)
+		{
+		}
 	}
 }

@@ -38,5 +38,15 @@ namespace DG.Tweening
                 target.localPosition = points[i - 1] + (points[i] - points[i - 1]) * t;
             });
         }
+
+        /// <summary>Turns the transform to endValue; it is there once the tween completes.</summary>
+        public static Tweener DORotateQuaternion(this Transform target, Quaternion endValue, float duration)
+        {
+            return new Tweener(duration, () => { }, f => {
+                if (f >= 1f) {
+                    target.rotation = endValue;
+                }
+            });
+        }
     }
 }

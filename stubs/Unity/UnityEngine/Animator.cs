@@ -6,5 +6,15 @@ namespace UnityEngine
         public void Play(string stateName)
         {
         }
+
+        public AnimatorCullingMode cullingMode { get; set; }
+
+        public void CrossFade(string stateName, float transitionDuration)
+        {
+        }
+
+        public void CrossFade(string stateName, float transitionDuration, int layer, float normalizedTime)
+        {
+        }
     }
 }

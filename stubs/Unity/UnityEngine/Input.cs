@@ -13,6 +13,16 @@ namespace UnityEngine
             return false;
         }
 
+        public static bool GetKeyDown(KeyCode key)
+        {
+            return false;
+        }
+
+        public static bool GetMouseButton(int button)
+        {
+            return false;
+        }
+
         public static Touch GetTouch(int index)
         {
             throw new System.ArgumentException("Index out of bounds: there are no touches.");

@@ -6,5 +6,6 @@ namespace UnityEngine
         None = 0,
         LeftControl = 306,
         LeftAlt = 308,
+        M = 109,
     }
 }

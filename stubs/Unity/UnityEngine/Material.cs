@@ -20,5 +20,9 @@ namespace UnityEngine
 
         public Shader shader { get; set; }
         public Color color { get; set; } = Color.white;
+
+        private readonly System.Collections.Generic.Dictionary<string, Color> _colors = new System.Collections.Generic.Dictionary<string, Color>();
+        public void SetColor(string name, Color value) { _colors[name] = value; }
+        public Color GetColor(string name) { Color c; return _colors.TryGetValue(name, out c) ? c : new Color(0f, 0f, 0f, 0f); }
     }
 }

@@ -17,5 +17,14 @@ namespace Water.Game.Util
 		{
 			return frames / 30f;
 		}
+
+		/// <summary>
+		/// Whether the camera sees the point. The stand-in camera draws nothing and has no frustum,
+		/// so any camera sees every point, and without a camera nothing is on screen.
+		/// </summary>
+		public static bool IsInCameraScreen(Camera camera, Vector3 pos)
+		{
+			return camera != null;
+		}
 	}
 }

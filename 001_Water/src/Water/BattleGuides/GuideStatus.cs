@@ -1,0 +1,9 @@
+namespace Water.BattleGuides
+{
+	public enum GuideStatus
+	{
+		BeforeStart,
+		Running,
+		Success,
+	}
+}

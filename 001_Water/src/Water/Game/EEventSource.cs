@@ -1,0 +1,10 @@
+namespace Water.Game
+{
+	/// <summary>What sets a stage event off.</summary>
+	public enum EEventSource
+	{
+		eBattleStart,
+		eWaveStart,
+		eWaveEnd,
+	}
+}

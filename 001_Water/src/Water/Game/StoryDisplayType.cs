@@ -1,0 +1,7 @@
+namespace Water.Game
+{
+	public enum StoryDisplayType
+	{
+		CutScene,
+	}
+}
