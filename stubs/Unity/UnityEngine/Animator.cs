@@ -23,13 +23,5 @@ namespace UnityEngine
         }
 
         public AnimatorCullingMode cullingMode { get; set; }
-
-        public void CrossFade(string stateName, float transitionDuration)
-        {
-        }
-
-        public void CrossFade(string stateName, float transitionDuration, int layer, float normalizedTime)
-        {
-        }
     }
 }
