@@ -5,5 +5,7 @@ namespace Water
 	/// </summary>
 	public enum TablePropertyId
 	{
+		/// <summary>How near a city NPC the player comes before it turns to them; its row id is not known here.</summary>
+		Map_Npc_Role_Gap,
 	}
 }
