@@ -1,0 +1,93 @@
+using Protocol.S2C;
+using UnityEngine;
+using Water.Config;
+using Xunit;
+
+namespace Water.Tests
+{
+    [Collection("Lua")]
+    public class RewardTests
+    {
+        [Fact]
+        public void RewardFromServerListsCurrenciesAndMergesItemsOfOneId()
+        {
+            var rwd = new STRUCT_REWARD { gold = 100, role_exp = 50 };
+            rwd.items.Add(new STRUCT_REWARD.STRUCT_REWARD_ITEM { id = 10503001, qty = 2 });
+            rwd.items.Add(new STRUCT_REWARD.STRUCT_REWARD_ITEM { id = 10503001, qty = 3 });
+
+            var list = new Reward(rwd).getRwdList();
+
+            Assert.Equal(3, list.Count);
+            Assert.Equal(RewardType.role_exp, list[0].RewardType);
+            Assert.Equal(50, list[0].num);
+            Assert.Equal(RewardType.gold, list[1].RewardType);
+            Assert.Equal(100, list[1].num);
+            var item = Assert.IsType<RewardItem>(list[2]);
+            Assert.Equal(10503001u, item.id);
+            Assert.Equal(5, item.num);
+        }
+
+        [Fact]
+        public void ReqItemIsMetOnceTheBagHoldsEnough()
+        {
+            Role role = GameDataTests.OnlineRole();
+            try
+            {
+                var req = new ReqItem(10503001, 5);
+                GiveItem(2, 3);
+                Assert.Equal(3, req.OwnNum);
+                Assert.False(req.isMeetTheNeed);
+
+                GiveItem(3, 2);
+                Assert.True(req.isMeetTheNeed);
+            }
+            finally
+            {
+                role.logoutGameServer();
+            }
+        }
+
+        static void GiveItem(int uid, int qty)
+        {
+            var add = new SC_ITEM_ADD();
+            add.items.Add(new SC_ITEM_ADD.STRUCT_ITEM_INFO { uid = uid, id = 10503001, qty = qty });
+            Observers.Facade.Instance.SendNotification(GameBase.Protocol.ProtocolConf.GetIdByType(typeof(SC_ITEM_ADD)).ToString(), add);
+            Observers.Facade.Instance.DeliverNotifications();
+        }
+
+        [Fact]
+        public void StageInfoReportsRemainingChallengesAndOpenFromItsServerInfo()
+        {
+            var stage = new StageInfo(new StageData { Stage_Id = 101, Battle_Num = 5, MainMissionId = 7 });
+            Assert.False(stage.isOpenForBattle);
+            Assert.Equal(5, stage.RemainChallengeCnt());
+
+            stage.updateSrvData(new SC_STAGE_INFO_ADD_UPDATE.STRUCT_STAGE_INFO { stage_id = 101, challenge_cnt = 2, star = 3 });
+
+            Assert.True(stage.isOpenForBattle);
+            Assert.Equal(3, stage.RemainChallengeCnt());
+            Assert.True(stage.isFastCompleteAllowed(false));
+        }
+
+        [Fact]
+        public void MessageBoxOpensItsViewThroughUIManager()
+        {
+            PlayerLoop.Reset();
+            try
+            {
+                Player.UIRoot.Make().SetActive(true);
+                UIManager.Instance.BeforeManifestUIInit();
+
+                MessageBoxUtils.ShowMessgeBox("hello");
+
+                BaseView view = UIManager.Instance.GetSingleViewByUIType(UIType.PopBaseWinUI);
+                Assert.IsType<NoticePopBaseWinCom>(view);
+                Assert.Same(view, UIManager.Instance.GetParentLayer(EUILayer.MessageBox).GetTopUI(true));
+            }
+            finally
+            {
+                PlayerLoop.Reset();
+            }
+        }
+    }
+}
