@@ -80,4 +80,12 @@ public class BattleScene : MonoBehaviour
 	{
 		return a.TeamID == b.TeamID ? RelationType.Friend : RelationType.Enemy;
 	}
+
+	/// <summary>Applies a battle update received from the other side, when unpacking is on.</summary>
+	public void ReceiveUpdate(SC_BATTLE_MULTI_UPDATE proto)
+	{
+		if (UnpackEnable) {
+			Water.Battle.BattleUpdateUnpacker.Unpack(proto);
+		}
+	}
 }

@@ -6,7 +6,6 @@ using UnityEngine;
 /// </summary>
 public class StageEditor : MonoBehaviour
 {
-
 	public List<StageAirWall> airWalls = new List<StageAirWall>();
 	public List<StageWave> waves = new List<StageWave>();
 

@@ -14,4 +14,7 @@ public class TeamProxy
 	{
 		return allSoldierProxies.Find(match);
 	}
+
+	public BattleTeamData TeamData = new BattleTeamData();
+	public HeroTeam HeroTeam;
 }

@@ -9,6 +9,7 @@ using Protocol.S2C;
 using UnityEngine;
 using Water;
 using Water.Battle;
+using Water.BattleGuides;
 using Water.Config;
 using Xunit;
 
@@ -39,35 +40,31 @@ public class BattleFlowTests : System.IDisposable
         LuaScriptMgr.Instance?.Destroy();
     }
 
-
-    private static byte[] Packet(ProtoBuf.IExtensible message)
+    /// <summary>A team of five heroes in slots 0-4; the first three are in the field.</summary>
+    private HeroTeam Team(int teamId, int uid)
     {
-        var pb = new ProtocolItem.ProtocolBuffer();
-        new ProtocolItem(message).ParseItem(pb);
-        return pb.stream.ToArray().Take(pb.len).ToArray();
-    }
-
-    private static T Read<T>(Socket server) where T : class
-    {
-        var head = new byte[8];
-        for (int n = 0; n < 8;)
-            n += server.Receive(head, n, 8 - n, SocketFlags.None);
-        var body = new byte[System.BitConverter.ToInt32(head, 0) - 8];
-        for (int n = 0; n < body.Length;)
-            n += server.Receive(body, n, body.Length - n, SocketFlags.None);
-        Assert.Equal(typeof(T), ProtocolConf.GetTypeByID(System.BitConverter.ToUInt32(head, 4)));
-        return (T)ProtoBuf.Serializer.NonGeneric.Deserialize(typeof(T), new MemoryStream(body));
-    }
-
-    private static void Pump(System.Func<bool> until)
-    {
-        for (int i = 0; i < 300 && !until(); i++)
+        var tp = new TeamProxy { TeamID = teamId, UID = uid };
+        battle.teams.Add(tp);
+        tp.HeroTeam = new HeroTeam(null, tp);
+        for (int i = 0; i < 5; i++)
         {
-            System.Threading.Thread.Sleep(10);
-            Observers.Facade.Instance.DeliverNotifications();
-            PlayerLoop.Step();
+            var sp = new GameObject("hero" + teamId + i).AddComponent<SoldierProxy>();
+            sp.DataID = 100 + i;
+            sp.SlotIndex = i;
+            sp.Hp = sp.HpMax = 100;
+            sp.InField = i < 3;
+            sp.teamProxy = tp;
+            sp.moveAvatar = sp.gameObject.AddComponent<MoveAvatar>();
+            sp.selfBT = sp.gameObject.AddComponent<BehaviorDesigner.Runtime.BehaviorTree>();
+            tp.allSoldierProxies.Add(sp);
+            battle.soldiers.Add(sp);
+            tp.HeroTeam.AddSol(sp);
         }
+        return tp.HeroTeam;
     }
+
+
+
 
 
     private static Dictionary<int, ObjectBox> EventArgs(SoldierProxy host, SoldierProxy target, bool crit)
@@ -133,8 +130,91 @@ public class BattleFlowTests : System.IDisposable
         Assert.Equal(0, pause.PauseSoldier(EPauseTrigger.Guide, null));
     }
 
+    [Fact]
+    public void SwitchMateGuideRunsFromItsCutSceneToTheSwitchClick()
+    {
+        new GameObject("dibiao_root").transform.SetParent(null);
+        new GameObject("path").transform.SetParent(GameObject.Find("dibiao_root").transform);
+        var initPos = new GameObject("InitPos_3").transform;
+        initPos.SetParent(battle.StageEditor.transform);
+        for (int i = 0; i < 3; i++)
+        {
+            var p = new GameObject("p" + i).transform;
+            p.SetParent(initPos);
+            p.position = new Vector3(i, 0f, 5f);
+        }
+        HeroTeam team = Team(1, 11);
+        var events = SingletonFactory<EventManager>.Instance;
+        BattlePauseControl.Inst.Reset();
 
+        var runner = new GameObject("guide").AddComponent<BattleGuideRunner>();
+        runner.guideName = "SwitchMateGuide";
+        PlayerLoop.Step();
+        events.DispatchEvent("EvtCutScenePlayStart");
+        events.DispatchEvent("EvtCutSceneEnd");
+        PlayerLoop.Step();
+        Assert.True(BattlePauseControl.Inst.HasTrigger(EPauseTrigger.Guide));
+        Assert.Equal(new Vector3(0f, 0f, 5f), team.CaptainHero.transform.position);
+        Assert.True(runner.enabled);
 
+        events.DispatchEvent("BATTLE_EVT_CLICK_SWITCH_MATE");
+        PlayerLoop.Step();
+        Assert.False(runner.enabled);
+        Assert.False(BattlePauseControl.Inst.HasTrigger(EPauseTrigger.Guide));
+        Assert.Null(BattleUIManager.Inst.GuideTip);
+    }
+
+    [Fact]
+    public void TeamSwitchesMatesOnlyOutsideItsCooldown()
+    {
+        HeroTeam team = Team(1, 11);
+        SoldierProxy bench = team.BenchHero1;
+        Assert.True(team.IsCanSwitchMate());
+        team.SwitchMate();
+        Assert.Same(bench, team.InFieldHero1);
+        Assert.True(bench.InField);
+        Assert.False(team.IsCanSwitchMate());
+
+        battle.DeltaTime = BattleConfig.Inst.SwitchBenchHeroCD;
+        team.UpdateCD();
+        Assert.True(team.IsCanSwitchMate());
+        team.BenchHero1.Hp = team.BenchHero2.Hp = 0;
+        Assert.False(team.IsCanSwitchMate());
+        Assert.True(team.IsCanSwtichSingleMate(1));
+    }
+
+    [Fact]
+    public void TeamCommandPackedOnOneSceneChangesTheOtherScene()
+    {
+        HeroTeam sender = Team(1, 11);
+        var sent = new List<SC_BATTLE_MULTI_UPDATE>();
+        scene.PackEnable = true;
+        scene.UpdateSent += (teamId, proto) => sent.Add(proto);
+        sender.SwitchSingleMate(3);
+        SoldierProxy nowCaptain = sender.CaptainHero;
+
+        // the receiving side: the same team in another battle
+        PlayerLoop.Reset();
+        var other = new GameObject("BattleRoot").AddComponent<BattleProxy>();
+        var otherScene = new GameObject("BattleScene").AddComponent<BattleScene>();
+        var tp = new TeamProxy { TeamID = 1, UID = 11 };
+        other.teams.Add(tp);
+        tp.HeroTeam = new HeroTeam(null, tp);
+        for (int i = 0; i < 5; i++)
+        {
+            var sp = new GameObject("mirror" + i).AddComponent<SoldierProxy>();
+            sp.DataID = 100 + i;
+            sp.SlotIndex = i;
+            sp.Hp = sp.HpMax = 100;
+            sp.selfBT = sp.gameObject.AddComponent<BehaviorDesigner.Runtime.BehaviorTree>();
+            tp.HeroTeam.AddSol(sp);
+        }
+        otherScene.UnpackEnable = true;
+        Assert.Single(sent);
+        otherScene.ReceiveUpdate(sent[0]);
+        Assert.Equal(nowCaptain.DataID, tp.HeroTeam.CaptainHero.DataID);
+        Assert.False(tp.HeroTeam.IsCanSwtichSingleMate(0));
+    }
 
     [Fact]
     public void NpcTriggerCallsTheLuaFunctionItsNpcNames()
