@@ -25,6 +25,7 @@ namespace Water.Tests
             ItemData.linkLuaConfig(null);
             ItemData.LoadFromContent("k_Item_Id,i_Class\n10503001,106\n10503002,106\n");
             var bag = new BagMediator();
+            var mgr = new LuaScriptMgr();
             try
             {
                 var add = new SC_ITEM_ADD();
@@ -47,10 +48,15 @@ namespace Water.Tests
                 Assert.Equal(4, bag.getItemNumByItemID(10503001));
                 Assert.Equal(0, bag.getItemNumByItemID(10503002));
                 Assert.Null(bag.findItem(3));
+
+                Water_BagMediatorWrap.Register(mgr.L);
+                mgr.DoString("function count(b) return b:getItemNumByItemID(10503001) .. ' ' .. tostring(b:isEnoughItem(10503001, 5)) end");
+                Assert.Equal("4 false", mgr.CallLuaFunction("count", bag)[0]);
             }
             finally
             {
                 bag.Dispose();
+                mgr.Destroy();
             }
         }
 

@@ -25,6 +25,7 @@ namespace Water
 		public int selectPageTabIndex;
 		public Action ItemInfoChange;
 		public Action ItemComposeCompelete;
+		public Action<Reward> ItemComposeCompeleteWithReward;
 		public DataProvider<BagListItemVO> _ShowDataProvider = new DataProvider<BagListItemVO>();
 
 		/// <summary>
@@ -40,6 +41,7 @@ namespace Water
 			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_ITEM_ADD)).ToString(), new Func<INotification, bool>(OnItemAdd));
 			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_ITEM_UPDATE)).ToString(), new Func<INotification, bool>(OnItemUpdate));
 			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_ITEM_REMOVE)).ToString(), new Func<INotification, bool>(OnItemRemove));
+			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_ITEM_COMBINE_RESULT)).ToString(), new Func<INotification, bool>(OnItemCombineResult));
 		}
 
 		public override void Dispose()
@@ -47,6 +49,7 @@ namespace Water
 			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_ITEM_ADD)).ToString(), new Func<INotification, bool>(OnItemAdd));
 			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_ITEM_UPDATE)).ToString(), new Func<INotification, bool>(OnItemUpdate));
 			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_ITEM_REMOVE)).ToString(), new Func<INotification, bool>(OnItemRemove));
+			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_ITEM_COMBINE_RESULT)).ToString(), new Func<INotification, bool>(OnItemCombineResult));
 			base.Dispose();
 		}
 
@@ -89,6 +92,17 @@ namespace Water
 				}
 			}
 			OnItemsChanged(BagMediatorItemRemove);
+			return true;
+		}
+
+		/// <summary>
+		/// A combine request came back: its listeners hear of it, and with the reward it gave.
+		/// </summary>
+		private bool OnItemCombineResult(INotification note)
+		{
+			SC_ITEM_COMBINE_RESULT msg = note.Body as SC_ITEM_COMBINE_RESULT;
+			if (ItemComposeCompelete != null) ItemComposeCompelete();
+			if (ItemComposeCompeleteWithReward != null) ItemComposeCompeleteWithReward(new Reward(msg.reward));
 			return true;
 		}
 
