@@ -20,6 +20,7 @@ namespace Water
 		public BagMediator bag = new BagMediator();
 		public HeroMediator hero = new HeroMediator();
 		public EquipsMediator equip = new EquipsMediator();
+		public MapMediator map = new MapMediator();
 
 		/// <summary>
 		/// Leaves the game server: the role's mediators stop listening, and the next Instance is a new,
@@ -29,6 +30,7 @@ namespace Water
 		{
 			baseInfo.Dispose();
 			bag.Dispose();
+			map.Dispose();
 			if (_instance == this) _instance = null;
 		}
 	}
