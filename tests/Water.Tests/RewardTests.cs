@@ -47,6 +47,38 @@ namespace Water.Tests
             }
         }
 
+        [Fact]
+        public void ReqEquipAndReqHeroAreMetByTheCountOwnedOfTheirId()
+        {
+            EquipData.linkLuaConfig(null);
+            EquipData.LoadFromContent("k_Item_Id\n5109\n");
+            HeroData.linkLuaConfig(null);
+            HeroData.LoadFromContent("k_Hero_Id\n109\n");
+            Role role = GameDataTests.OnlineRole();
+            try
+            {
+                var equip = new ReqEquip(5109, 2, 0);
+                var hero = new ReqHero(109, 0, 1);
+                var equips = new SC_EQUIP_INFO_ADD_UPDATE();
+                equips.equips.Add(new SC_EQUIP_INFO_ADD_UPDATE.STRUCT_EQUIP_INFO { uid = 1, id = 5109 });
+                role.equip.UpdateEquips(equips);
+                Assert.False(equip.isMeetTheNeed);
+                Assert.False(hero.isMeetTheNeed);
+
+                equips.equips[0].uid = 2;
+                role.equip.UpdateEquips(equips);
+                var heroes = new SC_HERO_INFO_ADD_UPDATE();
+                heroes.heroes.Add(new SC_HERO_INFO_ADD_UPDATE.STRUCT_HERO_INFO { uid = 5, id = 109 });
+                role.hero.UpdateHeroes(heroes);
+                Assert.True(equip.isMeetTheNeed);
+                Assert.True(hero.isMeetTheNeed);
+            }
+            finally
+            {
+                role.logoutGameServer();
+            }
+        }
+
         static void GiveItem(int uid, int qty)
         {
             var add = new SC_ITEM_ADD();

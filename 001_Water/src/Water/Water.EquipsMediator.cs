@@ -85,5 +85,15 @@ namespace Water
 				ExcelData = EquipData.GetData((uint)info.id);
 			}
 		}
+
+		/// <summary>
+		/// How many pieces of the equipment id the role holds.
+		/// </summary>
+		public int GetEquipNumById(int id)
+		{
+			int n = 0;
+			foreach (var esd in equips.Values) if (esd.id == id) n++;
+			return n;
+		}
 	}
 }

@@ -27,5 +27,15 @@ namespace Water
 			heroes.TryGetValue(uid, out hsd);
 			return hsd;
 		}
+
+		/// <summary>
+		/// How many heroes of the hero id the role holds.
+		/// </summary>
+		public int GetHeroNumById(int id)
+		{
+			int n = 0;
+			foreach (var hsd in heroes.Values) if (hsd.id == id) n++;
+			return n;
+		}
 	}
 }

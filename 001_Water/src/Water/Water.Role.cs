@@ -23,6 +23,11 @@ namespace Water
 		public MapMediator map = new MapMediator();
 
 		/// <summary>
+		/// The role's hallows, as the server sent them.
+		/// </summary>
+		public System.Collections.Generic.List<HallowInfoServerData> hallows = new System.Collections.Generic.List<HallowInfoServerData>();
+
+		/// <summary>
 		/// Leaves the game server: the role's mediators stop listening, and the next Instance is a new,
 		/// empty role for the next login.
 		/// </summary>
