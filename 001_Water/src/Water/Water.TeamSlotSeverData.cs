@@ -12,6 +12,11 @@ namespace Water
 		public EquipslotData[] equipData;
 		public HallowslotData hallowData;
 
+		/// <summary>
+		/// The slot's hero properties by property type.
+		/// </summary>
+		public System.Collections.Generic.Dictionary<int, WaterPropertyBaseProp<double>> Props = new System.Collections.Generic.Dictionary<int, WaterPropertyBaseProp<double>>();
+
 		public TeamSlotSeverData(int index) : base(index)
 		{
 			equipData = new EquipslotData[WaterGameConst.GeneralEquipMaxCount];
