@@ -21,6 +21,7 @@ namespace Water
 		public HeroMediator hero = new HeroMediator();
 		public EquipsMediator equip = new EquipsMediator();
 		public MapMediator map = new MapMediator();
+		public PartnerMediator partner = new PartnerMediator();
 
 		/// <summary>
 		/// The role's hallows, as the server sent them.
@@ -36,6 +37,7 @@ namespace Water
 			baseInfo.Dispose();
 			bag.Dispose();
 			map.Dispose();
+			partner.Dispose();
 			if (_instance == this) _instance = null;
 		}
 	}
