@@ -79,6 +79,34 @@ namespace Water.Tests
             }
         }
 
+        [Fact]
+        public void MapMediatorJoinsStagesToTheirMapsAndFindsTheHeadUnbattledStage()
+        {
+            MapData.linkLuaConfig(null);
+            MapData.LoadFromContent("k_Map_Id,i_Order\n7,1\n");
+            StageData.linkLuaConfig(null);
+            StageData.LoadFromContent("k_Stage_Id,i_Map,i_Stage_Type\n701,7,1\n702,7,1\n");
+            Role role = GameDataTests.OnlineRole();
+            var mgr = new LuaScriptMgr();
+            try
+            {
+                role.map.getStage(701).updateSrvData(new SC_STAGE_INFO_ADD_UPDATE.STRUCT_STAGE_INFO { stage_id = 701, star = 3 });
+                role.map.getStage(702).updateSrvData(new SC_STAGE_INFO_ADD_UPDATE.STRUCT_STAGE_INFO { stage_id = 702 });
+                Water_MapMediatorWrap.Register(mgr.L);
+                Water_StageInfoWrap.Register(mgr.L);
+                mgr.DoString(@"function head(m, common)
+                    return m:getHeadUnBattledStage(common).StageIndex
+                        .. ' ' .. m:GetNowBattledMap(common) .. ' ' .. tostring(m:isMapAllStagesPassed(7)) end");
+                Assert.Equal("2 7 false", mgr.CallLuaFunction("head", role.map, MapType.E_MapType_Common)[0]);
+                Assert.Equal(2, role.map.getMapStages(7).Count);
+            }
+            finally
+            {
+                mgr.Destroy();
+                role.logoutGameServer();
+            }
+        }
+
         static void GiveItem(int uid, int qty)
         {
             var add = new SC_ITEM_ADD();

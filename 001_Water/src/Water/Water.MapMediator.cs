@@ -90,22 +90,33 @@ namespace Water
 		{
 			get
 			{
-				if (_maps == null)
-				{
-					_maps = new Dictionary<int, MapInfo>();
-					_stages = new Dictionary<uint, StageInfo>();
-					foreach (MapData map in MapData.Load().Values) _maps[(int)map.Map_Id] = new MapInfo((int)map.Map_Id);
-					List<StageData> rows = new List<StageData>(StageData.Load().Values);
-					rows.Sort((a, b) => a.Stage_Id.CompareTo(b.Stage_Id));
-					foreach (StageData row in rows)
-					{
-						StageInfo stage = new StageInfo(row);
-						_stages[row.Stage_Id] = stage;
-						MapInfo map;
-						if (_maps.TryGetValue(row.Map, out map)) map.addStageInfo(stage);
-					}
-				}
+				if (_maps == null) BuildMaps();
 				return _maps;
+			}
+		}
+
+		private Dictionary<uint, StageInfo> Stages
+		{
+			get
+			{
+				if (_stages == null) BuildMaps();
+				return _stages;
+			}
+		}
+
+		private void BuildMaps()
+		{
+			_maps = new Dictionary<int, MapInfo>();
+			_stages = new Dictionary<uint, StageInfo>();
+			foreach (MapData map in MapData.Load().Values) _maps[(int)map.Map_Id] = new MapInfo((int)map.Map_Id);
+			List<StageData> rows = new List<StageData>(StageData.Load().Values);
+			rows.Sort((a, b) => a.Stage_Id.CompareTo(b.Stage_Id));
+			foreach (StageData row in rows)
+			{
+				StageInfo stage = new StageInfo(row);
+				_stages[row.Stage_Id] = stage;
+				MapInfo map;
+				if (_maps.TryGetValue(row.Map, out map)) map.addStageInfo(stage);
 			}
 		}
 
@@ -176,9 +187,8 @@ namespace Water
 
 		public StageInfo getStage(uint stageId_)
 		{
-			if (Maps == null) return null;
 			StageInfo stage;
-			_stages.TryGetValue(stageId_, out stage);
+			Stages.TryGetValue(stageId_, out stage);
 			return stage;
 		}
 
