@@ -20,6 +20,13 @@ namespace Water
 		public BagMediator bag = new BagMediator();
 		public HeroMediator hero = new HeroMediator();
 		public EquipsMediator equip = new EquipsMediator();
+		public MapMediator map = new MapMediator();
+		public PartnerMediator partner = new PartnerMediator();
+
+		/// <summary>
+		/// The role's hallows, as the server sent them.
+		/// </summary>
+		public System.Collections.Generic.List<HallowInfoServerData> hallows = new System.Collections.Generic.List<HallowInfoServerData>();
 
 		/// <summary>
 		/// Leaves the game server: the role's mediators stop listening, and the next Instance is a new,
@@ -29,6 +36,8 @@ namespace Water
 		{
 			baseInfo.Dispose();
 			bag.Dispose();
+			map.Dispose();
+			partner.Dispose();
 			if (_instance == this) _instance = null;
 		}
 	}
