@@ -81,6 +81,43 @@ public class BattleScene : MonoBehaviour
 		return a.TeamID == b.TeamID ? RelationType.Friend : RelationType.Enemy;
 	}
 
+	public Water.BattleSceneImp SceneImp;
+	public Water.BattleEndControl EndControl;
+	private Action<Water.BattleResultVO> _onEnd;
+
+	/// <summary>
+	/// Starts a battle from cfg with the server's token. It ends when the battle tree on BattleRoot
+	/// sends BATTLE_END with the winning side, or through SceneEnd; onEnd then gets the result. The
+	/// end controller answers what the player chooses afterwards (OnBattleEnd).
+	/// </summary>
+	public void SceneStart(Water.BattleSceneImp cfg, int token, Action<Water.BattleResultVO> onEnd, Water.BattleEndControl end)
+	{
+		SceneImp = cfg;
+		srvToken = token;
+		ConnectType = cfg.ConnectType;
+		_onEnd = onEnd;
+		EndControl = end;
+		GameObject root = GameObject.Find("BattleRoot") ?? new GameObject("BattleRoot");
+		var tree = root.GetComponent<BehaviorDesigner.Runtime.BehaviorTree>();
+		if (tree != null) {
+			tree.RegisterEvent<object>("BATTLE_END", winSide => SceneEnd(new Water.BattleResultVO { winSide = (int)winSide }));
+		}
+	}
+
+	public void SceneEnd(Water.BattleResultVO result)
+	{
+		var onEnd = _onEnd;
+		_onEnd = null;
+		if (onEnd != null) {
+			onEnd(result);
+		}
+	}
+
+	public void OnBattleEnd(Water.Game.EBattleEndType type)
+	{
+		EndControl.OnBattleEnd(type);
+	}
+
 	/// <summary>Applies a battle update received from the other side, when unpacking is on.</summary>
 	public void ReceiveUpdate(SC_BATTLE_MULTI_UPDATE proto)
 	{

@@ -63,9 +63,73 @@ public class BattleFlowTests : System.IDisposable
         return tp.HeroTeam;
     }
 
+    private static byte[] Packet(ProtoBuf.IExtensible message)
+    {
+        var pb = new ProtocolItem.ProtocolBuffer();
+        new ProtocolItem(message).ParseItem(pb);
+        return pb.stream.ToArray().Take(pb.len).ToArray();
+    }
 
+    private static T Read<T>(Socket server) where T : class
+    {
+        var head = new byte[8];
+        for (int n = 0; n < 8;)
+            n += server.Receive(head, n, 8 - n, SocketFlags.None);
+        var body = new byte[System.BitConverter.ToInt32(head, 0) - 8];
+        for (int n = 0; n < body.Length;)
+            n += server.Receive(body, n, body.Length - n, SocketFlags.None);
+        Assert.Equal(typeof(T), ProtocolConf.GetTypeByID(System.BitConverter.ToUInt32(head, 4)));
+        return (T)ProtoBuf.Serializer.NonGeneric.Deserialize(typeof(T), new MemoryStream(body));
+    }
 
+    private static void Pump(System.Func<bool> until)
+    {
+        for (int i = 0; i < 300 && !until(); i++)
+        {
+            System.Threading.Thread.Sleep(10);
+            Observers.Facade.Instance.DeliverNotifications();
+            PlayerLoop.Step();
+        }
+    }
 
+    [Fact]
+    public void DailyStageBattleSendsItsStartAndEndsWithTheWinRepliesReward()
+    {
+        var lua = new LuaScriptMgr();
+        lua.DoString("water = { role = { chat = { SendLeaveChannel = function() end } } }");
+        Water.Tests.ProtocolTests.EnsureProtocolConf();
+        new Observers.Facade().Awake();
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        ProtocolProxy.Instance.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+        BattleRewardVO reward = null;
+        SingletonFactory<EventManager>.Instance.AddEventListener("BATTLE_EVT_REWARD", (s, a) => reward = (BattleRewardVO)s);
+        using (Socket server = listener.AcceptSocket())
+        {
+            var mediator = new BattleMediator();
+            mediator.StartDailyStageBattle(1101);
+            Assert.Equal(1101, Read<CS_DAILY_STAGE_START>(server).stage_id);
+
+            server.Send(Packet(new SC_STAGE_START_RESULT { is_avaliable = true, token = 77, battle_info = new STRUCT_BATTLE_INFO() }));
+            Pump(() => scene.EndControl != null);
+            Assert.Equal(77, scene.srvToken);
+            Assert.IsType<DailyStageBattleEnd>(scene.EndControl);
+
+            scene.SceneEnd(new BattleResultVO { winSide = 1, star = 3 });
+            var verify = Read<CS_DAILY_STAGE_VERIFY>(server);
+            Assert.Equal(77, verify.token);
+            Assert.Equal(1, verify.info.is_win);
+            Assert.Equal(3, verify.info.star);
+
+            var won = new SC_DAILY_STAGE_VERIFY_RESULT { is_win = true, reward = new STRUCT_REWARD { gold = 250, role_exp = 40 } };
+            server.Send(Packet(won));
+            Pump(() => reward != null);
+        }
+        listener.Stop();
+        Assert.True(reward.IsWin);
+        Assert.Equal(250, reward.AddGold);
+        Assert.Equal(40, reward.AddExp);
+    }
 
     private static Dictionary<int, ObjectBox> EventArgs(SoldierProxy host, SoldierProxy target, bool crit)
     {

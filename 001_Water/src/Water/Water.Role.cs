@@ -38,7 +38,19 @@ namespace Water
 			bag.Dispose();
 			map.Dispose();
 			partner.Dispose();
+			if (_battle != null) _battle.Dispose();
 			if (_instance == this) _instance = null;
+		}
+
+		private BattleMediator _battle;
+
+		/// <summary>
+		/// Made on first use, as it registers for the server's replies, which needs the protocol table
+		/// and the observers set up.
+		/// </summary>
+		public BattleMediator battle
+		{
+			get { return _battle ?? (_battle = new BattleMediator()); }
 		}
 	}
 }
