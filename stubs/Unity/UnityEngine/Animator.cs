@@ -21,5 +21,7 @@ namespace UnityEngine
         {
             return new AnimatorStateInfo(_state);
         }
+
+        public AnimatorCullingMode cullingMode { get; set; }
     }
 }
