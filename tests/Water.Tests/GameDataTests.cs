@@ -409,5 +409,17 @@ namespace Water.Tests
                 ForgetCoatTables();
             }
         }
+
+        [Fact]
+        public void HeroStatGrowsByLevelWithTheSetItsAdvanceRowPicks()
+        {
+            HeroData.linkLuaConfig(null);
+            HeroData.LoadFromContent("k_Hero_Id,i_Base_Att\n102,100\n");
+            AdvanceData.linkLuaConfig(null);
+            AdvanceData.LoadFromContent("k_Adv_Id,f_Adv_Att,f_Adv_Att2,i_AttVar\n1,1,5,2\n2,8,1,0\n");
+            var hsd = new HeroServerData(new SC_HERO_INFO_ADD_UPDATE.STRUCT_HERO_INFO { uid = 12, id = 102, lv = 10, adv = 1 });
+            Assert.Equal(150f, hsd.attack);
+            Assert.Equal(180f, hsd.nextAttack);
+        }
     }
 }
