@@ -60,6 +60,27 @@ namespace Water.Tests
             }
         }
 
+        [Fact]
+        public void HallowStatsFromLuaAreTheAdvanceRowsGrowthTimesLevelAndItsPowerTheirSum()
+        {
+            HallowsData.LoadFromContent("k_Hallows_Id,i_Color\n901,3\n");
+            HallowsAdvanceData.linkLuaConfig(null);
+            HallowsAdvanceData.LoadFromContent("k_Adv_Id,f_Adv_Atk,f_Adv_Hp,f_Adv_PDef2,f_Adv_MDef,i_AttVar,i_HpVar,i_PDefVar,i_MDefVar\n1,4,10,3,1,0,0,2,0\n");
+            var hallow = new HallowInfoServerData(new SC_HALLOW_INFO_ADD_UPDATE.STRUCT_HALLOW_INFO { hallow_id = 901, up_lv = 5, adv_lv = 1 });
+            var mgr = new LuaScriptMgr();
+            try
+            {
+                Water_HallowInfoServerDataBaseWrap.Register(mgr.L);
+                Water_HallowInfoServerDataWrap.Register(mgr.L);
+                mgr.DoString("function stats(h) return string.format('%g %g %g %g', h:AtkD(), h:PDefD(), h:GS(), h.Color) end");
+                Assert.Equal("20 15 90 3", mgr.CallLuaFunction("stats", hallow)[0]);
+            }
+            finally
+            {
+                mgr.Destroy();
+            }
+        }
+
         static void Deliver(ProtoBuf.IExtensible msg)
         {
             Observers.Facade.Instance.SendNotification(GameBase.Protocol.ProtocolConf.GetIdByType(msg.GetType()).ToString(), msg);
