@@ -191,6 +191,43 @@ namespace Water.Tests
         }
 
         [Fact]
+        public void EquipmentStarUpFromLuaNeedsTheNextStarsCostRowLevelAndGold()
+        {
+            EquipData.linkLuaConfig(null);
+            EquipData.LoadFromContent("k_Item_Id,i_Level\n5401,10\n");
+            StarUpCostData.linkLuaConfig(null);
+            StarUpCostData.LoadFromContent("k_StarUpCost_Id,i_ReqLevel,i_ReqGold\n1,10,500\n2,20,900\n");
+            var equips = new SC_EQUIP_INFO_ADD_UPDATE();
+            equips.equips.Add(new SC_EQUIP_INFO_ADD_UPDATE.STRUCT_EQUIP_INFO { uid = 51, id = 5401 });
+            Role role = OnlineRole();
+            role.equip.UpdateEquips(equips);
+            var esd = role.equip.GetEquipServerDataByUid(51);
+            long gold = role.baseInfo.gold;
+            var mgr = new LuaScriptMgr();
+            try
+            {
+                Water_EquipsMediator_EquipServerDataWrap.Register(mgr.L);
+                mgr.DoString("function check(e) return tostring(e:ValidateStarUpAll()) .. ' ' .. e.level .. ' ' .. e.nextStar end");
+                role.baseInfo.gold = 499;
+                Assert.Equal("false 10 1", mgr.CallLuaFunction("check", esd)[0]);
+                Assert.Equal(500L, esd.starModule.reqGold);
+                role.baseInfo.gold = 500;
+                Assert.Equal("true 10 1", mgr.CallLuaFunction("check", esd)[0]);
+
+                // The second star's row asks equipment level 20.
+                equips.equips[0].star = 1;
+                role.equip.UpdateEquips(equips);
+                role.baseInfo.gold = 900;
+                Assert.Equal("false 10 2", mgr.CallLuaFunction("check", esd)[0]);
+            }
+            finally
+            {
+                role.baseInfo.gold = gold;
+                mgr.Destroy();
+            }
+        }
+
+        [Fact]
         public void TeamSlotUpdateReportsEquippedHeroAndEquipment()
         {
             HeroData.linkLuaConfig(null);

@@ -8,5 +8,13 @@ namespace Water
 		public ReqEquipProtectedItem(int id_, long num_) : base(id_, num_)
 		{
 		}
+
+		/// <summary>
+		/// 0 when no stone is named (no item row).
+		/// </summary>
+		public override int Color
+		{
+			get { return _config == null ? 0 : _config.Color; }
+		}
 	}
 }

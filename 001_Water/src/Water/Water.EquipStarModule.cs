@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Water.Config;
 
@@ -43,6 +44,95 @@ namespace Water
 				if (talents[i] != 0) list.Add(new EquipStarTalent(talents[i], levels[i], _esd.star >= levels[i]));
 			}
 			return list;
+		}
+
+		private int _targetStars;
+
+		/// <summary>
+		/// The star an automatic star-up aims at; setting another value raises targetStarChanged.
+		/// </summary>
+		public event Action targetStarChanged;
+
+		public int targetStars
+		{
+			get { return _targetStars; }
+			set
+			{
+				if (_targetStars == value) return;
+				_targetStars = value;
+				if (targetStarChanged != null) targetStarChanged();
+			}
+		}
+
+		/// <summary>
+		/// The StarUpCost row of star star_ (rows are keyed on the star they raise to), or null.
+		/// </summary>
+		public static StarUpCostData GetStarUpCostData(int star_)
+		{
+			Dictionary<uint, StarUpCostData> rows = StarUpCostData.Load();
+			StarUpCostData row;
+			return rows != null && rows.TryGetValue((uint)star_, out row) ? row : null;
+		}
+
+		/// <summary>
+		/// The highest star the StarUpCost table has a row for.
+		/// </summary>
+		public int getMaxStar
+		{
+			get
+			{
+				Dictionary<uint, StarUpCostData> rows = StarUpCostData.Load();
+				int max = 0;
+				if (rows != null) foreach (uint star in rows.Keys) max = Math.Max(max, (int)star);
+				return max;
+			}
+		}
+
+		public bool isMaxStar
+		{
+			get { return _esd.star >= getMaxStar; }
+		}
+
+		public long reqGold
+		{
+			get { StarUpCostData row = GetStarUpCostData(_esd.nextStar); return row == null ? 0 : row.ReqGold; }
+		}
+
+		public bool isGoldMeetNeed
+		{
+			get { return new ReqItem((int)SpecialItemID.GOLD, reqGold).isMeetTheNeed; }
+		}
+
+		/// <summary>
+		/// No table gives a star-up success rate, so none is shown.
+		/// </summary>
+		public string successReateWithColor
+		{
+			get { return string.Empty; }
+		}
+
+		/// <summary>
+		/// No table names a protect stone, so none is needed (ReqNum 0).
+		/// </summary>
+		public ReqEquipProtectedItem reqProtectedItem
+		{
+			get { return new ReqEquipProtectedItem(0, 0); }
+		}
+
+		/// <summary>
+		/// No table names star-up materials: the list is empty (gold and level are checked apart).
+		/// </summary>
+		public IList<ReqContentBase> GetUpStrReqItem()
+		{
+			return new List<ReqContentBase>();
+		}
+
+		/// <summary>
+		/// The talents star star_ unlocks.
+		/// </summary>
+		public List<EquipStarTalent> getTalentsByStarLv(int star_)
+		{
+			return getAllTalents().FindAll(t => t.reqStar == star_);
 		}
 	}
 }

@@ -30,5 +30,13 @@ namespace Water
 		{
 			return Desc;
 		}
+
+		/// <summary>
+		/// The skill row's Skill_Type.
+		/// </summary>
+		public Game.ESkillType skillType
+		{
+			get { return skill == null ? Game.ESkillType.CDSkill1 : (Game.ESkillType)skill.Skill_Type; }
+		}
 	}
 }
