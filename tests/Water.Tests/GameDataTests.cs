@@ -25,6 +25,7 @@ namespace Water.Tests
             ItemData.linkLuaConfig(null);
             ItemData.LoadFromContent("k_Item_Id,i_Class\n10503001,106\n10503002,106\n");
             var bag = new BagMediator();
+            var mgr = new LuaScriptMgr();
             try
             {
                 var add = new SC_ITEM_ADD();
@@ -47,10 +48,36 @@ namespace Water.Tests
                 Assert.Equal(4, bag.getItemNumByItemID(10503001));
                 Assert.Equal(0, bag.getItemNumByItemID(10503002));
                 Assert.Null(bag.findItem(3));
+
+                Water_BagMediatorWrap.Register(mgr.L);
+                mgr.DoString("function count(b) return b:getItemNumByItemID(10503001) .. ' ' .. tostring(b:isEnoughItem(10503001, 5)) end");
+                Assert.Equal("4 false", mgr.CallLuaFunction("count", bag)[0]);
             }
             finally
             {
                 bag.Dispose();
+                mgr.Destroy();
+            }
+        }
+
+        [Fact]
+        public void HallowStatsFromLuaAreTheAdvanceRowsGrowthTimesLevelAndItsPowerTheirSum()
+        {
+            HallowsData.LoadFromContent("k_Hallows_Id,i_Color\n901,3\n");
+            HallowsAdvanceData.linkLuaConfig(null);
+            HallowsAdvanceData.LoadFromContent("k_Adv_Id,f_Adv_Atk,f_Adv_Hp,f_Adv_PDef2,f_Adv_MDef,i_AttVar,i_HpVar,i_PDefVar,i_MDefVar\n1,4,10,3,1,0,0,2,0\n");
+            var hallow = new HallowInfoServerData(new SC_HALLOW_INFO_ADD_UPDATE.STRUCT_HALLOW_INFO { hallow_id = 901, up_lv = 5, adv_lv = 1 });
+            var mgr = new LuaScriptMgr();
+            try
+            {
+                Water_HallowInfoServerDataBaseWrap.Register(mgr.L);
+                Water_HallowInfoServerDataWrap.Register(mgr.L);
+                mgr.DoString("function stats(h) return string.format('%g %g %g %g', h:AtkD(), h:PDefD(), h:GS(), h.Color) end");
+                Assert.Equal("20 15 90 3", mgr.CallLuaFunction("stats", hallow)[0]);
+            }
+            finally
+            {
+                mgr.Destroy();
             }
         }
 
@@ -181,6 +208,43 @@ namespace Water.Tests
             {
                 role.baseInfo.gold = gold;
                 role.bag.Totallist_dic_.Remove(98);
+            }
+        }
+
+        [Fact]
+        public void EquipmentStarUpFromLuaNeedsTheNextStarsCostRowLevelAndGold()
+        {
+            EquipData.linkLuaConfig(null);
+            EquipData.LoadFromContent("k_Item_Id,i_Level\n5401,10\n");
+            StarUpCostData.linkLuaConfig(null);
+            StarUpCostData.LoadFromContent("k_StarUpCost_Id,i_ReqLevel,i_ReqGold\n1,10,500\n2,20,900\n");
+            var equips = new SC_EQUIP_INFO_ADD_UPDATE();
+            equips.equips.Add(new SC_EQUIP_INFO_ADD_UPDATE.STRUCT_EQUIP_INFO { uid = 51, id = 5401 });
+            Role role = OnlineRole();
+            role.equip.UpdateEquips(equips);
+            var esd = role.equip.GetEquipServerDataByUid(51);
+            long gold = role.baseInfo.gold;
+            var mgr = new LuaScriptMgr();
+            try
+            {
+                Water_EquipsMediator_EquipServerDataWrap.Register(mgr.L);
+                mgr.DoString("function check(e) return tostring(e:ValidateStarUpAll()) .. ' ' .. e.level .. ' ' .. e.nextStar end");
+                role.baseInfo.gold = 499;
+                Assert.Equal("false 10 1", mgr.CallLuaFunction("check", esd)[0]);
+                Assert.Equal(500L, esd.starModule.reqGold);
+                role.baseInfo.gold = 500;
+                Assert.Equal("true 10 1", mgr.CallLuaFunction("check", esd)[0]);
+
+                // The second star's row asks equipment level 20.
+                equips.equips[0].star = 1;
+                role.equip.UpdateEquips(equips);
+                role.baseInfo.gold = 900;
+                Assert.Equal("false 10 2", mgr.CallLuaFunction("check", esd)[0]);
+            }
+            finally
+            {
+                role.baseInfo.gold = gold;
+                mgr.Destroy();
             }
         }
 
@@ -408,6 +472,18 @@ namespace Water.Tests
                 role.bag.Totallist_dic_.Remove(92);
                 ForgetCoatTables();
             }
+        }
+
+        [Fact]
+        public void HeroStatGrowsByLevelWithTheSetItsAdvanceRowPicks()
+        {
+            HeroData.linkLuaConfig(null);
+            HeroData.LoadFromContent("k_Hero_Id,i_Base_Att\n102,100\n");
+            AdvanceData.linkLuaConfig(null);
+            AdvanceData.LoadFromContent("k_Adv_Id,f_Adv_Att,f_Adv_Att2,i_AttVar\n1,1,5,2\n2,8,1,0\n");
+            var hsd = new HeroServerData(new SC_HERO_INFO_ADD_UPDATE.STRUCT_HERO_INFO { uid = 12, id = 102, lv = 10, adv = 1 });
+            Assert.Equal(150f, hsd.attack);
+            Assert.Equal(180f, hsd.nextAttack);
         }
     }
 }

@@ -20,6 +20,13 @@ namespace Water
 		public BagMediator bag = new BagMediator();
 		public HeroMediator hero = new HeroMediator();
 		public EquipsMediator equip = new EquipsMediator();
+		public MapMediator map = new MapMediator();
+		public PartnerMediator partner = new PartnerMediator();
+
+		/// <summary>
+		/// The role's hallows, as the server sent them.
+		/// </summary>
+		public System.Collections.Generic.List<HallowInfoServerData> hallows = new System.Collections.Generic.List<HallowInfoServerData>();
 
 		/// <summary>
 		/// Leaves the game server: the role's mediators stop listening, and the next Instance is a new,
@@ -29,7 +36,21 @@ namespace Water
 		{
 			baseInfo.Dispose();
 			bag.Dispose();
+			map.Dispose();
+			partner.Dispose();
+			if (_battle != null) _battle.Dispose();
 			if (_instance == this) _instance = null;
+		}
+
+		private BattleMediator _battle;
+
+		/// <summary>
+		/// Made on first use, as it registers for the server's replies, which needs the protocol table
+		/// and the observers set up.
+		/// </summary>
+		public BattleMediator battle
+		{
+			get { return _battle ?? (_battle = new BattleMediator()); }
 		}
 	}
 }

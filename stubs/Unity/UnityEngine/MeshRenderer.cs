@@ -1,4 +1,4 @@
-// Stand-in for Unity's engine (UnityEngine.MeshRenderer): holds its values; draws nothing.
+// Stand-in for Unity's engine (UnityEngine.MeshRenderer): draws nothing.
 namespace UnityEngine
 {
     public class MeshRenderer : Renderer
