@@ -11,6 +11,7 @@ public class KeyCodeWrap
 	static LuaMethod[] enums = new LuaMethod[]
 	{
 		new LuaMethod("None", GetNone),
+		new LuaMethod("M", GetM),
 		new LuaMethod("LeftControl", GetLeftControl),
 		new LuaMethod("LeftAlt", GetLeftAlt),
 		new LuaMethod("IntToEnum", IntToEnum),
@@ -20,6 +21,13 @@ public class KeyCodeWrap
 	static int GetNone(IntPtr L)
 	{
 		LuaScriptMgr.Push(L, UnityEngine.KeyCode.None);
+		return 1;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetM(IntPtr L)
+	{
+		LuaScriptMgr.Push(L, UnityEngine.KeyCode.M);
 		return 1;
 	}
 

@@ -21,9 +21,10 @@ public class Water_SkillVOWrap
 	{
 		int count = LuaDLL.lua_gettop(L);
 
-		if (count == 0)
+		if (count == 1)
 		{
-			Water.SkillVO obj = new Water.SkillVO();
+			int arg0 = (int)LuaScriptMgr.GetNumber(L, 1);
+			Water.SkillVO obj = new Water.SkillVO(arg0);
 			LuaScriptMgr.Push(L, obj);
 			return 1;
 		}

@@ -10,8 +10,16 @@ public class Water_TablePropertyIdWrap
 
 	static LuaMethod[] enums = new LuaMethod[]
 	{
+		new LuaMethod("Map_Npc_Role_Gap", GetMap_Npc_Role_Gap),
 		new LuaMethod("IntToEnum", IntToEnum),
 	};
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetMap_Npc_Role_Gap(IntPtr L)
+	{
+		LuaScriptMgr.Push(L, Water.TablePropertyId.Map_Npc_Role_Gap);
+		return 1;
+	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
 	static int IntToEnum(IntPtr L)

@@ -1,0 +1,44 @@
+using System;
+using LuaInterface;
+
+public class Water_HeroAvatarSwapModelDisplayWrap
+{
+	static Type classType = typeof(Water.HeroAvatarSwapModelDisplay);
+
+	public static void Register(IntPtr L)
+	{
+		LuaMethod[] regs = new LuaMethod[]
+		{
+			new LuaMethod("New", _CreateWater_HeroAvatarSwapModelDisplay),
+			new LuaMethod("GetClassType", GetClassType),
+			new LuaMethod("__eq", Lua_Eq),
+		};
+		LuaField[] fields = new LuaField[0];
+		LuaScriptMgr.RegisterLib(L, "Water.HeroAvatarSwapModelDisplay", classType, regs, fields, typeof(UnityEngine.MonoBehaviour));
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int _CreateWater_HeroAvatarSwapModelDisplay(IntPtr L)
+	{
+		LuaDLL.luaL_error(L, "Water.HeroAvatarSwapModelDisplay class does not have a constructor function");
+		return 0;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetClassType(IntPtr L)
+	{
+		LuaScriptMgr.Push(L, classType);
+		return 1;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int Lua_Eq(IntPtr L)
+	{
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.Object arg0 = LuaScriptMgr.GetLuaObject(L, 1) as UnityEngine.Object;
+		UnityEngine.Object arg1 = LuaScriptMgr.GetLuaObject(L, 2) as UnityEngine.Object;
+		bool o = arg0 == arg1;
+		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+}
