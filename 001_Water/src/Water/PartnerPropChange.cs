@@ -5,7 +5,7 @@ namespace Water
 	/// <summary>
 	/// A team slot's properties before and after a change of its hero's gear.
 	/// </summary>
-	public class PartnerPropChange : FloatingPropChange
+	public class PartnerPropChange : FloatingPropChange, ITeamInfoSnapShot
 	{
 		public void GetPrePropList(TeamSlotSeverData tssd_)
 		{

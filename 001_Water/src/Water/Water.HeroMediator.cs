@@ -37,5 +37,10 @@ namespace Water
 			foreach (var hsd in heroes.Values) if (hsd.id == id) n++;
 			return n;
 		}
+
+		public ICollection<HeroServerData> Heroes
+		{
+			get { return heroes.Values; }
+		}
 	}
 }

@@ -25,11 +25,13 @@ namespace Water
 				equipData[i] = new EquipslotData(i, 0, this);
 			}
 			hallowData = new HallowslotData(0, 0, index);
+			Init();
 		}
 
 		public int HallowSlotUid
 		{
 			get { return hallowData.Uid; }
+			set { hallowData.Update(value, hallowData.equipedHeroUid, index); }
 		}
 
 		public EquipslotData GetEquipByIndex(int idx)
@@ -263,6 +265,253 @@ namespace Water
 			{
 				return heroUid != 0 && !IsSlotEquiped;
 			}
+		}
+
+		public EquipMasterModule equipMasterModule;
+		public QuickEnhanceModule quickEnhanceModule;
+		public SlotFateModule fateModule;
+		public SlotType slotType;
+		public int teamWildIndex;
+		public WaterStateReference<HeroServerData> heroDataState = new WaterStateReference<HeroServerData>();
+
+		/// <summary>
+		/// The slot's GS: the sum of its property values (Props), each times its TeamGSFactor
+		/// weight, plus the skill GS.
+		/// </summary>
+		public WaterProperty<double> SlotGS;
+
+		/// <summary>
+		/// No skill GS table is known: 0.
+		/// </summary>
+		public WaterProperty<double> _skillGS = new WaterProperty<double>(p => 0);
+
+		private bool isUnLocked = true;
+		private System.Collections.Generic.Dictionary<int, WaterPropertyBaseProp<double>> finalProps = new System.Collections.Generic.Dictionary<int, WaterPropertyBaseProp<double>>();
+
+		/// <summary>
+		/// The hero stats HeroServerData computes: attack, defence, magic defence and health.
+		/// </summary>
+		private static readonly EPropertyType[] heroStats = { EPropertyType.Atk, EPropertyType.PDef, EPropertyType.MDef, EPropertyType.Hp };
+
+		public TeamSlotSeverData(int index, bool isUnLocked) : this(index)
+		{
+			this.isUnLocked = isUnLocked;
+		}
+
+		public TeamSlotSeverData(int index, SlotType slotType, Team team) : this(index)
+		{
+			this.slotType = slotType;
+			this.team = team;
+		}
+
+		private void Init()
+		{
+			equipMasterModule = new EquipMasterModule(this);
+			quickEnhanceModule = new QuickEnhanceModule(this);
+			fateModule = new SlotFateModule(this);
+			SlotGS = new WaterProperty<double>(p => CalcSlotGS());
+			_skillGS.AddStateDependency(SlotGS);
+			foreach (var t in heroStats) GetHeroPropByType(t);
+		}
+
+		public bool IsUnLocked
+		{
+			get { return isUnLocked; }
+		}
+
+		/// <summary>
+		/// Whether the slot is open; a closed one tells so in a floating message.
+		/// </summary>
+		public bool getIsUnlockedWithAlert()
+		{
+			if (!isUnLocked) FloatingMessageUtil.ShowFloatingInformation("slot locked");
+			return isUnLocked;
+		}
+
+		public int inlineEquipCount
+		{
+			get { return InlineEquips().Count; }
+		}
+
+		/// <summary>
+		/// The equipment worn on the slot, by position.
+		/// </summary>
+		internal System.Collections.Generic.List<EquipsMediator.EquipServerData> InlineEquips()
+		{
+			var list = new System.Collections.Generic.List<EquipsMediator.EquipServerData>();
+			foreach (var e in equipData) if (e.IsSlotEquiped) list.Add(e.equipData);
+			return list;
+		}
+
+		public EquipsMediator.EquipServerData GetInlineEquipServerDataBySequenceIndex(int sequenceIndex)
+		{
+			var list = InlineEquips();
+			return sequenceIndex >= 0 && sequenceIndex < list.Count ? list[sequenceIndex] : null;
+		}
+
+		public int GetEquipSequenceIndexByUid(int equipUid)
+		{
+			return InlineEquips().FindIndex(e => e.uid == equipUid);
+		}
+
+		public bool IsFirstEquipInSequence(int equipUid)
+		{
+			return GetEquipSequenceIndexByUid(equipUid) == 0;
+		}
+
+		public bool IsLastEquipInSequence(int equipUid)
+		{
+			int i = GetEquipSequenceIndexByUid(equipUid);
+			return i >= 0 && i == inlineEquipCount - 1;
+		}
+
+		/// <summary>
+		/// The worn equipment before equipUid; null at the first.
+		/// </summary>
+		public EquipsMediator.EquipServerData GetPreInlineEquipServerDataByUid(int equipUid)
+		{
+			return GetInlineEquipServerDataBySequenceIndex(GetEquipSequenceIndexByUid(equipUid) - 1);
+		}
+
+		/// <summary>
+		/// The worn equipment after equipUid; null at the last.
+		/// </summary>
+		public EquipsMediator.EquipServerData GetNextInlineEquipServerDataByUid(int equipUid)
+		{
+			int i = GetEquipSequenceIndexByUid(equipUid);
+			return i < 0 ? null : GetInlineEquipServerDataBySequenceIndex(i + 1);
+		}
+
+		public bool isEquipInLine(int equipUid)
+		{
+			return GetEquipSequenceIndexByUid(equipUid) >= 0;
+		}
+
+		internal bool HasEquipId(int equipId)
+		{
+			return InlineEquips().Exists(e => e.id == equipId);
+		}
+
+		/// <summary>
+		/// Any of the slot's equipment positions or its hallow position asks for a red dot.
+		/// </summary>
+		public bool IsCanRedDotReminder(int handleId, object param)
+		{
+			foreach (var e in equipData) if (e.IsCanRedDotReminder(handleId, param)) return true;
+			return hallowData.IsCanRedDotReminder(handleId, param);
+		}
+
+		public string GetSlotGSStr()
+		{
+			return ((long)SlotGS.GetValue()).ToString();
+		}
+
+		public DataProvider<EquipslotData> GetEquipDataDP()
+		{
+			return new DataProvider<EquipslotData>(new System.Collections.Generic.List<EquipslotData>(equipData));
+		}
+
+		public System.Collections.Generic.List<PropVO> GetHeroAllProps()
+		{
+			var list = new System.Collections.Generic.List<PropVO>();
+			foreach (var p in Props) list.Add(new PropVO(p.Key, (float)p.Value.GetValue()));
+			return list;
+		}
+
+		public double GetHeroPropNumByType(WaterPropertyBaseProp<double> prop)
+		{
+			return prop.GetValue();
+		}
+
+		public double GetHeroFinalProp(WaterPropertyBaseProp<double> prop)
+		{
+			return GetHeroFinalPropByType(prop.type).GetValue();
+		}
+
+		/// <summary>
+		/// A property of the slot: its hero's stat of that type (attack, defence, magic defence,
+		/// health; other types 0) plus what its worn equipment gives of it. Made on first ask and
+		/// recomputed when the hero or an equipment changes.
+		/// </summary>
+		public WaterPropertyBaseProp<double> GetHeroPropByType(EPropertyType type)
+		{
+			WaterPropertyBaseProp<double> prop;
+			if (Props.TryGetValue((int)type, out prop)) return prop;
+			prop = new WaterPropertyBaseProp<double>(type);
+			prop.CalcBasePropCB = p => HeroStat(p.type) + EquipProp(p.type);
+			heroDataState.AddStateDependency(prop);
+			foreach (var e in equipData) e.equipDataRef.AddStateDependency(prop);
+			prop.AddStateDependency(SlotGS);
+			Props[(int)type] = prop;
+			return prop;
+		}
+
+		/// <summary>
+		/// The property plus the slot's suit bonus of that type.
+		/// </summary>
+		public WaterPropertyBaseProp<double> GetHeroFinalPropByType(EPropertyType type)
+		{
+			WaterPropertyBaseProp<double> prop;
+			if (finalProps.TryGetValue((int)type, out prop)) return prop;
+			WaterPropertyBaseProp<double> baseProp = GetHeroPropByType(type);
+			prop = new WaterPropertyBaseProp<double>(type);
+			prop.CalcBasePropCB = p => baseProp.GetValue() + getSlotSuitProp(p.type);
+			baseProp.AddStateDependency(prop);
+			finalProps[(int)type] = prop;
+			return prop;
+		}
+
+		/// <summary>
+		/// The final value of the type; no team-wide bonus is known, so team adds nothing.
+		/// </summary>
+		public double GetHeroFinalPropByOringlePropType(EPropertyType type, Team team)
+		{
+			return GetHeroFinalPropByType(type).GetValue();
+		}
+
+		/// <summary>
+		/// No suit bonus table is known: 0.
+		/// </summary>
+		public float getSlotSuitProp(EPropertyType type)
+		{
+			return 0;
+		}
+
+		/// <summary>
+		/// The slot's properties as they are now, to compare after a master change.
+		/// </summary>
+		public ITeamInfoSnapShot CreateTeamInfoSnapShotByMasterType(EquipMasterModule.MasterType masterType)
+		{
+			PartnerPropChange snapShot = new PartnerPropChange();
+			snapShot.GetPrePropList(this);
+			return snapShot;
+		}
+
+		private double HeroStat(EPropertyType type)
+		{
+			if (heroData == null) return 0;
+			switch (type)
+			{
+				case EPropertyType.Atk: return heroData.attack;
+				case EPropertyType.PDef: return heroData.defence;
+				case EPropertyType.MDef: return heroData.magicDefence;
+				case EPropertyType.Hp: return heroData.health;
+			}
+			return 0;
+		}
+
+		private double EquipProp(EPropertyType type)
+		{
+			double sum = 0;
+			foreach (var e in InlineEquips()) sum += e.getPropByType(type);
+			return sum;
+		}
+
+		private double CalcSlotGS()
+		{
+			double gs = _skillGS.GetValue();
+			foreach (var p in Props.Values) gs += p.GetValue() * Team.teamGSFactor.GetFactor(p.type);
+			return gs;
 		}
 	}
 }
