@@ -427,5 +427,44 @@ namespace Water.Tests
             Assert.Equal(150f, hsd.attack);
             Assert.Equal(180f, hsd.nextAttack);
         }
+
+        [Fact]
+        public void SlotPropsAndTeamGSFromLuaSumTheHeroStatsAndWornEquipment()
+        {
+            HeroData.linkLuaConfig(null);
+            HeroData.LoadFromContent("k_Hero_Id,i_Base_Att,i_Base_Hp\n103,100,500\n");
+            EquipData.linkLuaConfig(null);
+            EquipData.LoadFromContent("k_Item_Id,s_MainProp,s_StrPropNum\n5401,1,0\n");
+            PropConfigData.linkLuaConfig(null);
+            PropConfigData.LoadFromContent("k_Id\n1\n");
+            var heroes = new SC_HERO_INFO_ADD_UPDATE();
+            heroes.heroes.Add(new SC_HERO_INFO_ADD_UPDATE.STRUCT_HERO_INFO { uid = 13, id = 103 });
+            OnlineRole().hero.UpdateHeroes(heroes);
+            var equips = new SC_EQUIP_INFO_ADD_UPDATE();
+            equips.equips.Add(new SC_EQUIP_INFO_ADD_UPDATE.STRUCT_EQUIP_INFO { uid = 51, id = 5401, main_prop_base = 40 });
+            Role.Instance.equip.UpdateEquips(equips);
+            var team = new Team(Role.Instance.equip);
+            var slotMsg = new SC_BATTLE_SLOT_ADD_UPDATE { idx = 0, hero_uid = 13 };
+            slotMsg.equips.Add(new SC_BATTLE_SLOT_ADD_UPDATE.STRUCT_BATTLE_SLOT_EQUIP_INFO { pos = 0, equip_uid = 51 });
+            team.TeamUpdate(team, slotMsg, null);
+
+            var mgr = new LuaScriptMgr();
+            try
+            {
+                Water_TeamWrap.Register(mgr.L);
+                Water_TeamSlotSeverDataWrap.Register(mgr.L);
+                mgr.DoString("function gs(t) return t:GetTeamGS() .. ' ' .. t:GetLeader():GetSlotGSStr() end");
+                Assert.Equal(140.0, team.GetLeader().GetHeroPropByType(EPropertyType.Atk).GetValue());
+                Assert.Equal("640 640", mgr.CallLuaFunction("gs", team)[0]);
+
+                slotMsg.equips[0].equip_uid = 0;
+                team.TeamUpdate(team, slotMsg, null);
+                Assert.Equal("600 600", mgr.CallLuaFunction("gs", team)[0]);
+            }
+            finally
+            {
+                mgr.Destroy();
+            }
+        }
     }
 }

@@ -69,8 +69,7 @@ namespace Water
 		public List<YuanJun> yuanJun = new List<YuanJun>();
 		public AllyMasterModule allyMaster;
 		public static TeamGSFactor teamGSFactor = new TeamGSFactor();
-		private long teamGS;
-		private bool teamGSDirty = true;
+		private WaterProperty<long> teamGSProp;
 
 		/// <summary>
 		/// The weight of each property in a slot's GS. No table gives weights: each is 1.
@@ -112,18 +111,24 @@ namespace Water
 		/// </summary>
 		public void TeamGSSetDirty(bool slots_)
 		{
-			teamGSDirty = true;
+			if (teamGSProp != null) teamGSProp.SetDirty();
 			if (!slots_) return;
 			foreach (var m in member) m.SlotGS.SetDirty();
 		}
 
 		/// <summary>
-		/// The sum of the GS of the slots with a hero.
+		/// The sum of the GS of the slots with a hero; recomputed when a slot's GS changes.
 		/// </summary>
 		public long GetTeamGS()
 		{
-			if (teamGSDirty) UpdateTeamGS();
-			return teamGS;
+			if (teamGSProp == null) teamGSProp = new WaterProperty<long>(p =>
+			{
+				double gs = 0;
+				foreach (var m in Inline()) gs += m.SlotGS.GetValue();
+				return (long)gs;
+			});
+			foreach (var m in member) m.SlotGS.AddStateDependency(teamGSProp);
+			return teamGSProp.GetValue();
 		}
 
 		public string GetTeamGSStr()
@@ -133,10 +138,8 @@ namespace Water
 
 		public void UpdateTeamGS()
 		{
-			double gs = 0;
-			foreach (var m in Inline()) gs += m.SlotGS.GetValue();
-			teamGS = (long)gs;
-			teamGSDirty = false;
+			TeamGSSetDirty(true);
+			GetTeamGS();
 		}
 
 		public void ShowTeamGSLog()
