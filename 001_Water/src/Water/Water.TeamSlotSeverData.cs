@@ -320,11 +320,10 @@ namespace Water
 		}
 
 		/// <summary>
-		/// Whether the slot is open; a closed one tells so in a floating message.
+		/// Whether the slot is open. No alert text for a closed slot is known: none is shown.
 		/// </summary>
 		public bool getIsUnlockedWithAlert()
 		{
-			if (!isUnLocked) FloatingMessageUtil.ShowFloatingInformation("slot locked");
 			return isUnLocked;
 		}
 
