@@ -22,9 +22,8 @@ public partial class LuaScriptMgr
 
     /// <summary>
     /// Binds a wrap the first time Lua reads a name that is not registered yet; called with the bind
-    /// key (dotted name with '.' as '_', and also without "System." for System types).
-    /// Issue 15 sets it to <c>LuaBinder.Bind</c> once LuaBinder is in the build. A namespace Lua must reach
-    /// before any of its types is bound is registered as an empty static table: <c>RegisterLib(L, "Water", new LuaMethod[0])</c>.
+    /// key (dotted name with '.' as '_', and also without "System." or "UnityEngine." for their types).
+    /// Each new LuaScriptMgr sets it to <c>LuaBinder.Bind</c>. A namespace Lua reaches becomes a table that binds the names under it.
     /// </summary>
     public static Action<IntPtr, string> Binder;
 
@@ -138,6 +137,9 @@ return bridge
         lua.Pop(1);
 
         Instance = this;
+        // A new VM has nothing bound yet.
+        LuaBinder.wrapList.Clear();
+        Binder = LuaBinder.Bind;
     }
 
     /// <summary>The main Lua state, for the wraps' Register(L).</summary>
@@ -358,10 +360,44 @@ return bridge
         if (binder != null && name != null)
         {
             binder(L, name.Replace('.', '_'));
-            if (name.StartsWith("System.", StringComparison.Ordinal))
-                binder(L, name.Substring(7).Replace('.', '_'));
+            // System's and UnityEngine's types are bound by their bare names (DayOfWeekWrap, GameObjectWrap).
+            foreach (string root in new[] { "System.", "UnityEngine." })
+            {
+                if (name.StartsWith(root, StringComparison.Ordinal))
+                    binder(L, name.Substring(root.Length).Replace('.', '_'));
+            }
+        }
+        // A namespace (Water, UnityEngine.UI, ...) has no wrap of its own: it becomes a table that binds the names under it.
+        if (name != null && Namespaces.Contains(name))
+        {
+            KLua l = KLua.FromIntPtr(L);
+            FromState(L).PushPathTable(l, name);
+            l.Pop(1);
         }
         return 0;
+    }
+
+    static HashSet<string> namespaces;
+
+    static HashSet<string> Namespaces
+    {
+        get
+        {
+            if (namespaces == null)
+            {
+                HashSet<string> set = new HashSet<string>();
+                foreach (System.Reflection.Assembly a in new[] { typeof(object).Assembly, typeof(LuaScriptMgr).Assembly, typeof(UnityEngine.Object).Assembly })
+                {
+                    foreach (Type t in a.GetTypes())
+                    {
+                        for (string ns = t.Namespace; !string.IsNullOrEmpty(ns); ns = ns.Contains(".") ? ns.Substring(0, ns.LastIndexOf('.')) : null)
+                            set.Add(ns);
+                    }
+                }
+                namespaces = set;
+            }
+            return namespaces;
+        }
     }
 
     // ---- object handles ----

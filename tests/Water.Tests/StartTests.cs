@@ -48,8 +48,6 @@ public class StartTests
     public void ClientStartRunsMainLuaOfTheDataFolder()
     {
         PlayerLoop.Reset();
-        // Stands in for LuaBinder (not in the build yet): Main's wrap, once Lua first reaches Water.
-        LuaScriptMgr.Binder = (L, name) => { if (name == "Water") Water_MainWrap.Register(L); };
         string dir = DataFolder(
             "local main = Water.Main.Instance\n" +
             "started = tostring(Water.Main.IsServer()) .. ' ' .. main.battleServerAddr .. ':' .. main.battleServerPort\n");
@@ -61,7 +59,6 @@ public class StartTests
         }
         finally
         {
-            LuaScriptMgr.Binder = null;
             LuaScriptMgr.Instance?.Destroy();
         }
     }
