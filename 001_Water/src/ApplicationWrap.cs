@@ -11,6 +11,7 @@ public class ApplicationWrap
 		{
 			new LuaMethod("New", _CreateApplication),
 			new LuaMethod("GetClassType", GetClassType),
+			new LuaMethod("Quit", Quit),
 		};
 		LuaScriptMgr.RegisterLib(L, "UnityEngine.Application", regs);
 	}
@@ -27,5 +28,13 @@ public class ApplicationWrap
 	{
 		LuaScriptMgr.Push(L, classType);
 		return 1;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int Quit(IntPtr L)
+	{
+		LuaScriptMgr.CheckArgsCount(L, 0);
+		UnityEngine.Application.Quit();
+		return 0;
 	}
 }

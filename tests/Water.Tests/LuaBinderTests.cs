@@ -19,10 +19,11 @@ namespace Water.Tests
                 UnityEngine.GameObject.New('made by lua')
                 local ui = Water.UIManager.Instance
                 ui:BeforeManifestUIInit()
-                ui:OpenUI(UIType.MainUI, nil, false, false)");
+                ui:OpenUI(UIType.MainUI, nil, false, false)
+                UnityEngine.Application.Quit()");
             try
             {
-                Assert.Equal(0, Player.Program.Run(new[] { "--startup", "eNormal", "--data", dir, "--frames", "2" }));
+                Assert.Equal(0, Player.Program.Run(new[] { "--startup", "eNormal", "--data", dir, "--frames", "0" }));
 
                 Assert.Equal("eNormal", LuaScriptMgr.Instance.DoString("return started")[0]);
                 Assert.NotNull(GameObject.Find("made by lua"));
