@@ -88,7 +88,7 @@ namespace Water
 		public void SetShowShadow(bool show_)
 		{
 			_showShadow = show_;
-			Transform shadow = hero_gob != null ? findDeep(hero_gob.transform, "shadow") : null;
+			Transform shadow = hero_gob != null ? global::Game.Util.TransformUtil.FindChildAccurately(hero_gob.transform, "shadow", true) : null;
 			if (shadow != null)
 			{
 				shadow.Visible(show_);
@@ -495,23 +495,6 @@ namespace Water
 			return null;
 		}
 
-		private static Transform findDeep(Transform root_, string name_)
-		{
-			for (int i = 0; i < root_.childCount; i++)
-			{
-				Transform child = root_.GetChild(i);
-				if (child.name == name_)
-				{
-					return child;
-				}
-				Transform found = findDeep(child, name_);
-				if (found != null)
-				{
-					return found;
-				}
-			}
-			return null;
-		}
 
 		/// <summary>
 		/// A display animation playing: it waits (as a coroutine step) until the state's clip has

@@ -276,26 +276,8 @@ namespace Water
 
 		private T find<T>(string name_) where T : Component
 		{
-			Transform t = findDeep(transform, name_);
-			return t != null ? t.GetComponent<T>() : null;
+			return getUIComponent<T>(name_);
 		}
 
-		private static Transform findDeep(Transform root_, string name_)
-		{
-			for (int i = 0; i < root_.childCount; i++)
-			{
-				Transform child = root_.GetChild(i);
-				if (child.name == name_)
-				{
-					return child;
-				}
-				Transform found = findDeep(child, name_);
-				if (found != null)
-				{
-					return found;
-				}
-			}
-			return null;
-		}
 	}
 }
