@@ -45,15 +45,7 @@ namespace Water
 
 		private void callLua(string name_, params object[] args_)
 		{
-			var func = luaObj != null ? luaObj[name_] as LuaFunction : null;
-			if (func == null)
-			{
-				return;
-			}
-			var all = new object[args_.Length + 1];
-			all[0] = luaObj;
-			args_.CopyTo(all, 1);
-			func.Call(all);
+			ScriptBaseView.CallLuaMethod(luaObj, name_, args_);
 		}
 	}
 }

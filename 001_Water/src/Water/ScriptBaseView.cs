@@ -100,13 +100,21 @@ namespace Water
 
 		private void callLua(string name_, params object[] args_)
 		{
-			var func = luaObj != null ? luaObj[name_] as LuaFunction : null;
+			CallLuaMethod(luaObj, name_, args_);
+		}
+
+		/// <summary>
+		/// Calls self_'s Lua function name_ with self_ first, if self_ has one.
+		/// </summary>
+		internal static void CallLuaMethod(LuaTable self_, string name_, object[] args_)
+		{
+			var func = self_ != null ? self_[name_] as LuaFunction : null;
 			if (func == null)
 			{
 				return;
 			}
 			var all = new object[args_.Length + 1];
-			all[0] = luaObj;
+			all[0] = self_;
 			args_.CopyTo(all, 1);
 			func.Call(all);
 		}
