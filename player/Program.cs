@@ -1,6 +1,6 @@
 // The player: does what Unity does when it opens the boot scene. It makes the boot object with Water.Main,
-// sets Main's inspector values from the arguments, adds the MonoBehaviours named on the command line (each on
-// its own object, as a scene would hold them), wakes them all, and runs the player loop.
+// sets Main's inspector values from the arguments, adds the scene's objects and the MonoBehaviours named on the
+// command line (each --add on its own object, as a scene would hold them), wakes them all, and runs the player loop.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -14,7 +14,8 @@ namespace Player
         private const string Usage =
             "usage: player [--startup eNormal|eBattleServer|...] [--data <folder>] [--battle-server-addr <host>]\n" +
             "              [--battle-server-port <port>] [--add <MonoBehaviour type>]... [--set <type>.<field>=<value>]...\n" +
-            "              [--frames <n>]\n" +
+            "              [--frames <n>] [--scene <path>] [--press <key|mouse0|mouse1|mouse2>@<frame>]...\n" +
+            "  --add     A,B puts several on one object; --set of an engine object or asset takes a path\n" +
             "  --data    the data folder (Application.dataPath; holds lua/ and Resources/), default: current folder\n" +
             "  --frames  frames to run; 0 (default) runs until Application.Quit";
 
@@ -64,11 +65,20 @@ namespace Player
                         frames = ParseInt(args[i], value);
                         break;
                     case "--add":
-                        Type t = FindBehaviour(value);
-                        var go = new GameObject(t.Name);
+                        var go = new GameObject(FindBehaviour((value ?? "").Split(',')[0]).Name);
                         go.SetActive(false);
-                        go.AddComponent(t);
+                        foreach (string name in value.Split(',')) go.AddComponent(FindBehaviour(name));
                         scene.Add(go);
+                        break;
+                    case "--scene":
+                        scene.AddRange(Description.LoadScene(value ?? ""));
+                        break;
+                    case "--press":
+                        int at = value == null ? -1 : value.LastIndexOf('@');
+                        KeyCode key;
+                        if (at < 0 || !(Enum.TryParse(value.Substring(0, at), true, out key) || System.Text.RegularExpressions.Regex.IsMatch(value.Substring(0, at), "^mouse[012]$")))
+                            throw new ArgumentException("--press needs <key|mouse0|mouse1|mouse2>@<frame>");
+                        Input.Press(value.Substring(0, at), ParseInt(args[i], value.Substring(at + 1)));
                         break;
                     case "--set":
                         SetField(scene, value);
@@ -90,27 +100,30 @@ namespace Player
             return n;
         }
 
-        /// <summary>Sets an inspector value, "Type.field=value", on the MonoBehaviour of that type added before.</summary>
+        /// <summary>Sets an inspector value, "Type.field=value", on the MonoBehaviour of that type added before; an engine
+        /// object or asset is given by path (a scene object by name, else an asset through Resources).</summary>
         private static void SetField(List<GameObject> scene, string assignment)
         {
             int eq = assignment == null ? -1 : assignment.IndexOf('=');
             int dot = eq < 0 ? -1 : assignment.LastIndexOf('.', eq);
             if (dot < 0) throw new ArgumentException("--set needs <type>.<field>=<value>");
             Type t = FindBehaviour(assignment.Substring(0, dot));
-            var field = t.GetField(assignment.Substring(dot + 1, eq - dot - 1));
+            string name = assignment.Substring(dot + 1, eq - dot - 1), text = assignment.Substring(eq + 1);
+            var field = t.GetField(name);
+            var prop = field == null ? t.GetProperty(name) : null;
+            Type type = field != null ? field.FieldType : prop != null && prop.CanWrite ? prop.PropertyType : null;
             Component c = scene.Select(go => go.GetComponent(t)).FirstOrDefault(x => x != null);
-            if (field == null || c == null) throw new ArgumentException("no field or no added " + assignment.Substring(0, eq));
-            field.SetValue(c, Convert.ChangeType(assignment.Substring(eq + 1), field.FieldType));
+            if (type == null || c == null) throw new ArgumentException("no field or no added " + assignment.Substring(0, eq));
+            object v = typeof(UnityEngine.Object).IsAssignableFrom(type) ? Description.Find(scene, text, type) : Convert.ChangeType(text, type);
+            if (field != null) field.SetValue(c, v); else prop.SetValue(c, v);
         }
 
         /// <summary>A MonoBehaviour of a loaded assembly (the game, the stand-in, ...), by full or short type name.</summary>
         private static Type FindBehaviour(string name)
         {
-            foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
-                foreach (Type t in asm.GetTypes())
-                    if ((t.FullName == name || t.Name == name) && typeof(MonoBehaviour).IsAssignableFrom(t) && !t.IsAbstract)
-                        return t;
-            throw new ArgumentException("no MonoBehaviour named " + name);
+            Type t = name == null ? null : Description.FindType(name, typeof(MonoBehaviour));
+            if (t == null) throw new ArgumentException("no MonoBehaviour named " + name);
+            return t;
         }
     }
 }

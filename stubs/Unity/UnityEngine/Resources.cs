@@ -1,5 +1,6 @@
-// Stand-in for Unity's engine (UnityEngine.Resources): text assets from <Application.dataPath>/Resources;
-// any other asset is missing art and comes back as a blank placeholder named after its path.
+// Stand-in for Unity's engine (UnityEngine.Resources): text assets from <Application.dataPath>/Resources, prefabs
+// and tree assets from descriptions there or shipped (Description); any other asset is missing art and comes
+// back as a blank placeholder named after its path.
 using System;
 using System.IO;
 
@@ -19,13 +20,22 @@ namespace UnityEngine
             return (T)Load(path, typeof(T));
         }
 
-        /// <summary>A text file found under Resources is a TextAsset; a missing TextAsset is null; anything else
+        /// <summary>A prefab (.prefab) or tree (.asset) description is that asset; a text file found under Resources is a TextAsset; a missing TextAsset is null; anything else
         /// missing (prefab, sprite, material, clip, texture) is a blank object of the asked type (a GameObject when
         /// no type is asked) named after the path.</summary>
         public static Object Load(string path, Type systemTypeInstance)
         {
             Type type = systemTypeInstance ?? typeof(Object);
-            string file = FindTextFile(path);
+            string file = Description.FindFile(path, ".prefab");
+            if (file != null && (type.IsAssignableFrom(typeof(GameObject)) || typeof(Component).IsAssignableFrom(type)))
+            {
+                GameObject prefab = Description.LoadPrefab(file, Path.GetFileName(path));
+                return type.IsAssignableFrom(typeof(GameObject)) ? prefab : prefab.GetComponent(type);
+            }
+            file = Description.FindFile(path, ".asset");
+            if (file != null && type.IsAssignableFrom(typeof(BehaviorDesigner.Runtime.ExternalBehavior)))
+                return Description.LoadTree(file, Path.GetFileName(path));
+            file = FindTextFile(path);
             if (file != null && type.IsAssignableFrom(typeof(TextAsset)))
                 return new TextAsset(File.ReadAllBytes(file)) { name = Path.GetFileName(path) };
             if (type == typeof(TextAsset)) return null;
