@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using BehaviorDesigner.Runtime;
 using BehaviorDesigner.Runtime.Tasks;
 using BehaviorDesigner.Runtime.Tasks.Basic.SharedVariables;
@@ -324,5 +325,65 @@ public class BehaviorTaskTests : System.IDisposable
         leader.Hp = 0;
         Assert.Same(other, at(8));
         Assert.False(selector.HasLeader.Value);
+    }
+
+    [Fact]
+    public void CreateTreeRunsATreeFileOfTheDataFolderOnTheSceneWithTheVariablesItIsGiven()
+    {
+        battle.gameObject.AddComponent<BattleScene>();
+        var s0 = Soldier(heroes, 0);
+        var s1 = Soldier(heroes, 1);
+        string old = Application.dataPath;
+        Application.dataPath = Directory.CreateTempSubdirectory().FullName;
+        Directory.CreateDirectory(Path.Combine(Application.dataPath, "Resources/Prefab/Battle"));
+        File.WriteAllText(Path.Combine(Application.dataPath, "Resources/Prefab/Battle/probe.asset"), @"{
+          ""variables"": [ { ""name"": ""times"", ""type"": ""SharedInt"", ""value"": 1 } ],
+          ""root"": { ""type"": ""Sequence"", ""children"": [
+            { ""type"": ""Selector"", ""children"": [
+              { ""type"": ""FindTransform"", ""fields"": { ""gameObjectName"": ""nobody"", ""storeValue"": { ""name"": ""found"" } } },
+              { ""type"": ""FindTransform"", ""fields"": { ""gameObjectName"": ""soldier0"", ""storeValue"": { ""name"": ""found"" } } } ] },
+            { ""type"": ""For"", ""fields"": { ""start"": 0, ""max"": { ""name"": ""times"" }, ""step"": 1, ""cur"": { ""name"": ""i"" } }, ""children"": [
+              { ""type"": ""SetActive"", ""fields"": { ""targetGameObject"": ""soldier1"", ""active"": false } } ] },
+            { ""type"": ""SendEvent"", ""fields"": { ""eventName"": ""DONE"" } } ] } }");
+        try {
+            CreateTree.Execute("probe", "child", battle.gameObject, new[] { new VariablePair { name = "times", param = 3 } });
+        } finally {
+            Application.dataPath = old;
+        }
+        var bt = battle.transform.Find("child").GetComponent<BehaviorTree>();
+        int done = 0;
+        bt.RegisterEvent("DONE", () => ++done);
+        for (int i = 0; i < 5; ++i) {
+            Step();
+        }
+        Assert.Equal(TaskStatus.Success, bt.ExecutionStatus);
+        Assert.Equal(s0.transform, bt.GetVariable("found").GetValue());
+        Assert.Equal(3, bt.GetVariable("i").GetValue());
+        Assert.False(s1.gameObject.activeSelf);
+        Assert.Equal(1, done);
+    }
+
+    [Fact]
+    public void CityAvatarMoveToPosSucceedsWhenTheAvatarsAgentHasWalkedToAFarTarget()
+    {
+        BattleConfigData.linkLuaConfig(null);
+        BattleConfigData.LoadFromContent("k_Id,i_Vaule\n9,6\n");
+        var avatar = new GameObject("avatar").AddComponent<CityAvatar>();
+        avatar.UpdateModel("roles/cityavatar_c");
+        var target = new Vector3(30f, 0f, 40f);
+        var bt = Tree(avatar, new CityAvatarMoveToPos { targetPos = new SharedVector3 { Value = target }, navGo = G(avatar.gameObject) });
+        Time.timeScale = 1000f;
+        try {
+            int frames = 0;
+            while (bt.ExecutionStatus == TaskStatus.Running && frames++ < 100000) {
+                PlayerLoop.Step();
+            }
+        } finally {
+            Time.timeScale = 1f;
+            BattleConfigData.linkLuaConfig(null);
+        }
+        Assert.Equal(TaskStatus.Success, bt.ExecutionStatus);
+        Assert.True(Vector3.Distance(avatar.Position, target) < 0.3f);
+        Assert.False(avatar.IsRunning);
     }
 }

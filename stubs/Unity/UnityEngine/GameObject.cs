@@ -232,6 +232,7 @@ namespace UnityEngine
         internal GameObject CloneHierarchy(Dictionary<Object, Object> map)
         {
             var copy = new GameObject(name, false);
+            if (_transform.GetType() != typeof(Transform)) copy.ReplaceTransform((Transform)Activator.CreateInstance(_transform.GetType(), true));
             map[this] = copy;
             map[_transform] = copy._transform;
             copy._activeSelf = _activeSelf;
