@@ -22,7 +22,9 @@ namespace Player
         {
             try
             {
-                return Run(args);
+                // Ends every start after its frames, as Unity ends the app, whatever threads the game runs.
+                Environment.Exit(Run(args));
+                return 0;
             }
             catch (ArgumentException e)
             {
@@ -38,6 +40,7 @@ namespace Player
             var boot = new GameObject("Main");
             boot.SetActive(false);
             Water.Main main = boot.AddComponent<Water.Main>();
+            main.voiceRecog = boot.AddComponent<Water.VoiceRecognition>();
             var scene = new List<GameObject> { boot, UIRoot.Make() };
             int frames = 0;
             for (int i = 0; i < args.Length; i++)
@@ -47,7 +50,7 @@ namespace Player
                 {
                     case "--startup":
                         Water.EStartupType type;
-                        if (value == null || !Enum.TryParse(value, out type)) throw new ArgumentException("unknown startup type: " + value);
+                        if (value == null || !Enum.TryParse(value, out type) || !Enum.IsDefined(type)) throw new ArgumentException("unknown startup type: " + value);
                         main.startUpType = type;
                         break;
                     case "--data":
@@ -78,7 +81,9 @@ namespace Player
                 }
                 i++;
             }
-            foreach (GameObject go in scene) go.SetActive(true);
+            // The added objects wake, and so start, before the boot object: a debug behaviour such as
+            // TestBattleServerClient makes the Facade and ProtocolConf itself, and Main then uses them.
+            foreach (GameObject go in scene.Skip(1).Append(boot)) go.SetActive(true);
             PlayerLoop.Run(frames);
             return PlayerLoop.exitCode;
         }
@@ -100,7 +105,14 @@ namespace Player
             var field = t.GetField(assignment.Substring(dot + 1, eq - dot - 1));
             Component c = scene.Select(go => go.GetComponent(t)).FirstOrDefault(x => x != null);
             if (field == null || c == null) throw new ArgumentException("no field or no added " + assignment.Substring(0, eq));
-            field.SetValue(c, Convert.ChangeType(assignment.Substring(eq + 1), field.FieldType));
+            try
+            {
+                field.SetValue(c, Convert.ChangeType(assignment.Substring(eq + 1), field.FieldType));
+            }
+            catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
+            {
+                throw new ArgumentException("bad value for " + assignment.Substring(0, eq) + ": " + e.Message);
+            }
         }
 
         /// <summary>A MonoBehaviour of a loaded assembly (the game, the stand-in, ...), by full or short type name.</summary>

@@ -11,6 +11,7 @@ public class Water_GameConfigWrap
 		{
 			new LuaMethod("New", _CreateWater_GameConfig),
 			new LuaMethod("GetClassType", GetClassType),
+			new LuaMethod("linkLuaConfig", linkLuaConfig),
 		};
 		LuaField[] fields = new LuaField[0];
 		LuaScriptMgr.RegisterLib(L, "Water.GameConfig", classType, regs, fields, typeof(object));
@@ -40,5 +41,14 @@ public class Water_GameConfigWrap
 	{
 		LuaScriptMgr.Push(L, classType);
 		return 1;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int linkLuaConfig(IntPtr L)
+	{
+		LuaScriptMgr.CheckArgsCount(L, 1);
+		string arg0 = LuaScriptMgr.GetLuaString(L, 1);
+		Water.GameConfig.linkLuaConfig(arg0);
+		return 0;
 	}
 }

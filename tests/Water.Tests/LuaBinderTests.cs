@@ -23,7 +23,7 @@ namespace Water.Tests
                 UnityEngine.Application.Quit()");
             try
             {
-                Assert.Equal(0, Player.Program.Run(new[] { "--startup", "eNormal", "--data", dir, "--frames", "0" }));
+                Assert.Equal(0, StartTests.RunPlayer("--startup", "eNormal", "--data", dir, "--frames", "0"));
 
                 Assert.Equal("eNormal", LuaScriptMgr.Instance.DoString("return started")[0]);
                 Assert.NotNull(GameObject.Find("made by lua"));

@@ -9,6 +9,7 @@ public class StartTests
     public class Probe : MonoBehaviour
     {
         public static readonly List<string> Calls = new List<string>();
+        public int count;
 
         void Awake() { Calls.Add("Awake"); }
         void Start() { Calls.Add("Start"); StartCoroutine(Routine()); }
@@ -20,6 +21,20 @@ public class StartTests
             Calls.Add("coroutine " + Time.frameCount);
             yield return new WaitForEndOfFrame();
             Application.Quit();
+        }
+    }
+
+    // The client start loads every config table; the tests after it begin with the tables unloaded again.
+    internal static int RunPlayer(params string[] args)
+    {
+        try
+        {
+            return Player.Program.Run(args);
+        }
+        finally
+        {
+            foreach (System.Type t in typeof(Water.Main).Assembly.GetTypes())
+                if (t.Namespace == "Water.Config") t.GetMethod("linkLuaConfig", new[] { typeof(string) })?.Invoke(null, new object[] { null });
         }
     }
 
@@ -37,7 +52,7 @@ public class StartTests
         PlayerLoop.Reset();
         Probe.Calls.Clear();
 
-        int code = Player.Program.Run(new[] { "--data", DataFolder(""), "--add", typeof(Probe).FullName, "--frames", "10" });
+        int code = RunPlayer(new[] { "--data", DataFolder(""), "--add", typeof(Probe).FullName, "--frames", "10" });
 
         Assert.Equal(0, code);
         Assert.Equal(new[] { "Awake", "Start", "Update 1", "Update 2", "coroutine 2" }, Probe.Calls);
@@ -45,21 +60,36 @@ public class StartTests
     }
 
     [Fact]
-    public void ClientStartRunsMainLuaOfTheDataFolder()
+    public void ClientStartLoadsTheConfigTablesThenRunsMainLuaOfTheDataFolder()
     {
         PlayerLoop.Reset();
         string dir = DataFolder(
             "local main = Water.Main.Instance\n" +
-            "started = tostring(Water.Main.IsServer()) .. ' ' .. main.battleServerAddr .. ':' .. main.battleServerPort\n");
+            "local bag = Water.BagMediator.New()\n" +
+            "started = tostring(Water.Main.IsServer()) .. ' ' .. main.battleServerAddr .. ':' .. main.battleServerPort\n" +
+            "item = Water.RewardItem.New(10503001, 2).name\n");
+        Directory.CreateDirectory(Path.Combine(dir, "Resources", "config"));
+        // Item's name is a text key: it resolves, as the start loads Text first.
+        File.WriteAllText(Path.Combine(dir, "Resources", "config", "Item.csv"), "k_Item_Id,Text_t_Name\n10503001,T_1\n");
+        File.WriteAllText(Path.Combine(dir, "Resources", "config", "Text.csv"), "k_Id,s_Name\nT_1,Jade Coat\n");
         try
         {
-            Player.Program.Run(new[] { "--startup", "eNormal", "--data", dir, "--battle-server-addr", "127.0.0.1", "--battle-server-port", "7000", "--frames", "1" });
+            RunPlayer("--startup", "eNormal", "--data", dir, "--battle-server-addr", "127.0.0.1", "--battle-server-port", "7000", "--frames", "1");
 
             Assert.Equal("false 127.0.0.1:7000", LuaScriptMgr.Instance.DoString("return started")[0]);
+            Assert.Equal("Jade Coat", LuaScriptMgr.Instance.DoString("return item")[0]);
         }
         finally
         {
             LuaScriptMgr.Instance?.Destroy();
         }
+    }
+
+    [Fact]
+    public void PlayerAnswersABadSetValueOrStartupTypeWithItsUsage()
+    {
+        PlayerLoop.Reset();
+        Assert.Equal(2, Player.Program.Main(new[] { "--add", typeof(Probe).FullName, "--set", typeof(Probe).FullName + ".count=abc" }));
+        Assert.Equal(2, Player.Program.Main(new[] { "--startup", "99" }));
     }
 }

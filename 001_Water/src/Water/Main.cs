@@ -59,8 +59,42 @@ namespace Water
 				gameObject.AddComponent<BattleServerMain>();
 				return;
 			}
+			// A debug behaviour that started first (TestBattleServerClient) may have made these already.
+			if (Observers.Facade.Instance == null)
+			{
+				new Observers.Facade().Awake();
+			}
+			if (GameBase.Protocol.ProtocolConf.Instance == null)
+			{
+				new GameBase.Protocol.ProtocolConf().Awake();
+			}
+			LoadConfigs();
 			new LuaScriptMgr();
 			LuaScriptMgr.Instance.DoFile("main.lua");
+		}
+
+		/// <summary>
+		/// Loads every table of Water.Config from &lt;dataPath&gt;/Resources/config/, TextData first, as the
+		/// other tables' text columns are looked up in it; a table without its CSV stays empty.
+		/// </summary>
+		private static void LoadConfigs()
+		{
+			Config.TextData.Load();
+			int tables = 0, empty = 0;
+			foreach (System.Type t in typeof(Main).Assembly.GetTypes())
+			{
+				System.Reflection.MethodInfo load = t.Namespace == "Water.Config" ? t.GetMethod("Load", System.Type.EmptyTypes) : null;
+				if (load == null || !load.IsStatic)
+				{
+					continue;
+				}
+				tables++;
+				if (((System.Collections.ICollection)load.Invoke(null, null)).Count == 0)
+				{
+					empty++;
+				}
+			}
+			Debug.Log("config: " + tables + " tables loaded, " + empty + " of them empty or without a CSV in Resources/config/");
 		}
 	}
 }

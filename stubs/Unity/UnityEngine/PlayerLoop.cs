@@ -158,6 +158,9 @@ namespace UnityEngine
             if (!c.awoken)
             {
                 c.awoken = true;
+                // Scripts start in the order they woke, as a scene's objects do.
+                MonoBehaviour mb = c as MonoBehaviour;
+                if (mb != null && _behaviours.Remove(mb)) _behaviours.Add(mb);
                 Send(c, "Awake");
             }
             Behaviour b = c as Behaviour;

@@ -30,7 +30,7 @@ namespace GameBase.Util
             TextAsset asset = Resources.Load<TextAsset>(path);
             if (asset == null)
             {
-                Debug.LogError("CSVUtil: no config at " + path);
+                // Said once for all tables by the start (Main), not once per table.
                 return new Dictionary<TKey, TValue>();
             }
             return ParseContent<TKey, TValue>(asset.text, keyColumn);

@@ -36,6 +36,15 @@ namespace Water.Config
 
 		private static Dictionary<uint, HallowsData> _dataDic;
 
+		public static Dictionary<uint, HallowsData> Load()
+		{
+			if (_dataDic == null)
+			{
+				_dataDic = CSVUtil.Parse<uint, HallowsData>("config/Hallows", "k_Hallows_Id");
+			}
+			return _dataDic;
+		}
+
 		public static Dictionary<uint, HallowsData> LoadFromContent(string content_)
 		{
 			_dataDic = CSVUtil.ParseContent<uint, HallowsData>(content_, "k_Hallows_Id");

@@ -36,6 +36,15 @@ namespace Water.Config
 
 		private static Dictionary<uint, TalismanData> _dataDic;
 
+		public static Dictionary<uint, TalismanData> Load()
+		{
+			if (_dataDic == null)
+			{
+				_dataDic = CSVUtil.Parse<uint, TalismanData>("config/Talisman", "k_Talisman_Id");
+			}
+			return _dataDic;
+		}
+
 		public static Dictionary<uint, TalismanData> LoadFromContent(string content_)
 		{
 			_dataDic = CSVUtil.ParseContent<uint, TalismanData>(content_, "k_Talisman_Id");
