@@ -9,11 +9,16 @@ public class ComponentWrap
 	{
 		LuaMethod[] regs = new LuaMethod[]
 		{
+			new LuaMethod("GetComponent", GetComponent),
 			new LuaMethod("New", _CreateComponent),
 			new LuaMethod("GetClassType", GetClassType),
 			new LuaMethod("__eq", Lua_Eq),
 		};
-		LuaField[] fields = new LuaField[0];
+		LuaField[] fields = new LuaField[]
+		{
+			new LuaField("gameObject", get_gameObject, null),
+			new LuaField("transform", get_transform, null),
+		};
 		LuaScriptMgr.RegisterLib(L, "UnityEngine.Component", classType, regs, fields, typeof(UnityEngine.Object));
 	}
 
@@ -40,5 +45,82 @@ public class ComponentWrap
 		bool o = arg0 == arg1;
 		LuaScriptMgr.Push(L, o);
 		return 1;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_gameObject(IntPtr L)
+	{
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		UnityEngine.Component obj = (UnityEngine.Component)o;
+
+		if (obj == null)
+		{
+			LuaTypes types = LuaDLL.lua_type(L, 1);
+
+			if (types == LuaTypes.LUA_TTABLE)
+			{
+				LuaDLL.luaL_error(L, "unknown member name gameObject");
+			}
+			else
+			{
+				LuaDLL.luaL_error(L, "attempt to index gameObject on a nil value");
+			}
+		}
+
+		LuaScriptMgr.Push(L, obj.gameObject);
+		return 1;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_transform(IntPtr L)
+	{
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		UnityEngine.Component obj = (UnityEngine.Component)o;
+
+		if (obj == null)
+		{
+			LuaTypes types = LuaDLL.lua_type(L, 1);
+
+			if (types == LuaTypes.LUA_TTABLE)
+			{
+				LuaDLL.luaL_error(L, "unknown member name transform");
+			}
+			else
+			{
+				LuaDLL.luaL_error(L, "attempt to index transform on a nil value");
+			}
+		}
+
+		LuaScriptMgr.Push(L, obj.transform);
+		return 1;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int GetComponent(IntPtr L)
+	{
+		int count = LuaDLL.lua_gettop(L);
+
+		if (count == 2 && LuaScriptMgr.CheckTypes(L, 1, typeof(UnityEngine.Component), typeof(string)))
+		{
+			UnityEngine.Component obj = (UnityEngine.Component)LuaScriptMgr.GetUnityObjectSelf(L, 1, "Component");
+			string arg0 = LuaScriptMgr.GetString(L, 2);
+			UnityEngine.Component o = obj.GetComponent(arg0);
+			LuaScriptMgr.Push(L, o);
+			return 1;
+		}
+		else if (count == 2 && LuaScriptMgr.CheckTypes(L, 1, typeof(UnityEngine.Component), typeof(Type)))
+		{
+			UnityEngine.Component obj = (UnityEngine.Component)LuaScriptMgr.GetUnityObjectSelf(L, 1, "Component");
+			Type arg0 = LuaScriptMgr.GetTypeObject(L, 2);
+			UnityEngine.Component o = obj.GetComponent(arg0);
+			LuaScriptMgr.Push(L, o);
+			return 1;
+		}
+		else
+		{
+			LuaDLL.luaL_error(L, "invalid arguments to method: Component.GetComponent");
+		}
+
+		return 0;
 	}
 }

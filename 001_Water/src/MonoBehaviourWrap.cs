@@ -9,6 +9,7 @@ public class MonoBehaviourWrap
 	{
 		LuaMethod[] regs = new LuaMethod[]
 		{
+			new LuaMethod("StartCoroutine", StartCoroutine),
 			new LuaMethod("New", _CreateMonoBehaviour),
 			new LuaMethod("GetClassType", GetClassType),
 			new LuaMethod("__eq", Lua_Eq),
@@ -39,6 +40,17 @@ public class MonoBehaviourWrap
 		UnityEngine.Object arg1 = LuaScriptMgr.GetLuaObject(L, 2) as UnityEngine.Object;
 		bool o = arg0 == arg1;
 		LuaScriptMgr.Push(L, o);
+		return 1;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int StartCoroutine(IntPtr L)
+	{
+		LuaScriptMgr.CheckArgsCount(L, 2);
+		UnityEngine.MonoBehaviour obj = (UnityEngine.MonoBehaviour)LuaScriptMgr.GetUnityObjectSelf(L, 1, "MonoBehaviour");
+		System.Collections.IEnumerator arg0 = (System.Collections.IEnumerator)LuaScriptMgr.GetNetObject(L, 2, typeof(System.Collections.IEnumerator));
+		UnityEngine.Coroutine o = obj.StartCoroutine(arg0);
+		LuaScriptMgr.PushObject(L, o);
 		return 1;
 	}
 }

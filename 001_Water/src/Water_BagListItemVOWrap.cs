@@ -12,7 +12,12 @@ public class Water_BagListItemVOWrap
 			new LuaMethod("New", _CreateWater_BagListItemVO),
 			new LuaMethod("GetClassType", GetClassType),
 		};
-		LuaField[] fields = new LuaField[0];
+		LuaField[] fields = new LuaField[]
+		{
+			new LuaField("uid", get_uid, null),
+			new LuaField("itemId", get_itemId, null),
+			new LuaField("num", get_num, null),
+		};
 		LuaScriptMgr.RegisterLib(L, "Water.BagListItemVO", classType, regs, fields, typeof(object));
 	}
 
@@ -42,6 +47,78 @@ public class Water_BagListItemVOWrap
 	static int GetClassType(IntPtr L)
 	{
 		LuaScriptMgr.Push(L, classType);
+		return 1;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_uid(IntPtr L)
+	{
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		Water.BagListItemVO obj = (Water.BagListItemVO)o;
+
+		if (obj == null)
+		{
+			LuaTypes types = LuaDLL.lua_type(L, 1);
+
+			if (types == LuaTypes.LUA_TTABLE)
+			{
+				LuaDLL.luaL_error(L, "unknown member name uid");
+			}
+			else
+			{
+				LuaDLL.luaL_error(L, "attempt to index uid on a nil value");
+			}
+		}
+
+		LuaScriptMgr.Push(L, obj.uid);
+		return 1;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_itemId(IntPtr L)
+	{
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		Water.BagListItemVO obj = (Water.BagListItemVO)o;
+
+		if (obj == null)
+		{
+			LuaTypes types = LuaDLL.lua_type(L, 1);
+
+			if (types == LuaTypes.LUA_TTABLE)
+			{
+				LuaDLL.luaL_error(L, "unknown member name itemId");
+			}
+			else
+			{
+				LuaDLL.luaL_error(L, "attempt to index itemId on a nil value");
+			}
+		}
+
+		LuaScriptMgr.Push(L, obj.itemId);
+		return 1;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_num(IntPtr L)
+	{
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		Water.BagListItemVO obj = (Water.BagListItemVO)o;
+
+		if (obj == null)
+		{
+			LuaTypes types = LuaDLL.lua_type(L, 1);
+
+			if (types == LuaTypes.LUA_TTABLE)
+			{
+				LuaDLL.luaL_error(L, "unknown member name num");
+			}
+			else
+			{
+				LuaDLL.luaL_error(L, "attempt to index num on a nil value");
+			}
+		}
+
+		LuaScriptMgr.Push(L, obj.num);
 		return 1;
 	}
 }
