@@ -17,7 +17,8 @@ public partial class LuaScriptMgr
         KLua l = KLua.FromIntPtr(L);
         int top = l.GetTop();
         mgr.PushMeta(l, t);
-        if (baseType != null)
+        // A type that names itself as its base (System.Object) gets no self-metatable: the index walk would never end.
+        if (baseType != null && baseType != t)
         {
             mgr.PushMeta(l, baseType);
             l.SetMetaTable(-2);

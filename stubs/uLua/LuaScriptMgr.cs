@@ -40,6 +40,7 @@ public partial class LuaScriptMgr
     readonly Stack<int> freeIds = new Stack<int>();
     readonly Dictionary<object, int> ids = new Dictionary<object, int>(new HandleComparer());
     readonly Dictionary<Type, int> metaRefs = new Dictionary<Type, int>();
+    readonly HashSet<Type> boundTypes = new HashSet<Type>();
     readonly ConcurrentQueue<int> pendingUnrefs = new ConcurrentQueue<int>();
     readonly List<IScriptRefCounted> releasedRefCounted = new List<IScriptRefCounted>();
     int bridgeRef, wrapRef, cacheRef, tracebackRef;
@@ -355,18 +356,9 @@ return bridge
 
     static int BindName(IntPtr L)
     {
-        Action<IntPtr, string> binder = Binder;
         string name = KLua.FromIntPtr(L).ToString(1, false);
-        if (binder != null && name != null)
-        {
-            binder(L, name.Replace('.', '_'));
-            // System's and UnityEngine's types are bound by their bare names (DayOfWeekWrap, GameObjectWrap).
-            foreach (string root in new[] { "System.", "UnityEngine." })
-            {
-                if (name.StartsWith(root, StringComparison.Ordinal))
-                    binder(L, name.Substring(root.Length).Replace('.', '_'));
-            }
-        }
+        if (name != null)
+            BindKeys(L, name);
         // A namespace (Water, UnityEngine.UI, ...) has no wrap of its own: it becomes a table that binds the names under it.
         if (name != null && Namespaces.Contains(name))
         {
@@ -375,6 +367,21 @@ return bridge
             l.Pop(1);
         }
         return 0;
+    }
+
+    /// <summary>Has the Binder bind the wraps of a dotted name under each of its keys.</summary>
+    static void BindKeys(IntPtr L, string name)
+    {
+        Action<IntPtr, string> binder = Binder;
+        if (binder == null)
+            return;
+        binder(L, name.Replace('.', '_'));
+        // System's and UnityEngine's types are bound by their bare names (DayOfWeekWrap, GameObjectWrap).
+        foreach (string root in new[] { "System.", "UnityEngine." })
+        {
+            if (name.StartsWith(root, StringComparison.Ordinal))
+                binder(L, name.Substring(root.Length).Replace('.', '_'));
+        }
     }
 
     static HashSet<string> namespaces;
@@ -509,6 +516,9 @@ return bridge
 
     void PushMetaFor(KLua l, Type t)
     {
+        // The type and its bases are bound first, so an object returned before Lua named its class has its members.
+        for (Type b = t; b != null && boundTypes.Add(b); b = b.BaseType)
+            BindKeys(l.Handle, b.FullName.Replace('+', '.'));
         for (Type b = t; b != null; b = b.BaseType)
         {
             if (metaRefs.ContainsKey(b))
