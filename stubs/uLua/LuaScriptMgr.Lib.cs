@@ -38,9 +38,7 @@ public partial class LuaScriptMgr
             foreach (LuaField f in fields)
                 mgr.SetField(l, f.name, f.getter, f.setter);
         }
-        mgr.PushPathTable(l, libName);
-        l.PushCopy(-2);
-        l.SetMetaTable(-2);
+        mgr.SetClassTable(l, libName);
         l.SetTop(top);
     }
 
@@ -64,9 +62,7 @@ public partial class LuaScriptMgr
                 mgr.SetField(l, m.name, m.func, null);
             }
         }
-        mgr.PushPathTable(l, libName);
-        l.PushCopy(-2);
-        l.SetMetaTable(-2);
+        mgr.SetClassTable(l, libName);
         l.SetTop(top);
     }
 
@@ -84,6 +80,17 @@ public partial class LuaScriptMgr
             l.RawSet(-3);
         }
         l.SetTop(top);
+    }
+
+    /// <summary>Gives the table at libName the metatable on top, which keeps libName so the table can bind the names under it.</summary>
+    void SetClassTable(KLua l, string libName)
+    {
+        l.PushString("__fullname");
+        l.PushString(libName);
+        l.RawSet(-3);
+        PushPathTable(l, libName);
+        l.PushCopy(-2);
+        l.SetMetaTable(-2);
     }
 
     void SetField(KLua l, string name, LuaCSFunction getter, LuaCSFunction setter)
@@ -202,8 +209,11 @@ public partial class LuaScriptMgr
         if (KLua.FromIntPtr(L).IsNoneOrNil(idx))
             return null;
         UnityEngine.Object o = GetLuaObject(L, idx) as UnityEngine.Object;
-        if (o == null)
+        if ((object)o == null)
             LuaDLL.luaL_error(L, string.Format("argument {0} is null", idx));
+        // A destroyed object reaches the wrap as null, as Unity's == has it.
+        if (o == null)
+            return null;
         if (!t.IsInstanceOfType(o))
             LuaDLL.luaL_error(L, string.Format("arg {0} type mismatch, expect {1}, got {2}", idx, t.Name, o.GetType().Name));
         return o;

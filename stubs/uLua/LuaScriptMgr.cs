@@ -56,14 +56,17 @@ end
 function bridge.wrap(f) return function(...) return check(f(...)) end end
 function bridge.index(t, k)
   local mt = getmetatable(t)
-  while mt ~= nil do
-    local v = rawget(mt, k)
+  local m = mt
+  while m ~= nil do
+    local v = rawget(m, k)
     if v ~= nil then
       if type(v) == 'table' then return v[1](t) end
       return v
     end
-    mt = getmetatable(mt)
+    m = getmetatable(m)
   end
+  -- A class table asks the binder for the names under it (nested types).
+  if type(t) == 'table' and rawget(mt, '__fullname') then return bridge.nsindex(t, k) end
   return nil
 end
 function bridge.newindex(t, k, v)
@@ -102,6 +105,7 @@ return bridge
     public LuaScriptMgr()
     {
         lua = new KLua(true);
+        lua.Encoding = System.Text.Encoding.UTF8;
         byState[lua.Handle] = this;
 
         gcFunction = CollectHandle;
@@ -376,12 +380,14 @@ return bridge
         if (binder == null)
             return;
         binder(L, name.Replace('.', '_'));
-        // System's and UnityEngine's types are bound by their bare names (DayOfWeekWrap, GameObjectWrap).
-        foreach (string root in new[] { "System.", "UnityEngine." })
+        // System's and UnityEngine's types are bound by their bare names (DayOfWeekWrap, GameObjectWrap, IEnumeratorWrap), System.String by its C# name (stringWrap).
+        foreach (string root in new[] { "System.", "System.Collections.", "UnityEngine." })
         {
             if (name.StartsWith(root, StringComparison.Ordinal))
                 binder(L, name.Substring(root.Length).Replace('.', '_'));
         }
+        if (name == "System.String")
+            binder(L, "string");
     }
 
     static HashSet<string> namespaces;

@@ -27,6 +27,29 @@ namespace LuaInterface
             l.RawGetInteger(KeraLua.LuaRegistry.Index, reference);
         }
 
+        /// <summary>Two references to one Lua table are equal and hash alike.</summary>
+        public override bool Equals(object o)
+        {
+            return o is LuaTable t && t.mgr == mgr && t.Pointer == Pointer;
+        }
+
+        public override int GetHashCode()
+        {
+            return Pointer.GetHashCode();
+        }
+
+        IntPtr Pointer
+        {
+            get
+            {
+                KLua l = mgr.MainState;
+                Push(l);
+                IntPtr p = l.ToPointer(-1);
+                l.Pop(1);
+                return p;
+            }
+        }
+
         /// <summary>The value at key as C# (see LuaScriptMgr.GetVarObject); nil gives null.</summary>
         public object this[string key]
         {
