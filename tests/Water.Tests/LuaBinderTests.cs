@@ -53,5 +53,46 @@ namespace Water.Tests
                 mgr.Destroy();
             }
         }
+
+        static object[] RunLua(string lua)
+        {
+            var mgr = new LuaScriptMgr();
+            try
+            {
+                return mgr.DoString(lua);
+            }
+            finally
+            {
+                mgr.Destroy();
+                PlayerLoop.Reset();
+            }
+        }
+
+        [Fact]
+        public void AReturnedObjectHasItsMembersAndAClassReachesItsNestedTypes()
+        {
+            Assert.Equal("function|Login", RunLua(@"
+                local vo = Water.Game.Util.TimeUtil.CreateScriptRealTimeCheck(50, function() end, false)
+                return type(vo.Start) .. '|' .. tostring(Water.SoundManager.BgmType.IntToEnum(1))")[0]);
+        }
+
+        [Fact]
+        public void ScriptDataProviderFindsAndRemovesARowLuaAdded()
+        {
+            Assert.Equal("true|false|0|0", RunLua(@"
+                local dp, row = Water.ScriptDataProvider.New(), { id = 1 }
+                dp:AddItem(row)
+                local found = tostring(dp:Contains(row)) .. '|' .. tostring(dp:Contains({ id = 1 })) .. '|' .. dp:IndexOf(row)
+                dp:RemoveItem(row)
+                return found .. '|' .. dp:GetListCount()")[0]);
+        }
+
+        [Fact]
+        public void TextOutsideAsciiCrossesBothWays()
+        {
+            object[] r = RunLua(@"return Water.Game.Util.TimeUtil.FormatTimeToDHMSCN(3723000), UnityEngine.GameObject.New('说明.txt')");
+            Assert.Equal("1小时2分3秒", r[0]);
+            Assert.Equal("说明.txt", ((GameObject)r[1]).name);
+        }
     }
 }
