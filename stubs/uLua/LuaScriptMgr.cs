@@ -21,7 +21,7 @@ public partial class LuaScriptMgr
     public static LuaScriptMgr Instance { get; private set; }
 
     /// <summary>
-    /// Binds a wrap the first time Lua reads a name that is not registered yet; called with the bind
+    /// Binds a wrap the first time Lua reads a name that is not registered yet, or an object of that type (or a subtype) goes to Lua; called with the bind
     /// key (dotted name with '.' as '_', and also without "System." or "UnityEngine." for their types).
     /// Each new LuaScriptMgr sets it to <c>LuaBinder.Bind</c>. A namespace Lua reaches becomes a table that binds the names under it.
     /// </summary>
