@@ -24,18 +24,24 @@ public class StartTests
         }
     }
 
-    // The client start loads every config table; the tests after it begin with the tables unloaded again.
+    // The client start loads every config table: it begins, and the tests after it begin, with them unloaded.
     internal static int RunPlayer(params string[] args)
     {
+        UnloadConfigs();
         try
         {
             return Player.Program.Run(args);
         }
         finally
         {
-            foreach (System.Type t in typeof(Water.Main).Assembly.GetTypes())
-                if (t.Namespace == "Water.Config") t.GetMethod("linkLuaConfig", new[] { typeof(string) })?.Invoke(null, new object[] { null });
+            UnloadConfigs();
         }
+    }
+
+    private static void UnloadConfigs()
+    {
+        foreach (System.Type t in typeof(Water.Main).Assembly.GetTypes())
+            if (t.Namespace == "Water.Config") t.GetMethod("linkLuaConfig", new[] { typeof(string) })?.Invoke(null, new object[] { null });
     }
 
     private static string DataFolder(string mainLua)
