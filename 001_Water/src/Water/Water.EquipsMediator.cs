@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using GameBase.Protocol;
+using Observers.Interfaces;
 using Protocol.C2S;
 using Protocol.S2C;
 using Water.Config;
@@ -9,9 +10,11 @@ using UnityEngine.Events;
 namespace Water
 {
 	/// <summary>
-	/// The role's equipment by uid, kept up to date from SC_EQUIP_INFO_ADD_UPDATE.
+	/// The role's equipment by uid, kept up to date from SC_EQUIP_INFO_ADD_UPDATE, the results of its
+	/// enhance, star-up and advance requests, and the role's hallows (Role.hallows), which slots wear as
+	/// they wear equipment, from SC_HALLOW_INFO_ADD_UPDATE.
 	/// </summary>
-	public class EquipsMediator : IEquipsContainer
+	public class EquipsMediator : BaseMediator, IEquipsContainer
 	{
 		/// <summary>
 		/// The uid of the equipment the equipment views show.
@@ -26,6 +29,63 @@ namespace Water
 		public WaitingForServer waitForServer = new WaitingForServer();
 
 		private Dictionary<int, EquipServerData> equips = new Dictionary<int, EquipServerData>();
+
+		protected override void InitListener()
+		{
+			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_EQUIP_INFO_ADD_UPDATE)).ToString(), new Func<INotification, bool>(OnEquipAddUpdate));
+			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_EQUIP_UPGRADE_RESULT)).ToString(), new Func<INotification, bool>(OnEquipUpgradeResult));
+			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_EQUIP_STAR_UP_RESULT)).ToString(), new Func<INotification, bool>(OnEquipStarUpResult));
+			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_EQUIP_ADV_RESULT)).ToString(), new Func<INotification, bool>(OnEquipAdvResult));
+			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_HALLOW_INFO_ADD_UPDATE)).ToString(), new Func<INotification, bool>(OnHallowAddUpdate));
+		}
+
+		public override void Dispose()
+		{
+			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_EQUIP_INFO_ADD_UPDATE)).ToString(), new Func<INotification, bool>(OnEquipAddUpdate));
+			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_EQUIP_UPGRADE_RESULT)).ToString(), new Func<INotification, bool>(OnEquipUpgradeResult));
+			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_EQUIP_STAR_UP_RESULT)).ToString(), new Func<INotification, bool>(OnEquipStarUpResult));
+			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_EQUIP_ADV_RESULT)).ToString(), new Func<INotification, bool>(OnEquipAdvResult));
+			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_HALLOW_INFO_ADD_UPDATE)).ToString(), new Func<INotification, bool>(OnHallowAddUpdate));
+			base.Dispose();
+		}
+
+		private bool OnEquipAddUpdate(INotification note)
+		{
+			UpdateEquips(note.Body as SC_EQUIP_INFO_ADD_UPDATE);
+			return true;
+		}
+
+		private bool OnEquipUpgradeResult(INotification note)
+		{
+			SC_EQUIP_UPGRADE_RESULT msg = note.Body as SC_EQUIP_UPGRADE_RESULT;
+			if (EquipEnhanceCompleteWithCrit != null) EquipEnhanceCompleteWithCrit(msg.crit_times, msg.up_times);
+			return true;
+		}
+
+		private bool OnEquipStarUpResult(INotification note)
+		{
+			SC_EQUIP_STAR_UP_RESULT msg = note.Body as SC_EQUIP_STAR_UP_RESULT;
+			WFS_Upgrade.End();
+			if (EquipUpStarCompleteWithSuccAndStars != null) EquipUpStarCompleteWithSuccAndStars(msg.succ, msg.star, msg.change_star);
+			return true;
+		}
+
+		private bool OnEquipAdvResult(INotification note)
+		{
+			waitForServer.End();
+			return true;
+		}
+
+		private bool OnHallowAddUpdate(INotification note)
+		{
+			foreach (var info in (note.Body as SC_HALLOW_INFO_ADD_UPDATE).hallows)
+			{
+				HallowInfoServerData hallow = Role.Instance.hallows.Find(h => h.SrvData.uid == info.uid);
+				if (hallow != null) hallow.UpdateBySrvData(info);
+				else Role.Instance.hallows.Add(new HallowInfoServerData(info));
+			}
+			return true;
+		}
 
 		public void UpdateEquips(SC_EQUIP_INFO_ADD_UPDATE msg)
 		{

@@ -1,15 +1,48 @@
+using System;
 using System.Collections.Generic;
+using GameBase.Protocol;
+using Observers.Interfaces;
 using Protocol.S2C;
 
 namespace Water
 {
 	/// <summary>
-	/// The role's heroes by uid, kept up to date from SC_HERO_INFO_ADD_UPDATE.
+	/// The role's heroes by uid, kept up to date from SC_HERO_INFO_ADD_UPDATE, and their treasures from
+	/// SC_TALISMAN_INFO_ADD_UPDATE.
 	/// </summary>
-	public class HeroMediator
+	public class HeroMediator : BaseMediator
 	{
 		public WaitingForServer waitForServer = new WaitingForServer();
 		private Dictionary<int, HeroServerData> heroes = new Dictionary<int, HeroServerData>();
+
+		protected override void InitListener()
+		{
+			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_HERO_INFO_ADD_UPDATE)).ToString(), new Func<INotification, bool>(OnHeroAddUpdate));
+			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_TALISMAN_INFO_ADD_UPDATE)).ToString(), new Func<INotification, bool>(OnTalismanAddUpdate));
+		}
+
+		public override void Dispose()
+		{
+			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_HERO_INFO_ADD_UPDATE)).ToString(), new Func<INotification, bool>(OnHeroAddUpdate));
+			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_TALISMAN_INFO_ADD_UPDATE)).ToString(), new Func<INotification, bool>(OnTalismanAddUpdate));
+			base.Dispose();
+		}
+
+		private bool OnHeroAddUpdate(INotification note)
+		{
+			UpdateHeroes(note.Body as SC_HERO_INFO_ADD_UPDATE);
+			return true;
+		}
+
+		private bool OnTalismanAddUpdate(INotification note)
+		{
+			foreach (var info in (note.Body as SC_TALISMAN_INFO_ADD_UPDATE).talismans)
+			{
+				HeroServerData hsd = GetHero(info.hero_uid);
+				if (hsd != null) hsd.treasureModule.UpdateModule(info.adv, info.enhance_times, info.coats);
+			}
+			return true;
+		}
 
 		public void UpdateHeroes(SC_HERO_INFO_ADD_UPDATE msg)
 		{

@@ -36,6 +36,8 @@ namespace Water
 		{
 			baseInfo.Dispose();
 			bag.Dispose();
+			hero.Dispose();
+			equip.Dispose();
 			map.Dispose();
 			partner.Dispose();
 			if (_battle != null) _battle.Dispose();

@@ -5,14 +5,21 @@ namespace Protocol.C2S
 	using System.Collections.Generic;
 	
 	/// <summary>
-	/// No cmd_id: its id is not known, so ProtocolConf registers no id for it. The member tags
-	/// start at 2, as in the messages beside it, where tag 1 is cmd_id.
+	/// Its id, 19006, is chosen as CS_ECHO's was: outside every id ProtocolConf already holds.
 	/// </summary>
 	[Serializable, ProtoContract(Name=@"CS_TRAVEL_RANDOM_BOSS_VERIFY")]
 	public class CS_TRAVEL_RANDOM_BOSS_VERIFY : IExtensible
 	{
 		public CS_TRAVEL_RANDOM_BOSS_VERIFY() {}
 		
+		private int _cmd_id = (int)19006;
+		[ProtoMember(1, IsRequired = false, Name=@"cmd_id", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue((int)19006)]
+		public int cmd_id
+		{
+			get { return _cmd_id; }
+			set { _cmd_id = value; }
+		}
 		private int _token;
 		[ProtoMember(2, IsRequired = true, Name=@"token", DataFormat = DataFormat.TwosComplement)]
 		public int token

@@ -5,14 +5,21 @@ namespace Protocol.S2C
 	using System.Collections.Generic;
 	
 	/// <summary>
-	/// No cmd_id: its id is not known, so ProtocolConf registers no id for it. The member tags
-	/// start at 2, as in the messages beside it, where tag 1 is cmd_id.
+	/// Its id, 29008, is chosen as SC_ECHO_REPLY's was: outside every id ProtocolConf already holds.
 	/// It declares the slot state Team.TeamUpdate reads: the slot, its hero, its equipment by
 	/// position and its hallow (tags guessed in field order; the schema is not here).
 	/// </summary>
 	[Serializable, ProtoContract(Name=@"SC_BATTLE_SLOT_ADD_UPDATE")]
 	public class SC_BATTLE_SLOT_ADD_UPDATE : IExtensible
 	{
+		private int _cmd_id = (int)29008;
+		[ProtoMember(1, IsRequired = false, Name=@"cmd_id", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue((int)29008)]
+		public int cmd_id
+		{
+			get { return _cmd_id; }
+			set { _cmd_id = value; }
+		}
 		[ProtoMember(2, IsRequired = true, Name=@"idx", DataFormat = DataFormat.TwosComplement)]
 		public int idx {get; set;}
 		[ProtoMember(3, IsRequired = true, Name=@"hero_uid", DataFormat = DataFormat.TwosComplement)]

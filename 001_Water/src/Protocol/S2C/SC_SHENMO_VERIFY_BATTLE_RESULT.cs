@@ -5,14 +5,21 @@ namespace Protocol.S2C
 	using System.Collections.Generic;
 	
 	/// <summary>
-	/// No cmd_id: its id is not known, so ProtocolConf registers no id for it. The member tags
-	/// start at 2, as in the messages beside it, where tag 1 is cmd_id.
+	/// Its id, 29005, is chosen as SC_ECHO_REPLY's was: outside every id ProtocolConf already holds.
 	/// </summary>
 	[Serializable, ProtoContract(Name=@"SC_SHENMO_VERIFY_BATTLE_RESULT")]
 	public class SC_SHENMO_VERIFY_BATTLE_RESULT : IExtensible
 	{
 		public SC_SHENMO_VERIFY_BATTLE_RESULT() {}
 		
+		private int _cmd_id = (int)29005;
+		[ProtoMember(1, IsRequired = false, Name=@"cmd_id", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue((int)29005)]
+		public int cmd_id
+		{
+			get { return _cmd_id; }
+			set { _cmd_id = value; }
+		}
 		private bool _is_win;
 		[ProtoMember(2, IsRequired = true, Name=@"is_win", DataFormat = DataFormat.Default)]
 		public bool is_win

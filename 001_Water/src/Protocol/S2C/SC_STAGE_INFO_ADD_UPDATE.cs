@@ -5,14 +5,34 @@ namespace Protocol.S2C
 	using System.Collections.Generic;
 	
 	/// <summary>
-	/// No cmd_id: its id is not known, so ProtocolConf registers no id for it. The member tags
-	/// start at 2, as in the messages beside it, where tag 1 is cmd_id.
-	/// Its own members are read nowhere in the code; StageInfo and MapInfo read its two structs: a
-	/// stage's stars, today's challenges and refills and the next refill's cost, a map's opened star chests.
+	/// Its id, 29009, is chosen as SC_ECHO_REPLY's was: outside every id ProtocolConf already holds.
+	/// It carries its two structs, which StageInfo and MapInfo read: a stage's stars, today's challenges
+	/// and refills and the next refill's cost, a map's opened star chests (tags guessed in field order;
+	/// the schema is not here).
 	/// </summary>
 	[Serializable, ProtoContract(Name=@"SC_STAGE_INFO_ADD_UPDATE")]
 	public class SC_STAGE_INFO_ADD_UPDATE : IExtensible
 	{
+		private int _cmd_id = (int)29009;
+		[ProtoMember(1, IsRequired = false, Name=@"cmd_id", DataFormat = DataFormat.TwosComplement)]
+		[global::System.ComponentModel.DefaultValue((int)29009)]
+		public int cmd_id
+		{
+			get { return _cmd_id; }
+			set { _cmd_id = value; }
+		}
+		private readonly List<STRUCT_STAGE_INFO> _stages = new List<STRUCT_STAGE_INFO>();
+		[ProtoMember(2, Name=@"stages", DataFormat = DataFormat.Default)]
+		public List<STRUCT_STAGE_INFO> stages
+		{
+			get { return _stages; }
+		}
+		private readonly List<STRUCT_STAGE_MAP_INFO> _maps = new List<STRUCT_STAGE_MAP_INFO>();
+		[ProtoMember(3, Name=@"maps", DataFormat = DataFormat.Default)]
+		public List<STRUCT_STAGE_MAP_INFO> maps
+		{
+			get { return _maps; }
+		}
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

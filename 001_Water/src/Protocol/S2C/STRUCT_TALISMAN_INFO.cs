@@ -5,13 +5,22 @@ namespace Protocol.S2C
 	using System.Collections.Generic;
 	
 	/// <summary>
-	/// Its own members are read nowhere in the code, so none are declared; it travels inside
-	/// messages. STRUCT_COAT declares the coat state TreasureModule.UpdateModule reads (tags
-	/// guessed in field order; the schema is not here).
+	/// The treasure of one hero, as HeroMediator hands it to TreasureModule.UpdateModule: the hero's
+	/// uid, the advance, the enhance count and the coats; STRUCT_COAT declares the coat state
+	/// UpdateModule reads (tags guessed in field order; the schema is not here).
 	/// </summary>
 	[Serializable, ProtoContract(Name=@"STRUCT_TALISMAN_INFO")]
 	public class STRUCT_TALISMAN_INFO : IExtensible
 	{
+		[ProtoMember(1, IsRequired = true, Name=@"hero_uid", DataFormat = DataFormat.TwosComplement)]
+		public int hero_uid {get; set;}
+		[ProtoMember(2, IsRequired = true, Name=@"adv", DataFormat = DataFormat.TwosComplement)]
+		public int adv {get; set;}
+		[ProtoMember(3, IsRequired = true, Name=@"enhance_times", DataFormat = DataFormat.TwosComplement)]
+		public int enhance_times {get; set;}
+		[ProtoMember(4, Name=@"coats", DataFormat = DataFormat.Default)]
+		public List<STRUCT_COAT> coats {get {return _coats;}}
+		private readonly List<STRUCT_COAT> _coats = new List<STRUCT_COAT>();
 		private IExtension extensionObject;
 		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
 		  { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
