@@ -63,14 +63,14 @@ public class BattleFlowTests : System.IDisposable
         return tp.HeroTeam;
     }
 
-    private static byte[] Packet(ProtoBuf.IExtensible message)
+    internal static byte[] Packet(ProtoBuf.IExtensible message)
     {
         var pb = new ProtocolItem.ProtocolBuffer();
         new ProtocolItem(message).ParseItem(pb);
         return pb.stream.ToArray().Take(pb.len).ToArray();
     }
 
-    private static T Read<T>(Socket server) where T : class
+    internal static T Read<T>(Socket server) where T : class
     {
         var head = new byte[8];
         for (int n = 0; n < 8;)
@@ -82,7 +82,7 @@ public class BattleFlowTests : System.IDisposable
         return (T)ProtoBuf.Serializer.NonGeneric.Deserialize(typeof(T), new MemoryStream(body));
     }
 
-    private static void Pump(System.Func<bool> until)
+    internal static void Pump(System.Func<bool> until)
     {
         for (int i = 0; i < 300 && !until(); i++)
         {

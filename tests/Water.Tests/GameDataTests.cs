@@ -81,7 +81,7 @@ namespace Water.Tests
             }
         }
 
-        static void Deliver(ProtoBuf.IExtensible msg)
+        internal static void Deliver(ProtoBuf.IExtensible msg)
         {
             Observers.Facade.Instance.SendNotification(GameBase.Protocol.ProtocolConf.GetIdByType(msg.GetType()).ToString(), msg);
             Observers.Facade.Instance.DeliverNotifications();
@@ -380,7 +380,7 @@ namespace Water.Tests
         }
 
         // A hero of talisman 900 whose advance rows open coat 302 at advance 2 and coat 301 at advance 3.
-        static TreasureModule TreasureOfNewHero(int uid)
+        internal static TreasureModule TreasureOfNewHero(int uid)
         {
             HeroData.linkLuaConfig(null);
             HeroData.LoadFromContent("k_Hero_Id,i_Talisman\n102,900\n");
@@ -395,7 +395,7 @@ namespace Water.Tests
         }
 
         // Other tests parse these tables themselves.
-        static void ForgetCoatTables()
+        internal static void ForgetCoatTables()
         {
             TalismanAdvData.linkLuaConfig(null);
             TalismanCoatData.linkLuaConfig(null);

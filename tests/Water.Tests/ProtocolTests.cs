@@ -1,5 +1,10 @@
+using System;
+using System.ComponentModel;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using GameBase.Protocol;
+using Protocol.C2S;
 using Protocol.S2C;
 using Xunit;
 
@@ -57,6 +62,26 @@ namespace Water.Tests
             Assert.Equal("a", msg.Player_Info.name);
             Assert.Equal(1, msg.Player_Info.init_info.opened_chests[0].open_qty);
             Assert.Equal(2, copy.Player_Info.init_info.opened_chests[0].open_qty);
+        }
+
+        [Fact]
+        public void TheIdsGivenToTheMessagesWithoutOneAreRegisteredAndNoOtherMessagesIds()
+        {
+            EnsureProtocolConf();
+            var ids = typeof(ProtocolConf).Assembly.GetTypes()
+                .Select(t => t.GetProperty("cmd_id")?.GetCustomAttribute<DefaultValueAttribute>())
+                .Where(a => a != null).Select(a => Convert.ToUInt32(a.Value)).ToList();
+            foreach (Type t in new[] {
+                typeof(SC_STAGE_VERIFY_RESULT), typeof(SC_ARENA_ATTACK_RESULT), typeof(SC_TRAVEL_CHALLENGE_BOSS_RESULT),
+                typeof(SC_TRAVEL_RANDOM_BOSS_RESULT), typeof(SC_SHENMO_VERIFY_BATTLE_RESULT), typeof(SC_ONLINE_BATTLE_GET_AWARD),
+                typeof(CS_ARENA_ATTACK), typeof(CS_ARENA_VERIFY), typeof(CS_SHENMO_START), typeof(CS_SHENMO_VERIFY_BATTLE),
+                typeof(CS_TRAVEL_RANDOM_BOSS_START), typeof(CS_TRAVEL_RANDOM_BOSS_VERIFY), typeof(CS_GUIDE_COMPLETE_FIRST_FIGHT),
+                typeof(SC_CHAT_UPDATE_AND_ADD), typeof(CS_CHAT_SEND_MESSAGE), typeof(SC_BATTLE_SLOT_ADD_UPDATE), typeof(SC_STAGE_INFO_ADD_UPDATE) })
+            {
+                uint id = ProtocolConf.GetIdByType(t);
+                Assert.Equal(t, ProtocolConf.GetTypeByID(id));
+                Assert.Single(ids, id);
+            }
         }
 
         [Fact]
