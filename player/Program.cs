@@ -23,7 +23,9 @@ namespace Player
         {
             try
             {
-                return Run(args);
+                // Ends every start after its frames, as Unity ends the app, whatever threads the game runs.
+                Environment.Exit(Run(args));
+                return 0;
             }
             catch (ArgumentException e)
             {
@@ -39,6 +41,7 @@ namespace Player
             var boot = new GameObject("Main");
             boot.SetActive(false);
             Water.Main main = boot.AddComponent<Water.Main>();
+            main.voiceRecog = boot.AddComponent<Water.VoiceRecognition>();
             var scene = new List<GameObject> { boot, UIRoot.Make() };
             int frames = 0;
             for (int i = 0; i < args.Length; i++)
@@ -48,7 +51,7 @@ namespace Player
                 {
                     case "--startup":
                         Water.EStartupType type;
-                        if (value == null || !Enum.TryParse(value, out type)) throw new ArgumentException("unknown startup type: " + value);
+                        if (value == null || !Enum.TryParse(value, out type) || !Enum.IsDefined(type)) throw new ArgumentException("unknown startup type: " + value);
                         main.startUpType = type;
                         break;
                     case "--data":
@@ -88,7 +91,9 @@ namespace Player
                 }
                 i++;
             }
-            foreach (GameObject go in scene) go.SetActive(true);
+            // The added objects wake, and so start, before the boot object: a debug behaviour such as
+            // TestBattleServerClient makes the Facade and ProtocolConf itself, and Main then uses them.
+            foreach (GameObject go in scene.Skip(1).Append(boot)) go.SetActive(true);
             PlayerLoop.Run(frames);
             return PlayerLoop.exitCode;
         }
@@ -114,7 +119,15 @@ namespace Player
             Type type = field != null ? field.FieldType : prop != null && prop.CanWrite ? prop.PropertyType : null;
             Component c = scene.Select(go => go.GetComponent(t)).FirstOrDefault(x => x != null);
             if (type == null || c == null) throw new ArgumentException("no field or no added " + assignment.Substring(0, eq));
-            object v = typeof(UnityEngine.Object).IsAssignableFrom(type) ? Description.Find(scene, text, type) : Convert.ChangeType(text, type);
+            object v;
+            try
+            {
+                v = typeof(UnityEngine.Object).IsAssignableFrom(type) ? Description.Find(scene, text, type) : Convert.ChangeType(text, type);
+            }
+            catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException)
+            {
+                throw new ArgumentException("bad value for " + assignment.Substring(0, eq) + ": " + e.Message);
+            }
             if (field != null) field.SetValue(c, v); else prop.SetValue(c, v);
         }
 

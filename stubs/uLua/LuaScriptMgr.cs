@@ -21,7 +21,7 @@ public partial class LuaScriptMgr
     public static LuaScriptMgr Instance { get; private set; }
 
     /// <summary>
-    /// Binds a wrap the first time Lua reads a name that is not registered yet; called with the bind
+    /// Binds a wrap the first time Lua reads a name that is not registered yet, or an object of that type (or a subtype) goes to Lua; called with the bind
     /// key (dotted name with '.' as '_', and also without "System." or "UnityEngine." for their types).
     /// Each new LuaScriptMgr sets it to <c>LuaBinder.Bind</c>. A namespace Lua reaches becomes a table that binds the names under it.
     /// </summary>
@@ -40,6 +40,7 @@ public partial class LuaScriptMgr
     readonly Stack<int> freeIds = new Stack<int>();
     readonly Dictionary<object, int> ids = new Dictionary<object, int>(new HandleComparer());
     readonly Dictionary<Type, int> metaRefs = new Dictionary<Type, int>();
+    readonly HashSet<Type> boundTypes = new HashSet<Type>();
     readonly ConcurrentQueue<int> pendingUnrefs = new ConcurrentQueue<int>();
     readonly List<IScriptRefCounted> releasedRefCounted = new List<IScriptRefCounted>();
     int bridgeRef, wrapRef, cacheRef, tracebackRef;
@@ -55,14 +56,17 @@ end
 function bridge.wrap(f) return function(...) return check(f(...)) end end
 function bridge.index(t, k)
   local mt = getmetatable(t)
-  while mt ~= nil do
-    local v = rawget(mt, k)
+  local m = mt
+  while m ~= nil do
+    local v = rawget(m, k)
     if v ~= nil then
       if type(v) == 'table' then return v[1](t) end
       return v
     end
-    mt = getmetatable(mt)
+    m = getmetatable(m)
   end
+  -- A class table asks the binder for the names under it (nested types).
+  if type(t) == 'table' and rawget(mt, '__fullname') then return bridge.nsindex(t, k) end
   return nil
 end
 function bridge.newindex(t, k, v)
@@ -101,6 +105,7 @@ return bridge
     public LuaScriptMgr()
     {
         lua = new KLua(true);
+        lua.Encoding = System.Text.Encoding.UTF8;
         byState[lua.Handle] = this;
 
         gcFunction = CollectHandle;
@@ -355,18 +360,9 @@ return bridge
 
     static int BindName(IntPtr L)
     {
-        Action<IntPtr, string> binder = Binder;
         string name = KLua.FromIntPtr(L).ToString(1, false);
-        if (binder != null && name != null)
-        {
-            binder(L, name.Replace('.', '_'));
-            // System's and UnityEngine's types are bound by their bare names (DayOfWeekWrap, GameObjectWrap).
-            foreach (string root in new[] { "System.", "UnityEngine." })
-            {
-                if (name.StartsWith(root, StringComparison.Ordinal))
-                    binder(L, name.Substring(root.Length).Replace('.', '_'));
-            }
-        }
+        if (name != null)
+            BindKeys(L, name);
         // A namespace (Water, UnityEngine.UI, ...) has no wrap of its own: it becomes a table that binds the names under it.
         if (name != null && Namespaces.Contains(name))
         {
@@ -375,6 +371,23 @@ return bridge
             l.Pop(1);
         }
         return 0;
+    }
+
+    /// <summary>Has the Binder bind the wraps of a dotted name under each of its keys.</summary>
+    static void BindKeys(IntPtr L, string name)
+    {
+        Action<IntPtr, string> binder = Binder;
+        if (binder == null)
+            return;
+        binder(L, name.Replace('.', '_'));
+        // System's and UnityEngine's types are bound by their bare names (DayOfWeekWrap, GameObjectWrap, IEnumeratorWrap), System.String by its C# name (stringWrap).
+        foreach (string root in new[] { "System.", "System.Collections.", "UnityEngine." })
+        {
+            if (name.StartsWith(root, StringComparison.Ordinal))
+                binder(L, name.Substring(root.Length).Replace('.', '_'));
+        }
+        if (name == "System.String")
+            binder(L, "string");
     }
 
     static HashSet<string> namespaces;
@@ -509,6 +522,9 @@ return bridge
 
     void PushMetaFor(KLua l, Type t)
     {
+        // The type and its bases are bound first, so an object returned before Lua named its class has its members.
+        for (Type b = t; b != null && boundTypes.Add(b); b = b.BaseType)
+            BindKeys(l.Handle, b.FullName.Replace('+', '.'));
         for (Type b = t; b != null; b = b.BaseType)
         {
             if (metaRefs.ContainsKey(b))
