@@ -71,7 +71,8 @@ namespace UnityEngine
             if (_types.TryGetValue(baseType.Name + ":" + name, out found)) return found;
             found = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
                 .FirstOrDefault(t => (t.FullName == name || t.Name == name) && baseType.IsAssignableFrom(t) && !t.IsAbstract);
-            return _types[baseType.Name + ":" + name] = found;
+            if (found != null) _types[baseType.Name + ":" + name] = found;
+            return found;
         }
 
         /// <summary>The object at path ("Name", "Name/child/..." or "child/..." under a root) among roots (the active scene when null), as type
