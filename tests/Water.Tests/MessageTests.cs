@@ -128,30 +128,21 @@ namespace Water.Tests
             Assert.NotNull(chat.findChatVoiceClip(3, 9));
         }
 
-        static T Child<T>(GameObject parent, string name) where T : Component
-        {
-            var go = new GameObject(name, typeof(T));
-            go.transform.SetParent(parent.transform, false);
-            return go.GetComponent<T>();
-        }
-
         [Fact]
         public void TheMessageBoxShowsItsTextAndAnswersItsOpener()
         {
             PlayerLoop.Reset();
-            var box = new GameObject("ConfirmUI");
-            var text = Child<TextMeshProUGUI>(box, "content_txt");
-            Child<Button>(box, "ok_btn");
-            var cancel = Child<Button>(box, "cancel_btn");
+            Player.UIRoot.Make().SetActive(true);
+            UIManager.Instance.BeforeManifestUIInit();
             PopWinVO answered = null;
-            var view = box.AddComponent<NoticePopBaseWinCom>();
 
-            view.InitUIView(PopWinVO.CreateGenralNotciePopWinVo("sure?", PopWinShowType.OKCancle, vo => answered = vo));
-            Assert.Equal("sure?", text.text);
-            cancel.onClick.Invoke();
+            MessageBoxUtils.ShowOKCancleMessageBox("sure?", vo => answered = vo);
+            Transform box = UIManager.Instance.GetSingleViewByUIType(UIType.PopBaseWinUI).transform;
+            Assert.Equal("sure?", box.Find("content_txt").GetComponent<TextMeshProUGUI>().text);
+            box.Find("cancel_btn").GetComponent<Button>().onClick.Invoke();
 
             Assert.Equal(PopWinHandleBackType.Cancle, answered.VoHandleBackType);
-            Assert.True(view.isDestroyed);
+            Assert.True(box.GetComponent<NoticePopBaseWinCom>().isDestroyed);
             PlayerLoop.Reset();
         }
     }
