@@ -80,7 +80,7 @@ namespace Water.Tests
         }
 
         [Fact]
-        public void MapMediatorJoinsStagesToTheirMapsAndFindsTheHeadUnbattledStage()
+        public void MapMediatorJoinsStagesToTheirMapsAndTheServersStageInfoAndFindsTheHeadUnbattledStage()
         {
             MapData.linkLuaConfig(null);
             MapData.LoadFromContent("k_Map_Id,i_Order\n7,1\n");
@@ -90,8 +90,10 @@ namespace Water.Tests
             var mgr = new LuaScriptMgr();
             try
             {
-                role.map.getStage(701).updateSrvData(new SC_STAGE_INFO_ADD_UPDATE.STRUCT_STAGE_INFO { stage_id = 701, star = 3 });
-                role.map.getStage(702).updateSrvData(new SC_STAGE_INFO_ADD_UPDATE.STRUCT_STAGE_INFO { stage_id = 702 });
+                var stages = new SC_STAGE_INFO_ADD_UPDATE();
+                stages.stages.Add(new SC_STAGE_INFO_ADD_UPDATE.STRUCT_STAGE_INFO { stage_id = 701, star = 3 });
+                stages.stages.Add(new SC_STAGE_INFO_ADD_UPDATE.STRUCT_STAGE_INFO { stage_id = 702 });
+                GameDataTests.Deliver(stages);
                 Water_MapMediatorWrap.Register(mgr.L);
                 Water_StageInfoWrap.Register(mgr.L);
                 mgr.DoString(@"function head(m, common)

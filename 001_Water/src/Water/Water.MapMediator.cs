@@ -37,12 +37,14 @@ namespace Water
 		{
 			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_STAGE_QUICK_COMPLETE_RESULT)).ToString(), new Func<INotification, bool>(OnQuickComplete));
 			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_STAGE_REFILL_RESULT)).ToString(), new Func<INotification, bool>(OnStageRefill));
+			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_STAGE_INFO_ADD_UPDATE)).ToString(), new Func<INotification, bool>(OnStageInfoUpdate));
 		}
 
 		public override void Dispose()
 		{
 			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_STAGE_QUICK_COMPLETE_RESULT)).ToString(), new Func<INotification, bool>(OnQuickComplete));
 			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_STAGE_REFILL_RESULT)).ToString(), new Func<INotification, bool>(OnStageRefill));
+			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_STAGE_INFO_ADD_UPDATE)).ToString(), new Func<INotification, bool>(OnStageInfoUpdate));
 			base.Dispose();
 		}
 
@@ -56,6 +58,28 @@ namespace Water
 		private bool OnStageRefill(INotification note)
 		{
 			SingletonFactory<EventManager>.Instance.DispatchEvent(E_STAGE_REFILL_FINISH_EVENT_NAME);
+			return true;
+		}
+
+		/// <summary>
+		/// The server's word on the role's stages (stars, today's challenges and refills) and maps (opened
+		/// chests); the views hear of it through E_STAGE_UPDATE_EVENT_NAME and E_MAP_UPDATE_EVENT_NAME.
+		/// </summary>
+		private bool OnStageInfoUpdate(INotification note)
+		{
+			SC_STAGE_INFO_ADD_UPDATE msg = note.Body as SC_STAGE_INFO_ADD_UPDATE;
+			foreach (var s in msg.stages)
+			{
+				StageInfo stage = getStage((uint)s.stage_id);
+				if (stage != null) stage.updateSrvData(s);
+			}
+			foreach (var m in msg.maps)
+			{
+				MapInfo map = getMap(m.map_id);
+				if (map != null) map.updateSrvInfo(m);
+			}
+			if (msg.stages.Count > 0) SingletonFactory<EventManager>.Instance.DispatchEvent(E_STAGE_UPDATE_EVENT_NAME);
+			if (msg.maps.Count > 0) SingletonFactory<EventManager>.Instance.DispatchEvent(E_MAP_UPDATE_EVENT_NAME);
 			return true;
 		}
 
