@@ -131,6 +131,26 @@ public class BattleFlowTests : System.IDisposable
         Assert.Equal(40, reward.AddExp);
     }
 
+    [Fact]
+    public void GMStageBattleSendsItsStart()
+    {
+        Water.Tests.ProtocolTests.EnsureProtocolConf();
+        new Observers.Facade().Awake();
+        StageData.linkLuaConfig(null);
+        StageData.LoadFromContent("k_Stage_Id,i_Battle_Type\n1002,1\n");
+        var listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        ProtocolProxy.Instance.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port);
+        using (Socket server = listener.AcceptSocket())
+        {
+            server.ReceiveTimeout = 5000;
+            Assert.True(new BattleMediator().StartGMStageClearBattle(1002));
+            Assert.Equal(1002, Read<CS_STAGE_START>(server).stage_id);
+        }
+        listener.Stop();
+        StageData.linkLuaConfig(null);
+    }
+
     private static Dictionary<int, ObjectBox> EventArgs(SoldierProxy host, SoldierProxy target, bool crit)
     {
         return new Dictionary<int, ObjectBox> {

@@ -100,6 +100,22 @@ namespace Water.Tests
         }
 
         [Fact]
+        public void ACoatStarUpResultEndsTheWaitAndTellsTheCoatViews()
+        {
+            Role role = NewRole();
+            int told = 0;
+            System.Action count = () => told++;
+            SingletonFactory<EventManager>.Instance.AddEventListener(CoatServerData.EvtCoatStarUpComplete, count);
+            role.hero.waitForServer.ShowWaitServer();
+
+            GameDataTests.Deliver(new SC_TALISMAN_COAT_STAR_UP_RESULT());
+            SingletonFactory<EventManager>.Instance.RemoveEventListener(CoatServerData.EvtCoatStarUpComplete, count);
+
+            Assert.Equal(1, told);
+            Assert.Equal(0, role.hero.waitForServer.waitCnt);
+        }
+
+        [Fact]
         public void AChatMessageGoesOutAndItsVoiceComesBackToChatMediator()
         {
             GameDataTests.OnlineRole();

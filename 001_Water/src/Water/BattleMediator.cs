@@ -428,6 +428,7 @@ namespace Water
 
             var req = new CS_STAGE_START();
             req.stage_id = stageID_;
+            ProtocolProxy.Instance.SendProtocol(req);
 
             WaitForBattle(result =>
             {

@@ -8,7 +8,7 @@ namespace Water
 {
 	/// <summary>
 	/// The role's heroes by uid, kept up to date from SC_HERO_INFO_ADD_UPDATE, and their treasures from
-	/// SC_TALISMAN_INFO_ADD_UPDATE.
+	/// SC_TALISMAN_INFO_ADD_UPDATE; a coat star-up or one-key result ends the wait and tells the coat views.
 	/// </summary>
 	public class HeroMediator : BaseMediator
 	{
@@ -19,12 +19,16 @@ namespace Water
 		{
 			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_HERO_INFO_ADD_UPDATE)).ToString(), new Func<INotification, bool>(OnHeroAddUpdate));
 			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_TALISMAN_INFO_ADD_UPDATE)).ToString(), new Func<INotification, bool>(OnTalismanAddUpdate));
+			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_TALISMAN_COAT_STAR_UP_RESULT)).ToString(), new Func<INotification, bool>(OnCoatStarUpResult));
+			Observers.Facade.Instance.RegisterObserver(ProtocolConf.GetIdByType(typeof(SC_TALISMAN_COAT_ONE_KEY_UP_RESULT)).ToString(), new Func<INotification, bool>(OnCoatOneKeyUpResult));
 		}
 
 		public override void Dispose()
 		{
 			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_HERO_INFO_ADD_UPDATE)).ToString(), new Func<INotification, bool>(OnHeroAddUpdate));
 			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_TALISMAN_INFO_ADD_UPDATE)).ToString(), new Func<INotification, bool>(OnTalismanAddUpdate));
+			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_TALISMAN_COAT_STAR_UP_RESULT)).ToString(), new Func<INotification, bool>(OnCoatStarUpResult));
+			Observers.Facade.Instance.RemoveObserver(ProtocolConf.GetIdByType(typeof(SC_TALISMAN_COAT_ONE_KEY_UP_RESULT)).ToString(), new Func<INotification, bool>(OnCoatOneKeyUpResult));
 			base.Dispose();
 		}
 
@@ -41,6 +45,20 @@ namespace Water
 				HeroServerData hsd = GetHero(info.hero_uid);
 				if (hsd != null) hsd.treasureModule.UpdateModule(info.adv, info.enhance_times, info.coats);
 			}
+			return true;
+		}
+
+		private bool OnCoatStarUpResult(INotification note)
+		{
+			waitForServer.End();
+			SingletonFactory<EventManager>.Instance.DispatchEvent(CoatServerData.EvtCoatStarUpComplete, null);
+			return true;
+		}
+
+		private bool OnCoatOneKeyUpResult(INotification note)
+		{
+			waitForServer.End();
+			SingletonFactory<EventManager>.Instance.DispatchEvent(CoatServerData.EvtCoatOneKeyUpComplete, null);
 			return true;
 		}
 
