@@ -15,7 +15,9 @@ namespace Player
             "usage: player [--startup eNormal|eBattleServer|...] [--data <folder>] [--battle-server-addr <host>]\n" +
             "              [--battle-server-port <port>] [--add <MonoBehaviour type>]... [--set <type>.<field>=<value>]...\n" +
             "              [--frames <n>] [--scene <path>] [--press <key|mouse0|mouse1|mouse2>@<frame>]...\n" +
+            "              [--click <object path>@<frame>]...\n" +
             "  --add     A,B puts several on one object; --set of an engine object or asset takes a path\n" +
+            "  --click   a touch on that frame over the first active object at that path (Name/child)\n" +
             "  --data    the data folder (Application.dataPath; holds lua/ and Resources/), default: current folder\n" +
             "  --frames  frames to run; 0 (default) runs until Application.Quit";
 
@@ -43,6 +45,7 @@ namespace Player
             Water.Main main = boot.AddComponent<Water.Main>();
             main.voiceRecog = boot.AddComponent<Water.VoiceRecognition>();
             var scene = new List<GameObject> { boot, UIRoot.Make() };
+            var clicks = new List<KeyValuePair<string, int>>();
             int frames = 0;
             for (int i = 0; i < args.Length; i++)
             {
@@ -83,6 +86,11 @@ namespace Player
                             throw new ArgumentException("--press needs <key|mouse0|mouse1|mouse2>@<frame>");
                         Input.Press(value.Substring(0, at), ParseInt(args[i], value.Substring(at + 1)));
                         break;
+                    case "--click":
+                        int at2 = value == null ? -1 : value.LastIndexOf('@');
+                        if (at2 <= 0) throw new ArgumentException("--click needs <object path>@<frame>");
+                        clicks.Add(new KeyValuePair<string, int>(value.Substring(0, at2), ParseInt(args[i], value.Substring(at2 + 1))));
+                        break;
                     case "--set":
                         SetField(scene, value);
                         break;
@@ -94,8 +102,35 @@ namespace Player
             // The added objects wake, and so start, before the boot object: a debug behaviour such as
             // TestBattleServerClient makes the Facade and ProtocolConf itself, and Main then uses them.
             foreach (GameObject go in scene.Skip(1).Append(boot)) go.SetActive(true);
+            Touches touches = clicks.Count > 0 ? new GameObject("Touches").AddComponent<Touches>() : null;
+            if (touches != null) touches.clicks = clicks;
             PlayerLoop.Run(frames);
+            if (touches != null && touches.missing != null) throw new ArgumentException("no active object " + touches.missing + " to click");
             return PlayerLoop.exitCode;
+        }
+
+        /// <summary>The user's touches (--click): on its frame, one over the first active object at its path, as the
+        /// EventSystem and EasyTouch take it; a path that finds none ends the run.</summary>
+        private class Touches : MonoBehaviour
+        {
+            public List<KeyValuePair<string, int>> clicks;
+            public string missing;
+
+            private void Update()
+            {
+                foreach (KeyValuePair<string, int> click in clicks.Where(c => c.Value == Time.frameCount))
+                {
+                    GameObject go = GameObject.Find(click.Key);
+                    if (go == null)
+                    {
+                        missing = click.Key;
+                        Application.Quit(2);
+                        return;
+                    }
+                    UnityEngine.EventSystems.EventSystem.Click(go);
+                    EasyTouch.Tap(go);
+                }
+            }
         }
 
         private static int ParseInt(string name, string value)

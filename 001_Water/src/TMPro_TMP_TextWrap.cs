@@ -13,7 +13,10 @@ public class TMPro_TMP_TextWrap
 			new LuaMethod("GetClassType", GetClassType),
 			new LuaMethod("__eq", Lua_Eq),
 		};
-		LuaField[] fields = new LuaField[0];
+		LuaField[] fields = new LuaField[]
+		{
+			new LuaField("text", get_text, set_text),
+		};
 		LuaScriptMgr.RegisterLib(L, "TMPro.TMP_Text", classType, regs, fields, typeof(UnityEngine.UI.MaskableGraphic));
 	}
 
@@ -29,6 +32,54 @@ public class TMPro_TMP_TextWrap
 	{
 		LuaScriptMgr.Push(L, classType);
 		return 1;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int get_text(IntPtr L)
+	{
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		TMPro.TMP_Text obj = (TMPro.TMP_Text)o;
+
+		if (obj == null)
+		{
+			LuaTypes types = LuaDLL.lua_type(L, 1);
+
+			if (types == LuaTypes.LUA_TTABLE)
+			{
+				LuaDLL.luaL_error(L, "unknown member name text");
+			}
+			else
+			{
+				LuaDLL.luaL_error(L, "attempt to index text on a nil value");
+			}
+		}
+
+		LuaScriptMgr.Push(L, obj.text);
+		return 1;
+	}
+
+	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
+	static int set_text(IntPtr L)
+	{
+		object o = LuaScriptMgr.GetLuaObject(L, 1);
+		TMPro.TMP_Text obj = (TMPro.TMP_Text)o;
+
+		if (obj == null)
+		{
+			LuaTypes types = LuaDLL.lua_type(L, 1);
+
+			if (types == LuaTypes.LUA_TTABLE)
+			{
+				LuaDLL.luaL_error(L, "unknown member name text");
+			}
+			else
+			{
+				LuaDLL.luaL_error(L, "attempt to index text on a nil value");
+			}
+		}
+
+		obj.text = LuaScriptMgr.GetString(L, 3);
+		return 0;
 	}
 
 	[MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]

@@ -92,6 +92,25 @@ public class StartTests
     }
 
     [Fact]
+    public void AClickOnTheMessageBoxAnswersItsLuaCallback()
+    {
+        PlayerLoop.Reset();
+        string dir = DataFolder(
+            "Water.UIManager.Instance:BeforeManifestUIInit()\n" +
+            "Water.MessageBoxUtils.ShowScriptOKCancleMessageBox('Leave?', function(vo) answers = (answers or '') .. tostring(vo.VoHandleBackType) end)\n");
+        try
+        {
+            RunPlayer("--data", dir, "--click", "ConfirmUI/cancel_btn@2", "--frames", "3");
+
+            Assert.Equal("Cancle", LuaScriptMgr.Instance.DoString("return answers")[0]);
+        }
+        finally
+        {
+            LuaScriptMgr.Instance?.Destroy();
+        }
+    }
+
+    [Fact]
     public void PlayerAnswersABadSetValueOrStartupTypeWithItsUsage()
     {
         PlayerLoop.Reset();

@@ -1,6 +1,7 @@
 namespace Water
 {
-	public class JumpPanelPopView : BaseView
+	/// <summary>The jump box (ConfirmUI): the message box, whose OK tells the opener to jump to its panel.</summary>
+	public class JumpPanelPopView : NoticePopBaseWinCom
 	{
 	}
 }

@@ -5,7 +5,7 @@ namespace Water
 {
 	/// <summary>
 	/// The message box (ConfirmUI): shows its PopWinVO's text with an OK button, and a Cancel button when
-	/// the VO asks for OKCancle. The answer closes it and goes back to the opener's callbacks with the VO
+	/// the VO asks for OKCancle or JumpPanel. The answer closes it and goes back to the opener's callbacks with the VO
 	/// (VoHandleBackType set). A layout without these children (missing art) shows nothing.
 	/// </summary>
 	public class NoticePopBaseWinCom : BaseView
@@ -30,7 +30,7 @@ namespace Water
 			}
 			if (cancel_btn != null)
 			{
-				cancel_btn.gameObject.SetActive(vo.VoShowType == PopWinShowType.OKCancle);
+				cancel_btn.gameObject.SetActive(vo.VoShowType != PopWinShowType.Sure);
 				cancel_btn.onClick.RemoveAllListeners();
 				cancel_btn.onClick.AddListener(() => answer(PopWinHandleBackType.Cancle));
 			}

@@ -1,6 +1,7 @@
 namespace Water
 {
-	public class VipAlertView : BaseView
+	/// <summary>The VIP notice (VipAlert): the message box on its own layout.</summary>
+	public class VipAlertView : NoticePopBaseWinCom
 	{
 	}
 }

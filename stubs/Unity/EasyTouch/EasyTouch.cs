@@ -1,6 +1,6 @@
 // Stand-in for EasyTouch (EasyTouch): the touch manager and its settings. There is no input device
 // here, so it detects no gesture; its events fire only when a caller raises them (RaiseSimpleTap,
-// RaiseDrag, RaiseUIElementTouchUp).
+// RaiseDrag, RaiseUIElementTouchUp, Tap).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -86,6 +86,15 @@ public class EasyTouch : MonoBehaviour
     {
         if (On_UIElementTouchUp != null)
             On_UIElementTouchUp(gesture);
+    }
+
+    /// <summary>A finger that touches go and lifts: go is picked (as the UI element when it lies under a Canvas,
+    /// with its touch-up), then the simple tap.</summary>
+    public static void Tap(GameObject go)
+    {
+        var g = new Gesture { touchCount = 1, isOverGui = go.GetComponentInParent<Canvas>() != null };
+        if (g.isOverGui) { g.pickedUIElement = go; RaiseUIElementTouchUp(g); } else g.pickedObject = go;
+        RaiseSimpleTap(g);
     }
 
     public static bool IsFingerOverUIElement(int fingerIndex) { return false; }

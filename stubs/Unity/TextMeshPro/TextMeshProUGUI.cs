@@ -6,8 +6,6 @@ namespace TMPro
 {
     public class TextMeshProUGUI : TMP_Text
     {
-        public string text { get; set; }
-
         public Material materialForRendering { get; private set; }
         public Mesh mesh { get; private set; }
         public CanvasRenderer canvasRenderer { get { return GetComponent<CanvasRenderer>(); } }

@@ -1,5 +1,5 @@
 // Stand-in for Unity's UI event system (UnityEngine.EventSystems.EventSystem): routes no input, so no
-// pointer is ever over an object.
+// pointer is ever over an object; Click delivers one touch over an object as Unity's input module does.
 namespace UnityEngine.EventSystems
 {
     public class EventSystem : UIBehaviour
@@ -9,6 +9,20 @@ namespace UnityEngine.EventSystems
         public bool IsPointerOverGameObject()
         {
             return false;
+        }
+
+        /// <summary>A touch that goes down and up over target: pointer down to the first object up its hierarchy that
+        /// handles it (else the click handler), up to that object, then a click when it is also target's click handler.</summary>
+        public static void Click(GameObject target)
+        {
+            var data = new PointerEventData(current);
+            GameObject press = ExecuteEvents.GetEventHandler<IPointerDownHandler>(target);
+            if (press != null) ExecuteEvents.Execute(press, data, ExecuteEvents.pointerDownHandler);
+            else press = ExecuteEvents.GetEventHandler<IPointerClickHandler>(target);
+            if (press == null) return;
+            ExecuteEvents.Execute(press, data, ExecuteEvents.pointerUpHandler);
+            if (press == ExecuteEvents.GetEventHandler<IPointerClickHandler>(target))
+                ExecuteEvents.Execute(press, data, ExecuteEvents.pointerClickHandler);
         }
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for Unity's UI event system (UnityEngine.EventSystems.ExecuteEvents): delivers an event to
-// every enabled handler on an object. There is no input device, so events come only from callers.
+// every enabled handler on an object, or finds the object up a hierarchy that handles one. There is no input
+// device, so events come only from callers (EventSystem.Click).
 using System.Collections.Generic;
 
 namespace UnityEngine.EventSystems
@@ -16,14 +17,25 @@ namespace UnityEngine.EventSystems
         {
             var handlers = new List<T>();
             foreach (var c in target.GetComponents<Component>())
-            {
-                var b = c as Behaviour;
-                if (c is T && (b == null || b.isActiveAndEnabled))
+                if (Handles<T>(c))
                     handlers.Add((T)(object)c);
-            }
             foreach (var h in handlers)
                 functor(h, eventData);
             return handlers.Count > 0;
+        }
+
+        public static GameObject GetEventHandler<T>(GameObject root) where T : IEventSystemHandler
+        {
+            for (Transform t = root.transform; t != null; t = t.parent)
+                foreach (var c in t.gameObject.GetComponents<Component>())
+                    if (Handles<T>(c)) return t.gameObject;
+            return null;
+        }
+
+        private static bool Handles<T>(Component c)
+        {
+            var b = c as Behaviour;
+            return c is T && (b == null || b.isActiveAndEnabled);
         }
     }
 }

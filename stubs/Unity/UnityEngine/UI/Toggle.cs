@@ -1,9 +1,11 @@
-// Stand-in for Unity's UI (UnityEngine.UI.Toggle): setting isOn to a new value raises onValueChanged.
+// Stand-in for Unity's UI (UnityEngine.UI.Toggle): setting isOn to a new value raises onValueChanged; a click
+// (ExecuteEvents.pointerClickHandler) flips it.
 using UnityEngine.Events;
+using UnityEngine.EventSystems;
 
 namespace UnityEngine.UI
 {
-    public class Toggle : Selectable
+    public class Toggle : Selectable, IPointerClickHandler
     {
         public class ToggleEvent : UnityEvent<bool>
         {
@@ -23,6 +25,12 @@ namespace UnityEngine.UI
                 _isOn = value;
                 onValueChanged.Invoke(value);
             }
+        }
+
+        public virtual void OnPointerClick(PointerEventData eventData)
+        {
+            if (isActiveAndEnabled && interactable)
+                isOn = !isOn;
         }
     }
 }
