@@ -43,6 +43,7 @@ namespace Player
             Water.Main main = boot.AddComponent<Water.Main>();
             main.voiceRecog = boot.AddComponent<Water.VoiceRecognition>();
             var scene = new List<GameObject> { boot, UIRoot.Make() };
+            var inactive = new List<GameObject>();
             int frames = 0;
             for (int i = 0; i < args.Length; i++)
             {
@@ -74,7 +75,7 @@ namespace Player
                         scene.Add(go);
                         break;
                     case "--scene":
-                        scene.AddRange(Description.LoadScene(value ?? ""));
+                        scene.AddRange(Description.LoadScene(value ?? "", inactive));
                         break;
                     case "--press":
                         int at = value == null ? -1 : value.LastIndexOf('@');
@@ -93,7 +94,7 @@ namespace Player
             }
             // The added objects wake, and so start, before the boot object: a debug behaviour such as
             // TestBattleServerClient makes the Facade and ProtocolConf itself, and Main then uses them.
-            foreach (GameObject go in scene.Skip(1).Append(boot)) go.SetActive(true);
+            foreach (GameObject go in scene.Skip(1).Append(boot).Except(inactive)) go.SetActive(true);
             PlayerLoop.Run(frames);
             return PlayerLoop.exitCode;
         }

@@ -363,8 +363,9 @@ return bridge
         string name = KLua.FromIntPtr(L).ToString(1, false);
         if (name != null)
             BindKeys(L, name);
-        // A namespace (Water, UnityEngine.UI, ...) has no wrap of its own: it becomes a table that binds the names under it.
-        if (name != null && Namespaces.Contains(name))
+        // A namespace (Water, UnityEngine.UI, ...), or an outer class with no wrap of a nested type that has one
+        // (EventManager of EventManager.ListenerEntry), becomes a table that binds the names under it.
+        if (name != null && PathNames.Contains(name))
         {
             KLua l = KLua.FromIntPtr(L);
             FromState(L).PushPathTable(l, name);
@@ -390,13 +391,14 @@ return bridge
             binder(L, "string");
     }
 
-    static HashSet<string> namespaces;
+    static HashSet<string> pathNames;
 
-    static HashSet<string> Namespaces
+    /// <summary>The namespaces, and the outer classes of nested types that have a wrap (bind key + "Wrap").</summary>
+    static HashSet<string> PathNames
     {
         get
         {
-            if (namespaces == null)
+            if (pathNames == null)
             {
                 HashSet<string> set = new HashSet<string>();
                 foreach (System.Reflection.Assembly a in new[] { typeof(object).Assembly, typeof(LuaScriptMgr).Assembly, typeof(UnityEngine.Object).Assembly })
@@ -405,11 +407,13 @@ return bridge
                     {
                         for (string ns = t.Namespace; !string.IsNullOrEmpty(ns); ns = ns.Contains(".") ? ns.Substring(0, ns.LastIndexOf('.')) : null)
                             set.Add(ns);
+                        if (t.DeclaringType != null && typeof(LuaScriptMgr).Assembly.GetType(t.FullName.Replace('.', '_').Replace('+', '_') + "Wrap") != null)
+                            set.Add(t.DeclaringType.FullName.Replace('+', '.'));
                     }
                 }
-                namespaces = set;
+                pathNames = set;
             }
-            return namespaces;
+            return pathNames;
         }
     }
 

@@ -215,6 +215,28 @@ public class BehaviorTaskTests : System.IDisposable
     }
 
     [Fact]
+    public void ABuffTreeWaitingOnHasReceivedEventRunsItsEffectWhenKeepBuffUntilEndEnds()
+    {
+        var me = Soldier(heroes, 0);
+        var buff = new GameObject("buff");
+        var effect = new Probe();
+        var wait = new BehaviorDesigner.Runtime.Tasks.Composites.Sequence();
+        wait.AddChild(new HasReceivedEvent { eventName = new SharedString { Value = "BUFF_END" } }, 0);
+        wait.AddChild(effect, 1);
+        var repeater = new IntervalRepeater { duration = 10f, interval = 0f };
+        repeater.AddChild(wait, 0);
+        Tree(buff.transform, repeater);
+        var skill = Tree(me, new KeepBuffUntilEnd { buffGoList = new SharedGameObjectList { Value = new List<GameObject> { buff } } });
+        Step();
+        Step();
+        Assert.Equal(0, effect.starts);
+        skill.DisableBehavior();
+        Step();
+        Step();
+        Assert.Equal(1, effect.starts);
+    }
+
+    [Fact]
     public void KeepEffectHoldsItsEffectWhileRunningAndRemovesItOnAbortOrDisable()
     {
         BuffData.linkLuaConfig(null);

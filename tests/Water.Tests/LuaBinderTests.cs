@@ -77,6 +77,26 @@ namespace Water.Tests
         }
 
         [Fact]
+        public void ADestroyedChildLeavesItsParentAtTheEndOfTheFrame()
+        {
+            var mgr = new LuaScriptMgr();
+            try
+            {
+                mgr.DoString(@"
+                    parent = UnityEngine.GameObject.New('parent').transform
+                    for i = 1, 3 do UnityEngine.GameObject.New('child' .. i).transform:SetParent(parent) end
+                    UnityEngine.Object.Destroy(parent:GetChild(0).gameObject)");
+                PlayerLoop.Step();
+                Assert.Equal("2|child2", mgr.DoString("return parent.childCount .. '|' .. parent:GetChild(0).name")[0]);
+            }
+            finally
+            {
+                mgr.Destroy();
+                PlayerLoop.Reset();
+            }
+        }
+
+        [Fact]
         public void ScriptDataProviderFindsAndRemovesARowLuaAdded()
         {
             Assert.Equal("true|false|0|0", RunLua(@"

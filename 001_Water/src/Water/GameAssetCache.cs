@@ -11,12 +11,12 @@ namespace Water
 		public static readonly GameAssetCache Inst = new GameAssetCache();
 
 		/// <summary>
-		/// A routine whose last value is a new instance of the prefab at path.
+		/// A routine whose last value is a new instance of the prefab at path, or the asset there (an AudioClip) as loaded.
 		/// </summary>
 		public IEnumerator Spawn(string path, bool async = true, bool loadCollider = true)
 		{
-			var prefab = Resources.Load<GameObject>(path);
-			yield return prefab != null ? Object.Instantiate(prefab) : null;
+			var asset = Resources.Load(path);
+			yield return asset is GameObject ? Object.Instantiate(asset) : asset;
 		}
 
 		public void Despawn(GameObject go, float delay = 0)

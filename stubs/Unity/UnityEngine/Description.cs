@@ -46,12 +46,18 @@ namespace UnityEngine
             return prefab;
         }
 
-        /// <summary>The root objects of the scene at path under Resources, inactive until the caller wakes them.</summary>
-        public static List<GameObject> LoadScene(string path)
+        /// <summary>The root objects of the scene at path under Resources, inactive until the caller wakes them; the ones
+        /// described inactive are added to inactive, to stay so.</summary>
+        public static List<GameObject> LoadScene(string path, List<GameObject> inactive)
         {
             string file = FindFile(path, ".unity");
             if (file == null) throw new ArgumentException("no scene " + path);
-            return Build(Parse(file).EnumerateArray(), false);
+            List<JsonElement> objects = Parse(file).EnumerateArray().ToList();
+            List<GameObject> roots = Build(objects, false);
+            JsonElement v;
+            for (int i = 0; i < roots.Count; i++)
+                if (objects[i].TryGetProperty("active", out v) && !v.GetBoolean()) inactive.Add(roots[i]);
+            return roots;
         }
 
         internal static ExternalBehavior LoadTree(string file, string name)

@@ -36,7 +36,7 @@ namespace UnityEngine
         public override bool Equals(object other)
         {
             Object o = other as Object;
-            if (other != null && o == null) return false;
+            if (other != null && ReferenceEquals(o, null)) return false;
             return this == o;
         }
 
@@ -91,9 +91,10 @@ namespace UnityEngine
             PlayerLoop.DestroyNow(obj);
         }
 
-        /// <summary>No scene is ever unloaded here, so every object already survives; kept for the callers.</summary>
+        /// <summary>The root object (or a root object's component) survives a scene loaded with LoadSceneMode.Single.</summary>
         public static void DontDestroyOnLoad(Object target)
         {
+            PlayerLoop.KeepOnLoad(TransformOf(target));
         }
 
         /// <summary>A GameObject (or a component's GameObject) is cloned with its children and components;

@@ -24,6 +24,7 @@ namespace UnityEngine
         private static readonly List<Coroutine> _coroutines = new List<Coroutine>();
         private static readonly List<Invocation> _invokes = new List<Invocation>();
         private static readonly List<KeyValuePair<Object, float>> _pendingDestroy = new List<KeyValuePair<Object, float>>();
+        private static readonly HashSet<GameObject> _keptOnLoad = new HashSet<GameObject>();
         private static readonly Dictionary<KeyValuePair<Type, string>, MethodInfo> _messages = new Dictionary<KeyValuePair<Type, string>, MethodInfo>();
         private static float _lastFrameRealtime = -1f;
 
@@ -89,6 +90,7 @@ namespace UnityEngine
             _coroutines.Clear();
             _invokes.Clear();
             _pendingDestroy.Clear();
+            _keptOnLoad.Clear();
             _lastFrameRealtime = -1f;
             Time.time = Time.deltaTime = Time.unscaledDeltaTime = Time.unscaledTime = 0f;
             Time.timeScale = 1f;
@@ -446,6 +448,18 @@ namespace UnityEngine
                 _behaviours.Remove(mb);
             }
             c.destroyed = true;
+        }
+
+        internal static void KeepOnLoad(Transform t)
+        {
+            if (t != null && t.parent == null) _keptOnLoad.Add(t.gameObject);
+        }
+
+        /// <summary>Destroys the root objects, but those kept on load (SceneManager.LoadScene, LoadSceneMode.Single).</summary>
+        internal static void UnloadScene()
+        {
+            foreach (GameObject go in RootGameObjects())
+                if (!_keptOnLoad.Contains(go)) DestroyNow(go);
         }
 
         /// <summary>The scene's objects that have no parent (SceneManagement.Scene).</summary>

@@ -1,5 +1,5 @@
-// Stand-in for Unity's engine (UnityEngine.Resources): text assets from <Application.dataPath>/Resources, prefabs
-// and tree assets from descriptions there or shipped (Description); any other asset is missing art and comes
+// Stand-in for Unity's engine (UnityEngine.Resources): text assets and audio clips from <Application.dataPath>/Resources,
+// prefabs and tree assets from descriptions there or shipped (Description); any other asset is missing art and comes
 // back as a blank placeholder named after its path.
 using System;
 using System.IO;
@@ -9,6 +9,7 @@ namespace UnityEngine
     public static class Resources
     {
         private static readonly string[] TextExtensions = { ".txt", ".bytes", ".csv", ".json", ".xml", ".html", ".htm", ".yaml", ".fnt" };
+        private static readonly string[] AudioExtensions = { ".wav", ".ogg", ".mp3" };
 
         public static Object Load(string path)
         {
@@ -20,7 +21,8 @@ namespace UnityEngine
             return (T)Load(path, typeof(T));
         }
 
-        /// <summary>A prefab (.prefab) or tree (.asset) description is that asset; a text file found under Resources is a TextAsset; a missing TextAsset is null; anything else
+        /// <summary>A prefab (.prefab) or tree (.asset) description is that asset; a text file found under Resources is a TextAsset,
+        /// an audio file (.wav, .ogg, .mp3) an AudioClip named after it (its sound is not read); a missing TextAsset is null; anything else
         /// missing (prefab, sprite, material, clip, texture) is a blank object of the asked type (a GameObject when
         /// no type is asked) named after the path.</summary>
         public static Object Load(string path, Type systemTypeInstance)
@@ -35,9 +37,11 @@ namespace UnityEngine
             file = Description.FindFile(path, ".asset");
             if (file != null && type.IsAssignableFrom(typeof(BehaviorDesigner.Runtime.ExternalBehavior)))
                 return Description.LoadTree(file, Path.GetFileName(path));
-            file = FindTextFile(path);
+            file = FindFile(path, TextExtensions);
             if (file != null && type.IsAssignableFrom(typeof(TextAsset)))
                 return new TextAsset(File.ReadAllBytes(file)) { name = Path.GetFileName(path) };
+            if (FindFile(path, AudioExtensions) != null && type.IsAssignableFrom(typeof(AudioClip)))
+                return new AudioClip { name = Path.GetFileName(path) };
             if (type == typeof(TextAsset)) return null;
             if (type == typeof(Object) || type == typeof(GameObject))
                 return new GameObject(path, true);
@@ -49,10 +53,10 @@ namespace UnityEngine
             return placeholder;
         }
 
-        private static string FindTextFile(string path)
+        private static string FindFile(string path, string[] extensions)
         {
             string basePath = Path.Combine(Application.dataPath, "Resources", path);
-            foreach (string ext in TextExtensions)
+            foreach (string ext in extensions)
                 if (File.Exists(basePath + ext)) return basePath + ext;
             return null;
         }
