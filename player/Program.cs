@@ -46,6 +46,7 @@ namespace Player
             main.voiceRecog = boot.AddComponent<Water.VoiceRecognition>();
             var scene = new List<GameObject> { boot, UIRoot.Make() };
             var clicks = new List<KeyValuePair<string, int>>();
+            var inactive = new List<GameObject>();
             int frames = 0;
             for (int i = 0; i < args.Length; i++)
             {
@@ -77,7 +78,7 @@ namespace Player
                         scene.Add(go);
                         break;
                     case "--scene":
-                        scene.AddRange(Description.LoadScene(value ?? ""));
+                        scene.AddRange(Description.LoadScene(value ?? "", inactive));
                         break;
                     case "--press":
                         int at = value == null ? -1 : value.LastIndexOf('@');
@@ -101,7 +102,7 @@ namespace Player
             }
             // The added objects wake, and so start, before the boot object: a debug behaviour such as
             // TestBattleServerClient makes the Facade and ProtocolConf itself, and Main then uses them.
-            foreach (GameObject go in scene.Skip(1).Append(boot)) go.SetActive(true);
+            foreach (GameObject go in scene.Skip(1).Append(boot).Except(inactive)) go.SetActive(true);
             Touches touches = clicks.Count > 0 ? new GameObject("Touches").AddComponent<Touches>() : null;
             if (touches != null) touches.clicks = clicks;
             PlayerLoop.Run(frames);
