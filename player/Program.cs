@@ -1,6 +1,7 @@
 // The player: does what Unity does when it opens the boot scene. It makes the boot object with Water.Main,
 // sets Main's inspector values from the arguments, adds the scene's objects and the MonoBehaviours named on the
-// command line (each --add on its own object, as a scene would hold them), wakes them all, and runs the player loop.
+// command line (each --add on its own object, as a scene would hold them), wakes them (but scene roots described
+// inactive), delivers the --click touches and runs the player loop.
 using System;
 using System.Collections.Generic;
 using System.IO;
