@@ -46,7 +46,7 @@ namespace Player
             Water.Main main = boot.AddComponent<Water.Main>();
             main.voiceRecog = boot.AddComponent<Water.VoiceRecognition>();
             var scene = new List<GameObject> { boot, UIRoot.Make() };
-            var clicks = new List<KeyValuePair<string, int>>();
+            bool clicks = false;
             var inactive = new List<GameObject>();
             int frames = 0;
             for (int i = 0; i < args.Length; i++)
@@ -91,7 +91,8 @@ namespace Player
                     case "--click":
                         int at2 = value == null ? -1 : value.LastIndexOf('@');
                         if (at2 <= 0) throw new ArgumentException("--click needs <object path>@<frame>");
-                        clicks.Add(new KeyValuePair<string, int>(value.Substring(0, at2), ParseInt(args[i], value.Substring(at2 + 1))));
+                        Input.Touch(value.Substring(0, at2), ParseInt(args[i], value.Substring(at2 + 1)));
+                        clicks = true;
                         break;
                     case "--set":
                         SetField(scene, value);
@@ -104,33 +105,30 @@ namespace Player
             // The added objects wake, and so start, before the boot object: a debug behaviour such as
             // TestBattleServerClient makes the Facade and ProtocolConf itself, and Main then uses them.
             foreach (GameObject go in scene.Skip(1).Append(boot).Except(inactive)) go.SetActive(true);
-            Touches touches = clicks.Count > 0 ? new GameObject("Touches").AddComponent<Touches>() : null;
-            if (touches != null) touches.clicks = clicks;
+            Touches touches = clicks ? new GameObject("Touches").AddComponent<Touches>() : null;
             PlayerLoop.Run(frames);
             if (touches != null && touches.missing != null) throw new ArgumentException("no active object " + touches.missing + " to click");
             return PlayerLoop.exitCode;
         }
 
-        /// <summary>The user's touches (--click): on its frame, one over the first active object at its path, as the
-        /// EventSystem and EasyTouch take it; a path that finds none ends the run.</summary>
+        /// <summary>The user's touches (--click, Input.Touch): on its frame, one over the first active object at its path,
+        /// as the EventSystem and EasyTouch take it; a path that finds none ends the run.</summary>
         private class Touches : MonoBehaviour
         {
-            public List<KeyValuePair<string, int>> clicks;
             public string missing;
 
             private void Update()
             {
-                foreach (KeyValuePair<string, int> click in clicks.Where(c => c.Value == Time.frameCount))
+                foreach (KeyValuePair<string, GameObject> click in Input.touched)
                 {
-                    GameObject go = GameObject.Find(click.Key);
-                    if (go == null)
+                    if (click.Value == null)
                     {
                         missing = click.Key;
                         Application.Quit(2);
                         return;
                     }
-                    UnityEngine.EventSystems.EventSystem.Click(go);
-                    EasyTouch.Tap(go);
+                    UnityEngine.EventSystems.EventSystem.Click(click.Value);
+                    EasyTouch.Tap(click.Value);
                 }
             }
         }

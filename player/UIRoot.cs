@@ -1,4 +1,4 @@
-// The UI part of the boot scene: GameRoot/UGUI_Collection with Water.UIManager, its UICamera and BGCanvas,
+// The UI part of the boot scene: GameRoot/UGUI_Collection with Water.UIManager, its UICamera and BGCanvas, its EventSystem,
 // a canvas with a LayerControl for each of UIManager's layer fields and its CacheRoot, set into those
 // serialized fields as Unity would when it loads the scene.
 using System.Reflection;
@@ -17,6 +17,7 @@ namespace Player
             var mgr = ui.AddComponent<Water.UIManager>();
             Child(ui, "UICamera").AddComponent<Camera>();
             Child(ui, "BGCanvas").AddComponent<Canvas>();
+            Child(ui, "EventSystem").AddComponent<UnityEngine.EventSystems.EventSystem>();
             int order = 0;
             foreach (FieldInfo f in typeof(Water.UIManager).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
             {

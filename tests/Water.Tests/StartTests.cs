@@ -24,6 +24,13 @@ public class StartTests
         }
     }
 
+    public class OverUIProbe : MonoBehaviour
+    {
+        public static readonly List<int> Frames = new List<int>();
+
+        void Update() { if (Water.UIManager.Instance.CheckIsPointerOverGameObject()) Frames.Add(Time.frameCount); }
+    }
+
     // The client start loads every config table: it begins, and the tests after it begin, with them unloaded.
     internal static int RunPlayer(params string[] args)
     {
@@ -103,6 +110,26 @@ public class StartTests
             RunPlayer("--data", dir, "--click", "ConfirmUI/cancel_btn@2", "--frames", "3");
 
             Assert.Equal("Cancle", LuaScriptMgr.Instance.DoString("return answers")[0]);
+        }
+        finally
+        {
+            LuaScriptMgr.Instance?.Destroy();
+        }
+    }
+
+    [Fact]
+    public void ATouchOnAUIButtonIsOverTheUIOnItsFrame()
+    {
+        PlayerLoop.Reset();
+        OverUIProbe.Frames.Clear();
+        string dir = DataFolder(
+            "Water.UIManager.Instance:BeforeManifestUIInit()\n" +
+            "Water.MessageBoxUtils.ShowScriptOKCancleMessageBox('Leave?', function(vo) end)\n");
+        try
+        {
+            RunPlayer("--data", dir, "--add", typeof(OverUIProbe).FullName, "--click", "ConfirmUI/cancel_btn@2", "--frames", "4");
+
+            Assert.Equal(new[] { 2 }, OverUIProbe.Frames);
         }
         finally
         {

@@ -77,7 +77,7 @@ namespace UnityEngine
             return n;
         }
 
-        /// <summary>Empties the scene without messages and sets the clock and the quit flag back (for tests).</summary>
+        /// <summary>Empties the scene without messages and sets the clock, the input and the quit flag back (for tests).</summary>
         public static void Reset()
         {
             foreach (GameObject go in _scene)
@@ -91,6 +91,7 @@ namespace UnityEngine
             _invokes.Clear();
             _pendingDestroy.Clear();
             _keptOnLoad.Clear();
+            Input.Clear();
             _lastFrameRealtime = -1f;
             Time.time = Time.deltaTime = Time.unscaledDeltaTime = Time.unscaledTime = 0f;
             Time.timeScale = 1f;

@@ -1,14 +1,20 @@
-// Stand-in for Unity's UI event system (UnityEngine.EventSystems.EventSystem): routes no input, so no
-// pointer is ever over an object; Click delivers one touch over an object as Unity's input module does.
+// Stand-in for Unity's UI event system (UnityEngine.EventSystems.EventSystem): the one last enabled is current. It
+// routes no input: the pointer is over an object only on the frame of a touch (Input.Touch) on an object under a
+// Canvas; Click delivers one touch over an object as Unity's input module does.
 namespace UnityEngine.EventSystems
 {
     public class EventSystem : UIBehaviour
     {
         public static EventSystem current { get; set; }
 
+        private void OnEnable()
+        {
+            current = this;
+        }
+
         public bool IsPointerOverGameObject()
         {
-            return false;
+            return Input.touched.Exists(t => t.Value != null && t.Value.GetComponentInParent<Canvas>() != null);
         }
 
         /// <summary>A touch that goes down and up over target: pointer down to the first object up its hierarchy that
