@@ -39,7 +39,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             }
                 
             // Reaching the destination is checked before any enemy check.
-            if (_finalCheckPoint.Contain(_sp))
+            if (_finalCheckPoint != null && _finalCheckPoint.Contain(_sp))
                 return 2;
 
             if (!_sp.ColliderEnable) return 1;
