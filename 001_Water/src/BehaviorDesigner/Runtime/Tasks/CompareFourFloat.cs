@@ -7,7 +7,7 @@ using UnityEditor;
 #endif
 namespace BehaviorDesigner.Runtime.Tasks
 {
-	[TaskDescription("Returns success if f1 + f2 [opr] f3 + f4  and store f1+f2-f3+f4 into minusResult")]
+	[TaskDescription("Returns success if f1 + f2 [opr] f3 + f4  and store f1+f2-f3-f4 into minusResult")]
 	public class CompareFourFloat : BehaviorDesigner.Runtime.Tasks.Conditional
 	{
 		public SharedFloat f1;
@@ -19,7 +19,7 @@ namespace BehaviorDesigner.Runtime.Tasks
 
 		public override TaskStatus OnUpdate()
 		{
-			float v = f1.Value + f2.Value - f3.Value + f4.Value;
+			float v = f1.Value + f2.Value - f3.Value - f4.Value;
 			if(!minusResult.IsNone)
 			{
 				minusResult.Value = v;
