@@ -46,6 +46,7 @@ namespace BehaviorDesigner.Runtime.Tasks
         {
             hostSp = host.Value.GetComponent<SoldierProxy>();
             targetSp = target.Value.GetComponent<SoldierProxy>();
+            curCount = 0;
         }
 
         public override TaskStatus OnUpdate()
