@@ -156,6 +156,7 @@ namespace BehaviorDesigner.Runtime.Tasks
 			go = actionTask.Value;
 			if( go == null ) {
 				Debug.LogError("could not load asset: "+data.PrefebPath);
+				yield break;
 			}
 			// Parenting keeps local values, so world position and rotation are written only when
 			// there is no parent.
@@ -297,6 +298,7 @@ namespace BehaviorDesigner.Runtime.Tasks
             sp = GetDefaultGameObject(targetGO.Value).GetComponent<SoldierProxy>();
             st = Time.time;
             Handle(sp, duration.Value, start.Value, end.Value);
+            Pack();
         }
 
         /// <summary>
