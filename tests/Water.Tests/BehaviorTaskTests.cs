@@ -212,6 +212,16 @@ public class BehaviorTaskTests : System.IDisposable
         Step(0.1f);
         Assert.Equal(TaskStatus.Success, bt.ExecutionStatus);
         Assert.Equal(13, child.starts);
+
+        // An interval of 0 runs the child once.
+        repeater.duration.Value = 2;
+        repeater.interval.Value = 0;
+        child.starts = 0;
+        bt.EnableBehavior();
+        Step(0.1f);
+        Step(0.1f);
+        Assert.Equal(TaskStatus.Success, bt.ExecutionStatus);
+        Assert.Equal(1, child.starts);
     }
 
     [Fact]
@@ -223,7 +233,7 @@ public class BehaviorTaskTests : System.IDisposable
         var wait = new BehaviorDesigner.Runtime.Tasks.Composites.Sequence();
         wait.AddChild(new HasReceivedEvent { eventName = new SharedString { Value = "BUFF_END" } }, 0);
         wait.AddChild(effect, 1);
-        var repeater = new IntervalRepeater { duration = 10f, interval = 0f };
+        var repeater = new IntervalRepeater { duration = 10f, interval = 0.1f };
         repeater.AddChild(wait, 0);
         Tree(buff.transform, repeater);
         var skill = Tree(me, new KeepBuffUntilEnd { buffGoList = new SharedGameObjectList { Value = new List<GameObject> { buff } } });

@@ -67,7 +67,7 @@ namespace BehaviorDesigner.Runtime.Tasks
 			hasLimit = TriggerLimit.Value;
 			limitCnt = TriggerLimitCnt.Value;
 			//duration为0时，效果类似PassiveRepeater
-			if (0 == duration.Value)
+			if (0 == duration.Value || 0 == interval.Value)
 			{
 				hasLimit = true;
 				limitCnt = 1;
