@@ -708,7 +708,7 @@ public class TimeSpanWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static int Lua_Neg(IntPtr L)
 	{
-		LuaScriptMgr.CheckArgsCount(L, 1);
+		LuaScriptMgr.CheckArgsCount(L, 2);
 		TimeSpan arg0 = (TimeSpan)LuaScriptMgr.GetNetObject(L, 1, typeof(TimeSpan));
 		// The unary minus used by the __unm metamethod has the same MinValue overflow.
 		var o = -arg0;

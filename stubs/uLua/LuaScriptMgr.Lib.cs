@@ -25,12 +25,8 @@ public partial class LuaScriptMgr
         }
         foreach (LuaMethod m in regs)
         {
-            LuaCSFunction f = m.func;
-            // Lua passes __unm its operand twice; the wraps take it once.
-            if (m.name == "__unm")
-                f = state => { KLua.FromIntPtr(state).SetTop(1); return m.func(state); };
             l.PushString(m.name);
-            mgr.PushFunction(l, f, m.name);
+            mgr.PushFunction(l, m.func, m.name);
             l.RawSet(-3);
         }
         if (fields != null)
