@@ -176,6 +176,21 @@ public class UnityEngine_UI_GraphicRaycasterWrap
 	{
 		object o = LuaScriptMgr.GetLuaObject(L, 1);
 		UnityEngine.UI.GraphicRaycaster obj = (UnityEngine.UI.GraphicRaycaster)o;
+
+		if (obj == null)
+		{
+			LuaInterface.LuaTypes types = LuaInterface.LuaDLL.lua_type(L, 1);
+
+			if (types == LuaInterface.LuaTypes.LUA_TTABLE)
+			{
+				LuaInterface.LuaDLL.luaL_error(L, "unknown member name gameObject");
+			}
+			else
+			{
+				LuaInterface.LuaDLL.luaL_error(L, "attempt to index gameObject on a nil value");
+			}
+		}
+
 		LuaScriptMgr.Push(L, obj.gameObject);
 		return 1;
 	}
@@ -185,6 +200,21 @@ public class UnityEngine_UI_GraphicRaycasterWrap
 	{
 		object o = LuaScriptMgr.GetLuaObject(L, 1);
 		UnityEngine.UI.GraphicRaycaster obj = (UnityEngine.UI.GraphicRaycaster)o;
+
+		if (obj == null)
+		{
+			LuaInterface.LuaTypes types = LuaInterface.LuaDLL.lua_type(L, 1);
+
+			if (types == LuaInterface.LuaTypes.LUA_TTABLE)
+			{
+				LuaInterface.LuaDLL.luaL_error(L, "unknown member name transform");
+			}
+			else
+			{
+				LuaInterface.LuaDLL.luaL_error(L, "attempt to index transform on a nil value");
+			}
+		}
+
 		LuaScriptMgr.Push(L, obj.transform);
 		return 1;
 	}
@@ -193,6 +223,21 @@ public class UnityEngine_UI_GraphicRaycasterWrap
 	private static int get_RectTransform(System.IntPtr L) {
 		object o = LuaScriptMgr.GetLuaObject(L, 1);
 		UnityEngine.UI.GraphicRaycaster obj = (UnityEngine.UI.GraphicRaycaster)o;
+
+		if (obj == null)
+		{
+			LuaInterface.LuaTypes types = LuaInterface.LuaDLL.lua_type(L, 1);
+
+			if (types == LuaInterface.LuaTypes.LUA_TTABLE)
+			{
+				LuaInterface.LuaDLL.luaL_error(L, "unknown member name RectTransform");
+			}
+			else
+			{
+				LuaInterface.LuaDLL.luaL_error(L, "attempt to index RectTransform on a nil value");
+			}
+		}
+
 		// The as cast yields null when the transform is not a RectTransform. Scripts then receive
 		// null rather than an error.
 		LuaScriptMgr.Push(L, obj.transform as UnityEngine.RectTransform);
