@@ -142,6 +142,10 @@ namespace Water.Tests
                 listener.Stop();
             }
             Assert.NotNull(chat.findChatVoiceClip(3, 9));
+
+            // The chat bubble puts each sprite tag in its place, whatever the colour's length.
+            Assert.Equal("<color=#FF0000FF><size=28><sprite=1></size></color>a<color=#FF0000FF><size=28><sprite=12></size></color>",
+                ChatMediator.GetChatBubbleMsgData("<sp=1>a<sp=12>", "FF0000FF").replacedMsg);
         }
 
         [Fact]

@@ -228,9 +228,9 @@ namespace Water
                             color16_, txt_.Substring(index + 4, len - 5)));
 
                         totalLen += len;
-                        // 48 is the replacement length without the id when the color has six
-                        // characters. "<sp=12>" (7 chars) becomes 50 chars.
-                        totalExpWidth = totalExpWidth + 48 + len - 5;
+                        // 42 plus the color length is the replacement length without the id, e.g.
+                        // 48 for a six-character color. "<sp=12>" (7 chars) then becomes 50 chars.
+                        totalExpWidth = totalExpWidth + 42 + color16_.Length + len - 5;
                         startIndex = index + len;
 
                         // A non-numeric id throws FormatException.
