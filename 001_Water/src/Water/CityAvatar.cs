@@ -167,8 +167,17 @@ namespace Water
             var v2 = new Vector2(Position.x, Position.z);
             var tv2 = new Vector2(pos.x, pos.z);
 
-            // Under 1 unit horizontally, nothing starts and IsRunning keeps its value.
-            if (Vector2.Distance(v2, tv2) < 1) return;
+            // Under 1 unit horizontally, nothing starts and IsRunning keeps its value; a walk under
+            // way takes the new point.
+            if (Vector2.Distance(v2, tv2) < 1)
+            {
+                if (_isPathFinding)
+                {
+                    _targetPos = pos;
+                    _navAgent.destination = _targetPos;
+                }
+                return;
+            }
 
             _targetPos = pos;
             _navAgent.enabled = true;
