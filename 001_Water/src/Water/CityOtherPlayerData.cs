@@ -150,6 +150,7 @@ namespace Water
             if (data == null)
             {
                 Debug.LogError("找不到hero config: " + HeroId);
+                return null;
             }
             string url = data.ModelId;
             url = WaterGameConst.GetHeroJobUrl(url, Career);
