@@ -527,7 +527,7 @@ namespace Water
                 if (Star < WaterGameConst.CoatMaxStar)
                 {
                     //doing check
-                    if (Role.Instance.baseInfo.IsGoldMeetIneed(GetStarUpReqGold(), false) == true)
+                    if (GetStarUpCostConfig() != null && Role.Instance.baseInfo.IsGoldMeetIneed(GetStarUpReqGold(), false) == true)
                     {
                         flag = true;
                         var cost = GetStarUpCostConfig(Star + 1);
