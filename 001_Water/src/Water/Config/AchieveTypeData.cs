@@ -148,10 +148,9 @@ namespace Water.Config
 		/// <returns></returns>
 		public static AchieveTypeData GetData(uint key)
 		{
-			// With no Lua config, a dictionary created here is non-null, so a later Load skips
-			// parsing the CSV.
+			// With no Lua config, the CSV is loaded here before the first lookup.
 			if (_dataDic == null)
-				_dataDic = new Dictionary<uint, AchieveTypeData> ();
+				_dataDic = _luaConfigName == null ? Load () : new Dictionary<uint, AchieveTypeData> ();
 						
 			if (_dataDic.ContainsKey (key))
 				return _dataDic [key];
