@@ -111,14 +111,14 @@ namespace Water.Config
 		}
 		
 		/// <summary>
-		/// Cache first, then known misses, then the script side. Without a Lua config, an uncached
-		/// key simply yields null.
+		/// Cache first, then known misses, then the script side. Without a Lua config, the first
+		/// lookup loads the CSV.
 		/// </summary>
 		public static AwakeCostData GetData(uint key)
 		{
 			if(_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, AwakeCostData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, AwakeCostData>();
 			}
 			
 			if(_dataDic.ContainsKey(key))
