@@ -345,6 +345,9 @@ namespace Water.Config
 	    /// mode only). In CSV mode a miss returns null and is not recorded.
 	    /// </summary>
 	    public static AwakeData GetData(uint key) {
+	        if (_dataDic == null && _luaConfigName == null) {
+	            Load();
+	        }
 	        if (_dataDic == null) {
 	            _dataDic = new Dictionary<uint, AwakeData>();
 	        }
