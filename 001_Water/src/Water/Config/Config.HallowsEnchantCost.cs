@@ -114,7 +114,7 @@ namespace Water.Config
 			{
                 if (_dataDic == null)
 				{
-					 _dataDic = new Dictionary<uint, HallowsEnchantCostData>();
+					 _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, HallowsEnchantCostData>();
 				}
 
                 if (_dataDic.ContainsKey(key))
