@@ -114,11 +114,11 @@ namespace Water.Config
 			/// </summary>
             public static Shop_positionData GetData(uint key)
 			{
-                // Without a linked Lua config this answers only from what Load or LoadFromContent
-                // already cached, and misses are not remembered.
+                // Without a linked Lua config the first lookup loads the CSV, and misses are not
+                // remembered.
                 if (_dataDic == null)
 				{
-					 _dataDic = new Dictionary<uint, Shop_positionData>();
+					 _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, Shop_positionData>();
 				}
 
                 if (_dataDic.ContainsKey(key))
