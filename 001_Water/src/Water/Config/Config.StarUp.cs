@@ -477,11 +477,11 @@ namespace Water.Config
 			/// </summary>
             public static StarUpData GetData(uint key)
 			{
-                // Without a linked Lua config this answers only from rows already cached by Load
-                // or LoadFromContent, and misses are not remembered.
+                // Without a linked Lua config the first lookup loads the CSV, and misses are not
+                // remembered.
                 if (_dataDic == null)
 				{
-					 _dataDic = new Dictionary<uint, StarUpData>();
+					 _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, StarUpData>();
 				}
 
                 if (_dataDic.ContainsKey(key))
