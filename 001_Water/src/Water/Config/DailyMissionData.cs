@@ -148,7 +148,7 @@ namespace Water.Config
 
         public static DailyMissionData GetData(uint key)
         {
-            if (_dataDic == null) _dataDic = new Dictionary<uint, DailyMissionData>();
+            if (_dataDic == null) _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, DailyMissionData>();
 
             if (_dataDic.ContainsKey(key))
             {
