@@ -108,7 +108,12 @@ public class DailyMissionTypeData
 	public static DailyMissionTypeData GetData(uint key)
     {
         if (_dataDic == null)
-            _dataDic = new Dictionary<uint, DailyMissionTypeData>();
+        {
+            if (_luaConfigName == null && Load() == null)
+                return null;
+            if (_dataDic == null)
+                _dataDic = new Dictionary<uint, DailyMissionTypeData>();
+        }
 
         if (_dataDic.ContainsKey(key))
         {
