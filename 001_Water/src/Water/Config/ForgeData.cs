@@ -125,9 +125,8 @@ namespace Water.Config {
         {
             if (_dataDic == null)
             {
-                // Without a script link, call Load first. This empty dictionary would otherwise be
-                // what Load and LoadFromContent return.
-                _dataDic = new Dictionary<uint, ForgeData>();
+                // Without a script link, the CSV is loaded here.
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, ForgeData>();
             }
             if (_dataDic.ContainsKey(key))
             {
