@@ -104,7 +104,7 @@ namespace Water.Config
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, FormulaData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, FormulaData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{
