@@ -72,8 +72,8 @@ public class HallowsAdvanceCostData {
 		{
 			if (_dataDic == null)
 			{
-				// Runs only while the cache is null. Calling GetData first leaves an empty
-				// dictionary, and then this parse is skipped.
+				// Runs only while the cache is null. Calling GetData first also runs this
+				// parse.
 				_dataDic = GameBase.Util.CSVUtil.Parse<uint, HallowsAdvanceCostData>("config/HallowsAdvanceCost", "k_Id") ;
 			}
 		}
@@ -113,6 +113,10 @@ public class HallowsAdvanceCostData {
 
 	public static HallowsAdvanceCostData GetData(uint key)
 	{
+		if (_dataDic == null && _luaConfigName == null)
+		{
+			Load();
+		}
 		if (_dataDic == null)
 		{
 			_dataDic = new Dictionary<uint, HallowsAdvanceCostData>();
