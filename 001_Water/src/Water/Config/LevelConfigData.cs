@@ -255,8 +255,7 @@ namespace Water.Config
         {
             if (_luaConfigName == null)
             {
-                // CSV mode parses only while the cache is null. An empty cache left by an earlier
-                // GetData call skips this parse.
+                // CSV mode parses only while the cache is null.
                 if (_dataDic == null)
                 {
                     _dataDic = GameBase.Util.CSVUtil.Parse<uint, Water.Config.LevelConfigData>("config/LevelConfig", "k_Level");
@@ -314,9 +313,12 @@ namespace Water.Config
         
         public static LevelConfigData GetData(uint key)
         {
-            // An empty cache created here stops the later CSV parse in Load and LoadFromContent,
-            // which only run while the cache is null. In CSV mode, call one of them before the
-            // first GetData.
+            // In CSV mode a null cache is filled by Load here. In script mode an empty cache is
+            // created and rows are fetched one by one.
+            if (_dataDic == null && _luaConfigName == null)
+            {
+                Load();
+            }
             if (_dataDic == null)
             {
                 _dataDic = new System.Collections.Generic.Dictionary<uint, Water.Config.LevelConfigData>();
