@@ -149,7 +149,7 @@ namespace Water.Config{
         {
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, SignInData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, SignInData>();
             }
             if (_dataDic.ContainsKey(key))
             {
