@@ -136,9 +136,8 @@ namespace Water.Config
 		{
 			if(_dataDic == null)
 			{
-				// Creating the cache here makes later Load or LoadFromContent calls skip parsing,
-				// so load first.
-				_dataDic=new Dictionary<uint,SignInTotalData>();
+				// Without a linked Lua table the CSV is loaded here.
+				_dataDic=_luaConfigName == null ? Load() : new Dictionary<uint,SignInTotalData>();
 			}
 			if(_dataDic.ContainsKey(key))
 			{
