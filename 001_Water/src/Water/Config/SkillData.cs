@@ -152,16 +152,13 @@ namespace Water.Config
         /// <summary>
         /// Returns the cached row. In Lua mode a miss fetches that single entry and caches it. A
         /// key Lua has no entry for goes on the miss list, so later lookups of it return null
-        /// without calling Lua. In CSV mode nothing is loaded here, so the result is null unless
-        /// Load or LoadFromContent ran first.
+        /// without calling Lua. In CSV mode the first lookup loads the CSV.
         /// </summary>
         public static SkillData GetData(uint key)
         {
             if (_dataDic == null)
             {
-                // This empty dictionary makes a later CSV Load or LoadFromContent skip parsing,
-                // because both check only for null.
-                _dataDic = new Dictionary<uint, SkillData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, SkillData>();
             }
 
             if (_dataDic.ContainsKey(key))
