@@ -126,6 +126,8 @@ public class SpecialDropData
 
 	public static SpecialDropData GetData(uint key)
     {
+        if (_dataDic == null && _luaConfigName == null)
+            Load();
         if (_dataDic == null)
             _dataDic = new Dictionary<uint, SpecialDropData>();
 
