@@ -283,7 +283,12 @@ namespace Water.Config
 		/// </summary>
 		public static StageData GetData(uint key)
 		{
-			// Created empty so the lookups below never see null.
+			// Without a Lua config the CSV is loaded first; otherwise created empty so the lookups
+			// below never see null.
+			if(_dataDic == null && _luaConfigName == null)
+			{
+				Load();
+			}
 			if(_dataDic == null)
 			{
 				_dataDic = new Dictionary<uint, StageData>();
