@@ -111,11 +111,18 @@ namespace Water.Config
         /// </summary>
         public static UnionDonateData GetData(uint key)
         {
-            // Creating the dictionary here makes a later CSV Load skip parsing, so Load must run
-            // before the first lookup.
+            // In CSV mode the first lookup loads the file; in Lua mode an empty dictionary is
+            // created and filled entry by entry.
             if (null == _dataDic)
             {
-                _dataDic = new Dictionary<uint, UnionDonateData>();
+                if (null == _luaConfigName)
+                {
+                    Load();
+                }
+                else
+                {
+                    _dataDic = new Dictionary<uint, UnionDonateData>();
+                }
             }
             if (_dataDic.ContainsKey(key))
             {
