@@ -129,14 +129,13 @@ namespace Water.Config
 		}
 
 		/// <summary>
-		/// Without a linked Lua config, a miss returns null and the CSV is not read, so Load has to
-		/// be called first.
+		/// Without a linked Lua config, the first lookup loads the CSV.
 		/// </summary>
 		public static WardrobeAdvanceData GetData(uint key)
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, WardrobeAdvanceData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, WardrobeAdvanceData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{
