@@ -222,8 +222,8 @@ namespace Water.Config
             {
                 if (_dataDic == null)
                 {
-                    // Parses only while the cache is null. If GetData ran first, it left an empty
-                    // cache and this parse is skipped.
+                    // Parses only while the cache is null. GetData calls Load first when no cache
+                    // exists yet.
                     _dataDic = GameBase.Util.CSVUtil.Parse<uint, Water.Config.WildData>("config/Wild", "k_Wild_Id");
                 }
             }
@@ -274,6 +274,10 @@ namespace Water.Config
         
         public static WildData GetData(uint key)
         {
+            if (_dataDic == null && _luaConfigName == null)
+            {
+                Load();
+            }
             if (_dataDic == null)
             {
                 _dataDic = new System.Collections.Generic.Dictionary<uint, Water.Config.WildData>();
