@@ -143,7 +143,14 @@ namespace Water.Config {
         {
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, WildMissionReqBoxData>();
+                if (_luaConfigName == null)
+                {
+                    Load();
+                }
+                else
+                {
+                    _dataDic = new Dictionary<uint, WildMissionReqBoxData>();
+                }
             }
             if (_dataDic.ContainsKey(key))
             {
