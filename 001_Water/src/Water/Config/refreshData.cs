@@ -122,7 +122,7 @@ namespace Water.Config
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, refreshData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, refreshData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{
