@@ -127,7 +127,14 @@ public class LuxurySigninData
     {
         if (_dataDic == null)
         {
-            _dataDic = new Dictionary<uint, LuxurySigninData>();
+            if (_luaConfigName == null)
+            {
+                Load();
+            }
+            else
+            {
+                _dataDic = new Dictionary<uint, LuxurySigninData>();
+            }
         }
 
         if (_dataDic.ContainsKey(key))
