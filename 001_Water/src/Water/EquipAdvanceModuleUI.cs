@@ -116,6 +116,10 @@ namespace Water
 				prop3_panel.setPropNum (data_.getExcelMainPropType(1).View,data_.getMainProp(1), 
 					data_.operateMainPropWithAdv(data_.adv+1,1), tmp);
 			}
+			else
+			{
+				UnityEngineExpandUtils.Visible(prop3_panel,false);
+			}
 			
 			prop2_panel.setPropNum (data_.AdvProp.View,data_.exProp, data_.getExProp(data_.adv+1), tmp);
 		}
