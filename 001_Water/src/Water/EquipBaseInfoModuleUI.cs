@@ -96,6 +96,11 @@ using TMPro;
                 adv_info3_lbl.Visible(true);
                 adv_info3_lbl.text =  string.Format("{0}：", esd_.getExcelMainPropType(1).View);
                 adv_info3_txt.text = esd_.getPropByType((EPropertyType)(esd_.getExcelMainPropType(1).Id)).ToString();
+                adv_info3_txt.Visible(true);
+            }
+            else {
+                adv_info3_lbl.Visible(false);
+                adv_info3_txt.Visible(false);
             }
 
             var string_AdvProp = string.Format("{0}：", esd_.AdvProp.View);
@@ -160,6 +165,7 @@ using TMPro;
             /*列出所有的套装，*/
             for ( int i = 0; i < suitsetsicons_panel.childCount; i++ ) {
                 var slot = suitsetsicons_panel.GetChild(i);
+                slot.Visible(true);
                 // Slots beyond the number of set pieces are hidden.
                 if ( suitEquips.Count <= i ) {
                     slot.Visible(false);
@@ -180,6 +186,7 @@ using TMPro;
                     }, gameObject, true);
 
                 _suitUIList[i].SetColor(esd_.Color);
+                _suitUIList[i].enable_img.Visible(true);
                 //是否已穿戴
                 for ( int j = 0; j < inSuitEquips.Count; j++ ) {
                     // Matches worn items by id against the set piece's Item_Id.
