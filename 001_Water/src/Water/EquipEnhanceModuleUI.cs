@@ -139,6 +139,10 @@ namespace Water
                 this.prop2_panel.Visible(true);
                 this.prop2_panel.setPropNum<long>(data_.getExcelMainPropType(1).View, data_.getMainProp(1), data_.operateMainPropWithUpgrade(data_.upgrade + 1, 1), isLevelMax);
             }
+            else
+            {
+                this.prop2_panel.Visible(false);
+            }
         }
 
         private void responseToComplete()
