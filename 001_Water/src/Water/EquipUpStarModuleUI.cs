@@ -220,6 +220,10 @@ namespace Water
                 this.prop2_panel.visible = true;
                 this.prop2_panel.setPropNum<long>(esd_.getExcelMainPropType(1).View, esd_.getMainProp(1), esd_.operateMainPropWithStar(esd_.nextStar, 1), isLevlMax);
             }
+            else
+            {
+                this.prop2_panel.visible = false;
+            }
         }
 
         public void refreshProtectedItemNote(EquipsMediator.EquipServerData esd_)
@@ -254,11 +258,16 @@ namespace Water
 
         public void RefreshChangeHeroAndLoad(EquipsMediator.EquipServerData esd)
         {
+            if (this._esd != null)
+            {
+                this._esd.starModule.targetStarChanged -= new Action(this.refreshAutoStarNum);
+                esd.starModule.targetStarChanged += new Action(this.refreshAutoStarNum);
+            }
             this._esd = esd;
+            this.refreshProtectedItemNote(this._esd);
             this.refreshReqItem(this._esd);
             this.refreshAutoStarNum();
             this.refreshProp(this._esd);
-            this.refreshProtectedItemNote(this._esd);
             this.refreshModule(this._esd);
         }
 
