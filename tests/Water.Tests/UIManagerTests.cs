@@ -39,6 +39,11 @@ namespace Water.Tests
 
             mgr.OpenUI(UIType.MainUI, null, false);
             Assert.Same(view, mgr.GetSingleViewByUIType(UIType.MainUI));
+
+            // A view destroyed outside CloseUI is made anew.
+            UnityEngine.Object.DestroyImmediate(view.gameObject);
+            mgr.OpenUI(UIType.MainUI, null, false);
+            Assert.IsType<MainUIView>(mgr.GetSingleViewByUIType(UIType.MainUI));
         }
 
         [Fact]

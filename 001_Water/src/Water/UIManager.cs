@@ -254,6 +254,7 @@ namespace Water
                 {
                     if (!gob)
                     {
+                        created = true;
                         return;
                     }
 
@@ -278,8 +279,8 @@ namespace Water
                 },
                     true);
 
-                // The coroutine ends only after the creation callback has set created with a valid
-                // object.
+                // The coroutine ends once the creation callback has set created, whether or not it
+                // produced a valid object.
                 while (!created)
                 {
                     yield return null;
@@ -428,7 +429,7 @@ namespace Water
                     if(cachedUI != null)
                     {
                         var bv = cachedUI.GetComponent<BaseView>();
-                        _UIDict.Add(uiType, cachedUI);
+                        _UIDict[uiType] = cachedUI;
                         goCreateFunc(bv);
                     }
                     else
@@ -472,7 +473,7 @@ namespace Water
                             if (!string.IsNullOrEmpty(uiType.Name))  //! Rename if specify name
                                 go_.name = uiType.Name;
 
-                            _UIDict.Add(uiType, go_);
+                            _UIDict[uiType] = go_;
                             componentScript = go_.GetComponent<BaseView>();
 
                             // When ViewType or LuaCtor is set, the added component replaces any
@@ -553,6 +554,7 @@ namespace Water
                         OpeningUIs.Remove(uiType);
                         WaitingForClientAction.Instance.HideWaitView();
                     }
+                    if (callBack != null) callBack(null);
                     return;
                 }
                 if (IsAsync == true)
@@ -560,6 +562,7 @@ namespace Water
                     if (!OpeningUIs.Contains(uiType))
                     {
                         WaitingForClientAction.Instance.HideWaitView();
+                        if (callBack != null) callBack(null);
                         return;
                     }
                 }
