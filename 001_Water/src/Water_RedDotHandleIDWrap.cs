@@ -585,7 +585,7 @@ public class Water_RedDotHandleIDWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static int get_Shop_EquipOranges2_ID(IntPtr L)
 	{
-		LuaScriptMgr.Push(L, 40424001);
+		LuaScriptMgr.Push(L, 4024001);
 		return 1;
 	}
 

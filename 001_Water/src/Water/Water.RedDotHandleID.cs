@@ -60,7 +60,7 @@ namespace Water
 		public const int Shop_EquipBlue_ID = 4021001;
 		public const int Shop_EquipPurple_ID = 4022001;
 		public const int Shop_EquipOranges1_ID = 4023001;
-		public const int Shop_EquipOranges2_ID = 40424001;
+		public const int Shop_EquipOranges2_ID = 4024001;
 		public const int Shop_AccessoryPurple_ID = 4031001;
 		public const int Shop_AccessoryOranges1_ID = 4032001;
 		public const int Shop_AccessoryOranges2_ID = 4033001;
