@@ -14,6 +14,7 @@ public class moveTravel : MonoBehaviour {
     [SerializeField]
     private const float distant_rate = 10f; //自转角度
     public float moveDurTime = 3;//移动时间
+    private int timedMoveCount = 0;
 
     /// <summary>
     /// A new waitMove starts every frame, so one runs each frame.
@@ -35,7 +36,7 @@ public class moveTravel : MonoBehaviour {
         }
         else
         {
-            isCanMoveDistance = false;
+            isCanMoveDistance = timedMoveCount > 0;
         }
 
         //绕X旋转
@@ -55,9 +56,11 @@ public class moveTravel : MonoBehaviour {
     /// </summary>
     IEnumerator voidLateMove()
     {
+        timedMoveCount++;
         isCanMoveDistance = true;
         yield return new WaitForSeconds(moveDurTime);
-        isCanMoveDistance = false;
+        timedMoveCount--;
+        isCanMoveDistance = timedMoveCount > 0 || Input.GetMouseButton(1);
     }
 
     IEnumerator waitMove()
