@@ -45,6 +45,7 @@ namespace Water.Tests
             Application.dataPath = data;
             try
             {
+                Assert.Equal(11, TalismanAdvData.GetData(2).AdvId);
                 TalismanAdvData row = TalismanAdvData.Load()[2];
                 Assert.Equal(11, row.AdvId);
                 Assert.Equal(1.5f, row.Grow_Att);

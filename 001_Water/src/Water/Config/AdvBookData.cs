@@ -214,7 +214,7 @@ namespace Water.Config
         /// </summary>
         public static AdvBookData GetData(uint key)
         {
-            if (_dataDic == null) _dataDic = new Dictionary<uint, AdvBookData>();
+            if (_dataDic == null) _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, AdvBookData>();
 
             if (_dataDic.ContainsKey(key))
             {

@@ -130,7 +130,7 @@ namespace Water.Config{
         {
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, AdvBookTypeData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, AdvBookTypeData>();
             }
             if (_dataDic.ContainsKey(key))
             {

@@ -113,8 +113,7 @@ namespace Water.Config
 		}
 		
 		/// <summary>
-		/// Ignores the content whenever a dictionary already exists, including the empty one
-		/// GetData creates.
+		/// Ignores the content whenever a dictionary already exists, including what GetData cached.
 		/// </summary>
 		public static Dictionary<uint, AdvanceCostData> LoadFromContent(string content_)
 		{
@@ -129,7 +128,7 @@ namespace Water.Config
 		{
 			if(_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, AdvanceCostData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, AdvanceCostData>();
 			}
 			
 			if(_dataDic.ContainsKey(key))

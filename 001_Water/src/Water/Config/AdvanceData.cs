@@ -272,9 +272,7 @@ namespace Water.Config
 		{
 			if (_luaConfigName == null)
 			{
-				// Parses the CSV only while the cache is null. GetData creates an empty dictionary
-				// when it runs first, and that empty dictionary is then kept, so Load has to come
-				// first in CSV mode.
+				// Parses the CSV only while the cache is null.
 				if (((Dictionary<uint, AdvanceData>) _dataDic) == null)
 				{
 					_dataDic = CSVUtil.Parse<uint, AdvanceData>("config/Advance", "k_Adv_Id");
@@ -321,7 +319,7 @@ namespace Water.Config
 		{
 			if (((Dictionary<uint, AdvanceData>) _dataDic) == null)
 			{
-				_dataDic = new Dictionary<uint, AdvanceData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, AdvanceData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

@@ -94,9 +94,9 @@ namespace Water.Config {
         {
             if (_dataDic == null)
             {
-                // Created empty so lookups work before any load. Without a script link, this also
-                // makes a later Load return this empty dictionary.
-                _dataDic = new Dictionary<uint, AlertPointData>();
+                // Without a script link, the first lookup loads the CSV. With one, the cache is
+                // created empty so lookups work before any load.
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, AlertPointData>();
             }
             if (_dataDic.ContainsKey(key))
             {

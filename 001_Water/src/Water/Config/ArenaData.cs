@@ -131,7 +131,7 @@ namespace Water.Config
 		{
 			if(_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, ArenaData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, ArenaData>();
 			}
 			
 			if(_dataDic.ContainsKey(key))

@@ -164,8 +164,7 @@ public class ArenaRobotData {
 	}
 
 	/// <summary>
-	/// In CSV mode this parses only while no dictionary exists. If GetData ran first, the empty
-	/// dictionary it created makes this skip the parse, so call Load first.
+	/// In CSV mode this parses only while no dictionary exists.
 	/// </summary>
 	public static Dictionary<uint, ArenaRobotData> Load()
 	{
@@ -221,7 +220,7 @@ public class ArenaRobotData {
 	{
 		if (_dataDic == null)
 		{
-			_dataDic = new Dictionary<uint, ArenaRobotData>();
+			_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, ArenaRobotData>();
 		}
 
 		if (_dataDic.ContainsKey(key))

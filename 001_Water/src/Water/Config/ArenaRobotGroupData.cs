@@ -61,8 +61,7 @@ namespace Water.Config
 			{
 				if (((Dictionary<uint, ArenaRobotGroupData>) _dataDic) == null)
 				{
-					// Parses only while the cache is null. If GetData ran first, its empty
-					// dictionary is kept and the CSV is never read.
+					// Parses only while the cache is null.
 					_dataDic = CSVUtil.Parse<uint, ArenaRobotGroupData>("config/ArenaRobotGroup", "k_Id");
 				}
 			}
@@ -103,7 +102,7 @@ namespace Water.Config
 		{
 			if (((Dictionary<uint, ArenaRobotGroupData>) _dataDic) == null)
 			{
-				_dataDic = new Dictionary<uint, ArenaRobotGroupData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, ArenaRobotGroupData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

@@ -103,8 +103,7 @@ namespace Water.Config
 			{
 				if (_dataDic == null)
 				{
-					// Read only if nothing is cached yet; a GetData call before Load leaves an
-					// empty table here.
+					// Read only if nothing is cached yet.
 					_dataDic = CSVUtil.Parse<uint, AutoTravelAreaData>("config/AutoTravelArea", "k_Area_Id");
 				}
 			}
@@ -133,8 +132,7 @@ namespace Water.Config
 		}
 		public static System.Collections.Generic.Dictionary<uint, AutoTravelAreaData> LoadFromContent(string content_)
 		{
-			// content_ is ignored once any data is cached, including the empty dictionary GetData
-			// creates.
+			// content_ is ignored once any data is cached, including what GetData cached.
 			if (_dataDic == null)
 			{
 				_dataDic = CSVUtil.ParseContent<uint, AutoTravelAreaData>(content_, "k_Area_Id");
@@ -146,7 +144,7 @@ namespace Water.Config
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new System.Collections.Generic.Dictionary<uint, AutoTravelAreaData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, AutoTravelAreaData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

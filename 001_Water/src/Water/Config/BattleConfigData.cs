@@ -57,8 +57,7 @@ namespace Water.Config
 		public static Dictionary<uint, BattleConfigData> Load() {
 			if (_luaConfigName == null) {
 				if (_dataDic == null) {
-					// Parses only while the cache is null, so Load must precede any GetData call
-					// on the CSV path.
+					// Parses only while the cache is null.
 					_dataDic = CSVUtil.Parse<uint, BattleConfigData>("config/BattleConfig", "k_Id");
 				}
 			} else if (!loadedFromLua) {
@@ -90,7 +89,7 @@ namespace Water.Config
 
 		public static BattleConfigData GetData(uint key) {
 			if (_dataDic == null) {
-				_dataDic = new Dictionary<uint, BattleConfigData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, BattleConfigData>();
 			}
 			if (_dataDic.ContainsKey(key)) {
 				return _dataDic[key] as BattleConfigData;

@@ -143,11 +143,10 @@ namespace Water.Config {
         }
 		public static BroadcastData GetData(uint key)
 		{
-            // Without a Lua config, only rows already loaded are found, so Load must run first.
-            // Once this empty dictionary exists, the CSV Load no longer parses.
+            // Without a Lua config, the first lookup loads the CSV.
             if (_dataDic == null)
 			{
-                _dataDic = new Dictionary<uint,  BroadcastData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint,  BroadcastData>();
 			}
         	  			
             if(_dataDic.ContainsKey(key)) {

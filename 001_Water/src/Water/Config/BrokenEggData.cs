@@ -175,7 +175,7 @@ namespace Water.Config
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, BrokenEggData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, BrokenEggData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

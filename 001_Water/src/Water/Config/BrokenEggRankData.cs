@@ -134,11 +134,10 @@ namespace Water.Config {
         }
 		public static BrokenEggRankData GetData(uint key)
 		{
-            // Without a Lua config, only rows already loaded are found, so Load must run first.
-            // Once this empty dictionary exists, the CSV Load no longer parses.
+            // Without a Lua config, the first lookup loads the CSV.
             if (_dataDic == null)
 			{
-                _dataDic = new Dictionary<uint,  BrokenEggRankData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint,  BrokenEggRankData>();
 			}
         	  			
             if(_dataDic.ContainsKey(key)) {

@@ -89,7 +89,7 @@ namespace Water.Config
 	    
 	    public static BubblesData GetData(uint key) {
 	        if (_dataDic == null) {
-	            _dataDic = new Dictionary<uint, BubblesData>();
+	            _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, BubblesData>();
 	        }
 	        if (_dataDic.ContainsKey(key)) {
 	            return _dataDic[key];

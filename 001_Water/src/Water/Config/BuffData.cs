@@ -739,7 +739,7 @@ namespace Water.Config{
 		public static Dictionary<uint, BuffData> Load()
 		{
             // In CSV mode the file is parsed only while no dictionary exists. An existing
-            // dictionary, even an empty one created by GetData, is returned unchanged.
+            // dictionary is returned unchanged.
             if (_luaConfigName == null)
             {
                 if (_dataDic == null)
@@ -795,7 +795,7 @@ namespace Water.Config{
         {
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, BuffData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, BuffData>();
             }
             if (_dataDic.ContainsKey(key))
             {

@@ -96,7 +96,7 @@ namespace Water.Config
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, BuffDropData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, BuffDropData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

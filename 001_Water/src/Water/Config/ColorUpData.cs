@@ -70,11 +70,10 @@ namespace Water.Config
 		
 		public static ColorUpData GetData(uint key)
 		{
-			// In CSV mode, Load or LoadFromContent must run before this. The empty dictionary
-			// created here makes both of them skip parsing.
+			// In CSV mode, the first lookup loads the CSV.
 			if(_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, ColorUpData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, ColorUpData>();
 			}
 			
 			if(_dataDic.ContainsKey(key) == true)

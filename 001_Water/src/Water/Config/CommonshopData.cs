@@ -89,7 +89,7 @@ namespace Water.Config
 
         public static Dictionary<uint, CommonshopData> LoadFromContent(string content_)
         {
-            // Only used when no dictionary exists, not even the empty one GetData creates.
+            // Only used when no dictionary exists, not even what GetData cached.
             if (null == _dataDic)
             {
                 _dataDic = CSVUtil.ParseContent<uint, CommonshopData>(content_, "k_Id");
@@ -103,10 +103,10 @@ namespace Water.Config
         /// </summary>
         public static CommonshopData GetData(uint key)
         {
-            // Once this creates the dictionary, a CSV Load skips parsing, so Load must run first.
+            // Without a Lua config, the first lookup loads the CSV.
             if (null == _dataDic)
             {
-                _dataDic = new Dictionary<uint, CommonshopData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, CommonshopData>();
             }
             if (_dataDic.ContainsKey(key))
             {

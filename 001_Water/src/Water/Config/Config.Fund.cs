@@ -158,11 +158,11 @@ namespace Water.Config
 			/// </summary>
             public static FundData GetData(uint key)
 			{
-                // In CSV mode this only reads what Load or LoadFromContent cached, and unknown
-                // keys are not recorded as misses.
+                // In CSV mode the first lookup loads the CSV, and unknown keys are not recorded
+                // as misses.
                 if (_dataDic == null)
 				{
-					 _dataDic = new Dictionary<uint, FundData>();
+					 _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, FundData>();
 				}
 
                 if (_dataDic.ContainsKey(key))

@@ -157,10 +157,9 @@ namespace Water.Config
 		/// </summary>
 		public static SignInSpData GetData(uint key)
 		{
-			// This creates an empty cache if none exists. After that, Load in CSV mode and
-			// LoadFromContent both skip parsing, so either must run before the first GetData.
+			// Without a Lua config, the first lookup loads the CSV.
 			if( null == _dataDic )
-				_dataDic = new Dictionary<uint,SignInSpData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint,SignInSpData>();
 			if( _dataDic.ContainsKey( key ) )
 				return _dataDic[key];
 			else if( null != _emptyDatas && _emptyDatas.Contains( key ) )
@@ -373,7 +372,7 @@ namespace Water.Config
 		}
 
 		/// <summary>
-		/// This is ignored once any cache exists, including the empty one GetData creates.
+		/// This is ignored once any cache exists, including what GetData cached.
 		/// </summary>
 		public static Dictionary<uint, ItemActivityQuestData> LoadFromContent( string content_ )
 		{
@@ -389,7 +388,7 @@ namespace Water.Config
 		public static ItemActivityQuestData GetData(uint key)
 		{
 			if( null == _dataDic )
-				_dataDic = new Dictionary<uint,ItemActivityQuestData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint,ItemActivityQuestData>();
 			if( _dataDic.ContainsKey( key ) )
 				return _dataDic[key];
 			else if( null != _emptyDatas && _emptyDatas.Contains( key ) )
@@ -644,7 +643,7 @@ namespace Water.Config
 		}
 
 		/// <summary>
-		/// This is ignored once any cache exists, including the empty one GetData creates.
+		/// This is ignored once any cache exists, including what GetData cached.
 		/// </summary>
 		public static Dictionary<uint, StarUpPropData> LoadFromContent( string content_ )
 		{
@@ -660,7 +659,7 @@ namespace Water.Config
 		public static StarUpPropData GetData(uint key)
 		{
 			if( null == _dataDic )
-				_dataDic = new Dictionary<uint,StarUpPropData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint,StarUpPropData>();
 			if( _dataDic.ContainsKey( key ) )
 				return _dataDic[key];
 			else if( null != _emptyDatas && _emptyDatas.Contains( key ) )
@@ -767,7 +766,7 @@ namespace Water.Config
 		}
 
 		/// <summary>
-		/// This is ignored once any cache exists, including the empty one GetData creates.
+		/// This is ignored once any cache exists, including what GetData cached.
 		/// </summary>
 		public static Dictionary<uint, FateMasterData> LoadFromContent( string content_ )
 		{
@@ -783,7 +782,7 @@ namespace Water.Config
 		public static FateMasterData GetData(uint key)
 		{
 			if( null == _dataDic )
-				_dataDic = new Dictionary<uint,FateMasterData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint,FateMasterData>();
 			if( _dataDic.ContainsKey( key ) )
 				return _dataDic[key];
 			else if( null != _emptyDatas && _emptyDatas.Contains( key ) )

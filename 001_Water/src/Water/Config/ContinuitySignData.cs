@@ -77,8 +77,7 @@ namespace Water.Config
 		// 静态解析函数 客户端默认调用该函数
 		public static System.Collections.Generic.Dictionary<uint, ContinuitySignData> LoadFromContent(string content_)
 		{
-			// A dictionary created by GetData counts as loaded, so this must run before any
-			// lookup.
+			// A dictionary cached by GetData is kept, so this must run before any lookup.
 			if (null == _dataDic)
 			{
 				_dataDic = GameBase.Util.CSVUtil.ParseContent<uint, ContinuitySignData>(content_, "k_Login_Id");	
@@ -89,7 +88,7 @@ namespace Water.Config
 		public static ContinuitySignData GetData(uint key)
 		{
 			if (null == _dataDic)
-				_dataDic = new System.Collections.Generic.Dictionary<uint, ContinuitySignData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, ContinuitySignData>();
 
 			if (_dataDic.ContainsKey(key))
 			{

@@ -136,8 +136,7 @@ namespace Water.Config
 		}
 
 		/// <summary>
-		/// CSV parsing happens only while the cache is null. Calling GetData first leaves an empty
-		/// dictionary, and the file is then never read.
+		/// CSV parsing happens only while the cache is null.
 		/// </summary>
 		public static System.Collections.Generic.Dictionary<uint, DailyData> Load()
 		{
@@ -174,7 +173,7 @@ namespace Water.Config
 		}
 		
 		/// <summary>
-		/// Ignores content_ once any cache exists, including the empty one GetData creates.
+		/// Ignores content_ once any cache exists, including what GetData cached.
 		/// </summary>
 		public static System.Collections.Generic.Dictionary<uint, DailyData> LoadFromContent(string content_)
 		{
@@ -188,7 +187,7 @@ namespace Water.Config
 		public static DailyData GetData(uint key)
 		{
 			if (_dataDic == null)
-				_dataDic = new System.Collections.Generic.Dictionary<uint, DailyData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, DailyData>();
 			if (_dataDic.ContainsKey(key))
 				return _dataDic[key];
 			if (_emptyDatas != null && _emptyDatas.Contains(key))

@@ -164,9 +164,8 @@ namespace Water.Config {
 		
 		public static DepthBossData GetData(uint key) {
 			if(_dataDic == null) {
-				// After this, a CSV-mode Load or LoadFromContent sees a non-null cache and does
-				// not parse.
-				_dataDic = new Dictionary<uint, DepthBossData>();
+				// Without a Lua config, the first lookup loads the CSV.
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, DepthBossData>();
 			}
 			if(_dataDic.ContainsKey(key)) {
 				return _dataDic[key];

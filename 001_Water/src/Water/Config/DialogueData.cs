@@ -137,8 +137,8 @@ using GameBase.Util;
         static Dictionary<uint,DialogueData> _dataDic = null;
         public static DialogueData GetData(uint key)
         {
-            // In file mode this empty cache stops Load from parsing; Load must run first.
-            if (_dataDic == null) _dataDic = new Dictionary<uint, DialogueData>();
+            // In file mode the first lookup loads the CSV.
+            if (_dataDic == null) _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, DialogueData>();
 
             if (_dataDic.ContainsKey(key))
             {

@@ -90,7 +90,7 @@ namespace Water.Config
         {
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, DialogueSeriesData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, DialogueSeriesData>();
             }
             if (_dataDic.ContainsKey(key))
             {

@@ -253,10 +253,9 @@ namespace Water.Config
 		/// <returns></returns>
 		public static DifficultyConfigData GetData(uint key)
 		{
-			// Without a Lua config, creating an empty dictionary here stops a later Load from
-			// parsing the CSV, since Load checks only for null.
+			// Without a Lua config, the first lookup loads the CSV.
 			if (_dataDic == null)
-				_dataDic = new Dictionary<uint, DifficultyConfigData> ();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, DifficultyConfigData> ();
 						
 			if (_dataDic.ContainsKey (key))
 				return _dataDic [key];

@@ -89,7 +89,7 @@ namespace Water.Config
 		/// </summary>
 		public static Dictionary<uint, DonateScheduleData> LoadFromContent(string content_)
 		{
-			// Ignores content_ once the cache exists, even an empty one that GetData created.
+			// Ignores content_ once the cache exists, including what GetData cached.
 			if (_dataDic == null)
 			{
 				_dataDic = CSVUtil.ParseContent<uint, DonateScheduleData>(content_, "k_Id");
@@ -104,7 +104,7 @@ namespace Water.Config
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, DonateScheduleData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, DonateScheduleData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

@@ -161,11 +161,10 @@ namespace Water.Config
 		
 		public static EffectData GetData(uint key)
 		{
-			// A cache created here is non-null, so Load and LoadFromContent will then skip
-			// parsing; load before the first lookup.
+			// Without a linked script config, the first lookup loads the CSV.
 			if(_dataDic == null)
 			{
-				_dataDic=new Dictionary<uint,EffectData>();
+				_dataDic=_luaConfigName == null ? Load() : new Dictionary<uint,EffectData>();
 			}
 			if(_dataDic.ContainsKey(key))
 			{

@@ -99,7 +99,7 @@ namespace Water.Config
 	    
 	    public static EquipAdvanceData GetData(uint key) {
 	        if (_dataDic == null) {
-	            _dataDic = new Dictionary<uint, EquipAdvanceData>();
+	            _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, EquipAdvanceData>();
 	        }
 	        if (_dataDic.ContainsKey(key)) {
 	            return _dataDic[key];

@@ -76,8 +76,7 @@ namespace Water.Config
 			{
 				if ( _dataDic == null )
 				{
-					// Runs only while _dataDic is null; a GetData call made first leaves an empty
-					// dictionary and this file is then never parsed.
+					// Runs only while _dataDic is null.
 					_dataDic = GameBase.Util.CSVUtil.Parse<uint, EquipData>("config/Equip", "k_Item_Id");
 				}
 			}
@@ -127,7 +126,7 @@ namespace Water.Config
 		{
 			if ( _dataDic == null )
 			{
-				_dataDic = new Dictionary<uint, EquipData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, EquipData>();
 			}
 			if ( _dataDic.ContainsKey(key) )
 			{

@@ -93,7 +93,7 @@ namespace Water.Config
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, EquipSuitData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, EquipSuitData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

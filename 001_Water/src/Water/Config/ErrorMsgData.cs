@@ -100,7 +100,7 @@ namespace Water.Config
         /// </summary>
         public static ErrorMsgData GetData(uint key)
         {
-            if (_dataDic == null) _dataDic = new Dictionary<uint, ErrorMsgData>();
+            if (_dataDic == null) _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, ErrorMsgData>();
 
             if (_dataDic.ContainsKey(key))
             {

@@ -81,9 +81,7 @@ namespace Water.Config
 		{
 			if (_luaConfigName == null)
 			{
-				// Parsed only while _dataDic is null. If GetData ran first it left an empty
-				// dictionary and the CSV is never read, so Load or LoadFromContent must come
-				// before the first GetData.
+				// Parsed only while _dataDic is null.
 				if (_dataDic == null)
 				{
 					_dataDic = CSVUtil.Parse<uint, FashionData>("config/Fashion", "k_Fashion_Id");
@@ -123,7 +121,7 @@ namespace Water.Config
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new System.Collections.Generic.Dictionary<uint, FashionData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, FashionData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

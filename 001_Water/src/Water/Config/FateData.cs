@@ -161,9 +161,8 @@ namespace Water.Config {
 		
 		public static FateData GetData(uint key) {
 			if(_dataDic == null) {
-				// A non-null empty cache here makes a later CSV Load or LoadFromContent skip
-				// parsing.
-				_dataDic = new Dictionary<uint, FateData>();
+				// Without a Lua config, the first lookup loads the CSV.
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, FateData>();
 			}
 			if(_dataDic.ContainsKey(key)) {
 				return _dataDic[key];

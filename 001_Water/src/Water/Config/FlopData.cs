@@ -94,8 +94,7 @@ namespace Water.Config
 
         public static Dictionary<uint, FlopData> LoadFromContent(string content_)
         {
-            // Content is ignored once any dictionary exists, including the empty one GetData
-            // creates.
+            // Content is ignored once any dictionary exists, including what GetData cached.
             if (null == _dataDic)
             {
                 _dataDic = CSVUtil.ParseContent<uint, FlopData>(content_, "k_card_id");
@@ -109,11 +108,10 @@ namespace Water.Config
         /// </summary>
         public static FlopData GetData(uint key)
         {
-            // In CSV mode call Load first: once this empty dictionary exists, Load and
-            // LoadFromContent skip parsing.
+            // Without a Lua config, the first lookup loads the CSV.
             if (null == _dataDic)
             {
-                _dataDic = new Dictionary<uint, FlopData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, FlopData>();
             }
             if (_dataDic.ContainsKey(key))
             {

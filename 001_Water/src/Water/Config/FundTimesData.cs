@@ -93,9 +93,8 @@ namespace Water.Config {
         {
             if (_dataDic == null)
             {
-                // This makes GetData usable before Load, but without a script link Load then
-                // returns this empty dictionary instead of parsing.
-                _dataDic = new Dictionary<uint, FundTimesData>();
+                // This makes GetData usable before Load; without a script link it loads the CSV.
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, FundTimesData>();
             }
             if (_dataDic.ContainsKey(key))
             {

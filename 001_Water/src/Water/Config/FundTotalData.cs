@@ -94,8 +94,7 @@ namespace Water.Config
 		public static Dictionary<uint, FundTotalData> Load() {
 			if (_luaConfigName == null) {
 				if (_dataDic == null) {
-					// Parses only while the cache is null. A prior GetData call leaves an empty
-					// dictionary, and the CSV is then skipped.
+					// Parses only while the cache is null.
 					_dataDic = CSVUtil.Parse<uint, FundTotalData>("config/FundTotal", "k_FundTotal_Id");
 				}
 			} else if (!loadedFromLua) {
@@ -130,7 +129,7 @@ namespace Water.Config
 
 		public static FundTotalData GetData(uint key) {
 			if (_dataDic == null) {
-				_dataDic = new Dictionary<uint, FundTotalData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, FundTotalData>();
 			}
 			if (_dataDic.ContainsKey(key)) {
 				return _dataDic[key] as FundTotalData;

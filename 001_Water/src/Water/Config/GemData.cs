@@ -237,10 +237,9 @@ namespace Water.Config
 		/// <returns></returns>
 		public static GemData GetData(uint key)
 		{
-			// On the CSV path, creating the dictionary here makes a later Load skip parsing the
-			// CSV, because it is no longer null.
+			// Without a Lua config, the first lookup loads the CSV.
 			if (_dataDic == null)
-				_dataDic = new Dictionary<uint, GemData> ();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, GemData> ();
 						
 			if (_dataDic.ContainsKey (key))
 				return _dataDic [key];

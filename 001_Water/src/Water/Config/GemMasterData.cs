@@ -140,10 +140,9 @@ namespace Water.Config
 		/// <returns></returns>
 		public static GemMasterData GetData(uint key)
 		{
-			// On the CSV path, a dictionary created here makes a later Load skip the CSV, since
-			// Load only checks for null.
+			// Without a Lua config, the first lookup loads the CSV.
 			if (_dataDic == null)
-				_dataDic = new Dictionary<uint, GemMasterData> ();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, GemMasterData> ();
 						
 			if (_dataDic.ContainsKey (key))
 				return _dataDic [key];

@@ -87,7 +87,7 @@ namespace Water.Config
 
         public static Dictionary<uint, GroupBuyData> LoadFromContent(string content_)
         {
-            // Content is used only when no dictionary exists, not even GetData's empty one.
+            // Content is used only when no dictionary exists, not even what GetData cached.
             if (null == _dataDic)
             {
                 _dataDic = CSVUtil.ParseContent<uint, GroupBuyData>(content_, "k_Actvt_Id");
@@ -101,10 +101,10 @@ namespace Water.Config
         /// </summary>
         public static GroupBuyData GetData(uint key)
         {
-            // After this creates the dictionary, a CSV Load skips parsing; call Load first.
+            // Without a Lua config, the first lookup loads the CSV.
             if (null == _dataDic)
             {
-                _dataDic = new Dictionary<uint, GroupBuyData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, GroupBuyData>();
             }
             if (_dataDic.ContainsKey(key))
             {

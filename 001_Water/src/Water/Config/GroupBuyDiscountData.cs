@@ -51,8 +51,7 @@ namespace Water.Config
 			{
 				if (((Dictionary<uint, GroupBuyDiscountData>) _dataDic) == null)
 				{
-					// Reads the CSV only while the cache is null. Calling GetData first leaves an
-					// empty dictionary that this check then keeps.
+					// Reads the CSV only while the cache is null.
 					_dataDic = CSVUtil.Parse<uint, GroupBuyDiscountData>("config/GroupBuyDiscount", "k_MainId");
 				}
 			}
@@ -92,7 +91,7 @@ namespace Water.Config
 		{
 			if (((Dictionary<uint, GroupBuyDiscountData>) _dataDic) == null)
 			{
-				_dataDic = new Dictionary<uint, GroupBuyDiscountData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, GroupBuyDiscountData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

@@ -89,8 +89,7 @@ namespace Water.Config
 
         public static Dictionary<uint, GroupBuyItemData> LoadFromContent(string content_)
         {
-            // Existing dictionaries, even the empty one GetData makes, cause the content to be
-            // ignored.
+            // Existing dictionaries, even what GetData cached, cause the content to be ignored.
             if (null == _dataDic)
             {
                 _dataDic = CSVUtil.ParseContent<uint, GroupBuyItemData>(content_, "k_Group_Id");
@@ -104,10 +103,10 @@ namespace Water.Config
         /// </summary>
         public static GroupBuyItemData GetData(uint key)
         {
-            // Once this runs, a CSV Load no longer parses, so load before the first lookup.
+            // Without a Lua config, the first lookup loads the CSV.
             if (null == _dataDic)
             {
-                _dataDic = new Dictionary<uint, GroupBuyItemData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, GroupBuyItemData>();
             }
             if (_dataDic.ContainsKey(key))
             {

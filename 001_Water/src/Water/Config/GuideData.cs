@@ -100,7 +100,7 @@ namespace Water.Config
 		public static GuideData GetData(uint key)
 		{
 			if (null == _dataDic)
-				_dataDic = new System.Collections.Generic.Dictionary<uint, GuideData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, GuideData>();
 
 			if (_dataDic.ContainsKey(key))
 			{

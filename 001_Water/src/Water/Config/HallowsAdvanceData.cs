@@ -364,9 +364,7 @@ namespace Water.Config
 			}
 			else
 			{
-				// Parses only while the cache is null. An earlier GetData call leaves an empty
-				// dictionary, and this line then skips the file, so call Load before GetData in
-				// CSV mode.
+				// Parses only while the cache is null.
 				if (_dataDic == null) _dataDic = CSVUtil.Parse<uint, HallowsAdvanceData>("config/HallowsAdvance", "k_Adv_Id");
 			}
 			return _dataDic;
@@ -388,7 +386,7 @@ namespace Water.Config
 		/// </summary>
 		public static HallowsAdvanceData GetData(uint key)
 		{
-			if (_dataDic == null) _dataDic = new Dictionary<uint, HallowsAdvanceData>();
+			if (_dataDic == null) _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, HallowsAdvanceData>();
 			if (_dataDic.ContainsKey(key)) return _dataDic[key];
 			if (_emptyDatas != null && _emptyDatas.Contains(key)) return null;
 			if (_luaConfigName != null)

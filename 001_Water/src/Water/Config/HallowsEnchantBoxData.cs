@@ -93,7 +93,7 @@ public class HallowsEnchantBoxData
 	public static HallowsEnchantBoxData GetData(uint key)
     {
         if (_dataDic == null)
-            _dataDic = new Dictionary<uint, HallowsEnchantBoxData>();
+            _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, HallowsEnchantBoxData>();
 
         if (_dataDic.ContainsKey(key))
         {

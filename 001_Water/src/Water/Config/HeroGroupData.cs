@@ -98,7 +98,7 @@ namespace Water.Config
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new System.Collections.Generic.Dictionary<uint, HeroGroupData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, HeroGroupData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

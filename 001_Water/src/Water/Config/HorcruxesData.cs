@@ -398,10 +398,9 @@ namespace Water.Config
 		/// <returns></returns>
 		public static HorcruxesData GetData(uint key)
 		{
-			// With no Lua config, a dictionary created here makes a later Load see it as non-null
-			// and skip the CSV.
+			// Without a Lua config, the first lookup loads the CSV.
 			if (_dataDic == null)
-				_dataDic = new Dictionary<uint, HorcruxesData> ();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, HorcruxesData> ();
 						
 			if (_dataDic.ContainsKey (key))
 				return _dataDic [key];

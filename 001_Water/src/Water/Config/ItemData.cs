@@ -158,8 +158,7 @@ namespace Water.Config
 		public static Dictionary<uint, ItemData> Load() {
 			if (_luaConfigName == null) {
 				if (_dataDic == null) {
-					// Parses only while the cache is null. GetData swaps a null cache for an empty
-					// dictionary, so Load must come first for CSV items to load.
+					// Parses only while the cache is null.
 					_dataDic = CSVUtil.Parse<uint, ItemData>("config/Item", "k_Item_Id");
 				}
 			} else if (!loadedFromLua) {
@@ -185,7 +184,7 @@ namespace Water.Config
 		}
 
 		public static Dictionary<uint, ItemData> LoadFromContent(string content_) {
-			// Has no effect once any cache exists, including the empty one GetData creates.
+			// Has no effect once any cache exists, including what GetData cached.
 			if (_dataDic == null) {
 				_dataDic = CSVUtil.ParseContent<uint, ItemData>(content_, "k_Item_Id");
 			}
@@ -194,7 +193,7 @@ namespace Water.Config
 
 		public static ItemData GetData(uint key) {
 			if (_dataDic == null) {
-				_dataDic = new Dictionary<uint, ItemData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, ItemData>();
 			}
 			if (_dataDic.ContainsKey(key)) {
 				return _dataDic[key] as ItemData;

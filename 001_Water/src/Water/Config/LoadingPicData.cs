@@ -87,7 +87,7 @@ namespace Water.Config
 		{
 			if ( _dataDic == null )
 			{
-				_dataDic = new Dictionary<uint, LoadingPicData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, LoadingPicData>();
 			}
 			if ( _dataDic.ContainsKey(key) )
 			{

@@ -48,8 +48,7 @@ namespace Water.Config
             {
 	        	if (_dataDic == null)
 	            {
-                    // Parsed once while no cache exists; call Load before GetData, since GetData's
-                    // empty cache would stop this parse.
+                    // Parsed once while no cache exists.
                     _dataDic = CSVUtil.Parse<uint, LoadingTipsData>("config/LoadingTips", "k_Id");
                 }
             }
@@ -96,7 +95,7 @@ namespace Water.Config
         {
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, LoadingTipsData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, LoadingTipsData>();
             }
             if (_dataDic.ContainsKey(key))
             {

@@ -144,9 +144,8 @@ using GameBase.Util;
         static Dictionary<uint,MailData> _dataDic = null;
         public static MailData GetData(uint key)
         {
-            // In file mode this empty cache stops Load from parsing, so Load must run before the
-            // first GetData.
-            if (_dataDic == null) _dataDic = new Dictionary<uint, MailData>();
+            // In file mode, the first lookup loads the CSV.
+            if (_dataDic == null) _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, MailData>();
 
             if (_dataDic.ContainsKey(key))
             {

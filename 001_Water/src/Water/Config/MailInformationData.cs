@@ -69,8 +69,7 @@ namespace Water.Config
 		}
 
 		/// <summary>
-		/// The CSV file is parsed only while the cache is null, so calling GetData before Load
-		/// leaves it unparsed.
+		/// The CSV file is parsed only while the cache is null.
 		/// </summary>
 		public static System.Collections.Generic.Dictionary<uint, MailInformationData> Load()
 		{
@@ -116,7 +115,7 @@ namespace Water.Config
 		public static MailInformationData GetData(uint key)
 		{
 			if (_dataDic == null)
-				_dataDic = new System.Collections.Generic.Dictionary<uint, MailInformationData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, MailInformationData>();
 			if (_dataDic.ContainsKey(key))
 				return _dataDic[key];
 			if (_emptyDatas != null && _emptyDatas.Contains(key))

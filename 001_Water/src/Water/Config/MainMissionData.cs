@@ -200,9 +200,8 @@ namespace Water.Config
 		{
 			if(_dataDic == null)
 			{
-				// Makes the cache non-null, after which Load and LoadFromContent no longer parse;
-				// call one of them first.
-				_dataDic=new Dictionary<uint,MainMissionData>();
+				// Without a Lua config, the first lookup loads the CSV.
+				_dataDic=_luaConfigName == null ? Load() : new Dictionary<uint,MainMissionData>();
 			}
 			if(_dataDic.ContainsKey(key))
 			{

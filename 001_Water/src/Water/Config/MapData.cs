@@ -225,7 +225,7 @@ using GameBase.Util;
 
 		public static Dictionary<uint,MapData> LoadFromContent(string content_) 
 		{
-			// Ignored once anything is cached, including the empty cache GetData creates.
+			// Ignored once anything is cached, including what GetData cached.
 			if (_dataDic == null)
 			{
 				_dataDic = CSVUtil.ParseContent<uint , MapData>(content_, "k_Map_Id");
@@ -236,9 +236,8 @@ using GameBase.Util;
         static Dictionary<uint,MapData> _dataDic = null;
         public static MapData GetData(uint key)
         {
-            // In file mode this empty cache stops Load from parsing, so Load must run before the
-            // first GetData.
-            if (_dataDic == null) _dataDic = new Dictionary<uint, MapData>();
+            // In file mode, the first lookup loads the CSV.
+            if (_dataDic == null) _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, MapData>();
 
             if (_dataDic.ContainsKey(key))
             {

@@ -135,13 +135,14 @@ namespace Water.Config
 		}
 
 		/// <summary>
-		/// Returns null for uncached keys unless a Lua config is linked; only Load reads the CSV.
+		/// Returns null for uncached keys unless a Lua config is linked; without one, the first call
+		/// loads the CSV.
 		/// </summary>
 		public static MealsData GetData(uint key)
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, MealsData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, MealsData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

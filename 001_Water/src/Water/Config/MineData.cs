@@ -134,7 +134,7 @@ namespace Water.Config
         /// </summary>
         public static MineData GetData(uint key)
         {
-            if (_dataDic == null) _dataDic = new Dictionary<uint, MineData>();
+            if (_dataDic == null) _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, MineData>();
 
             if (_dataDic.ContainsKey(key))
             {

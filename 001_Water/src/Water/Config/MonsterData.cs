@@ -353,9 +353,8 @@ namespace Water.Config {
 		
 		public static MonsterData GetData(uint key) {
 			if(_dataDic == null) {
-				// This leaves a non-null empty cache. In CSV mode, Load or LoadFromContent must
-				// run before the first GetData, or both skip parsing and the table stays empty.
-				_dataDic = new Dictionary<uint, MonsterData>();
+				// Without a Lua config, the first lookup loads the CSV.
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, MonsterData>();
 			}
 			if(_dataDic.ContainsKey(key)) {
 				return _dataDic[key];

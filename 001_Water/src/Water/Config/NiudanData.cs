@@ -317,8 +317,8 @@ using GameBase.Util;
 		{
 			if (_dataDic == null)
 			{
-				// Ignored once anything is cached, including the empty cache GetData creates, so
-				// call this before the first lookup.
+				// Ignored once anything is cached, including what GetData cached, so call this
+				// before the first lookup.
 				_dataDic = CSVUtil.ParseContent<uint , NiudanData>(content_, "k_Toy_id");
 			}
 			return _dataDic;
@@ -327,9 +327,8 @@ using GameBase.Util;
         static Dictionary<uint,NiudanData> _dataDic = null;
         public static NiudanData GetData(uint key)
         {
-            // In file mode this empty cache stops Load from parsing later, so Load must run before
-            // the first GetData.
-            if (_dataDic == null) _dataDic = new Dictionary<uint, NiudanData>();
+            // In file mode, the first lookup loads the CSV.
+            if (_dataDic == null) _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, NiudanData>();
 
             if (_dataDic.ContainsKey(key))
             {

@@ -61,8 +61,7 @@ namespace Water.Config
 		}
 
 		/// <summary>
-		/// The CSV file is parsed only while the cache is null. A prior GetData call leaves it
-		/// non-null and empty.
+		/// The CSV file is parsed only while the cache is null.
 		/// </summary>
 		public static System.Collections.Generic.Dictionary<uint, NiudanGroupData> Load()
 		{
@@ -108,7 +107,7 @@ namespace Water.Config
 		public static NiudanGroupData GetData(uint key)
 		{
 			if (_dataDic == null)
-				_dataDic = new System.Collections.Generic.Dictionary<uint, NiudanGroupData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, NiudanGroupData>();
 			if (_dataDic.ContainsKey(key))
 				return _dataDic[key];
 			if (_emptyDatas != null && _emptyDatas.Contains(key))

@@ -204,14 +204,14 @@ namespace Water.Config
 		}
 
 		/// <summary>
-		/// Without a linked Lua config this never reads the CSV, so Load must run first; with one,
-		/// a missing key is fetched once from Lua.
+		/// Without a linked Lua config the first call loads the CSV; with one, a missing key is
+		/// fetched once from Lua.
 		/// </summary>
 		public static NpcData GetData(uint key)
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, NpcData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, NpcData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

@@ -158,8 +158,7 @@ namespace Water.Config
 			}
 			else
 			{
-				// Parses only while the cache is null. If GetData runs first, it leaves an empty
-				// dictionary here, so in CSV mode call Load first.
+				// Parses only while the cache is null.
 				if (_dataDic == null) _dataDic = CSVUtil.Parse<uint, PersonalActData>("config/PersonalAct", "k_activity_groupid");
 			}
 			return _dataDic;
@@ -179,7 +178,7 @@ namespace Water.Config
 		/// </summary>
 		public static PersonalActData GetData(uint key)
 		{
-			if (_dataDic == null) _dataDic = new Dictionary<uint, PersonalActData>();
+			if (_dataDic == null) _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, PersonalActData>();
 			if (_dataDic.ContainsKey(key)) return _dataDic[key];
 			if (_emptyDatas != null && _emptyDatas.Contains(key)) return null;
 			if (_luaConfigName != null)

@@ -134,9 +134,7 @@ namespace Water.Config
 
         public static Dictionary<uint, PhotoData> Load()
         {
-            // In CSV mode the file is parsed only while _dataDic is null. If GetData ran first, it
-            // has already created an empty dictionary, and that empty dictionary is returned
-            // without parsing.
+            // In CSV mode the file is parsed only while _dataDic is null.
             if (_luaConfigName == null)
             {
                 if (_dataDic == null)
@@ -173,8 +171,7 @@ namespace Water.Config
 
         public static Dictionary<uint, PhotoData> LoadFromContent(string content_)
         {
-            // Content is ignored once _dataDic exists, including the empty dictionary that GetData
-            // creates.
+            // Content is ignored once _dataDic exists, including what GetData cached.
             if (_dataDic == null)
             {
                 _dataDic = CSVUtil.ParseContent<uint, PhotoData>(content_, "k_Id");
@@ -186,7 +183,7 @@ namespace Water.Config
         {
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, PhotoData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, PhotoData>();
             }
             if (_dataDic.ContainsKey(key))
             {

@@ -88,7 +88,7 @@ namespace Water.Config
 	    
 	    public static PointAwardData GetData(uint key) {
 	        if (_dataDic == null) {
-	            _dataDic = new Dictionary<uint, PointAwardData>();
+	            _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, PointAwardData>();
 	        }
 	        if (_dataDic.ContainsKey(key)) {
 	            return _dataDic[key];

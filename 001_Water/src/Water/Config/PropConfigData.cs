@@ -107,11 +107,10 @@ namespace Water.Config
 
         public static PropConfigData GetData(uint key)
         {
-            // Creating the dictionary here makes a later CSV Load or LoadFromContent skip parsing,
-            // so those must run before the first lookup.
+            // Without a Lua config, the first lookup loads the CSV.
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, PropConfigData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, PropConfigData>();
             }
             if (_dataDic.ContainsKey(key))
             {

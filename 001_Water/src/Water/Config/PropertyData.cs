@@ -43,8 +43,7 @@ namespace Water.Config
 		}
 
 		/// <summary>
-		/// The CSV file is parsed only while the cache is null. An earlier GetData call leaves it
-		/// empty and unparsed.
+		/// The CSV file is parsed only while the cache is null.
 		/// </summary>
 		public static System.Collections.Generic.Dictionary<uint, PropertyData> Load()
 		{
@@ -90,7 +89,7 @@ namespace Water.Config
 		public static PropertyData GetData(uint key)
 		{
 			if (_dataDic == null)
-				_dataDic = new System.Collections.Generic.Dictionary<uint, PropertyData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, PropertyData>();
 			if (_dataDic.ContainsKey(key))
 				return _dataDic[key];
 			if (_emptyDatas != null && _emptyDatas.Contains(key))

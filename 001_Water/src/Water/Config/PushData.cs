@@ -81,7 +81,7 @@ namespace Water.Config
 
         public static Dictionary<uint, PushData> LoadFromContent(string content_)
         {
-            // Skipped when any dictionary exists, including GetData's empty one.
+            // Skipped when any dictionary exists, including what GetData cached.
             if (null == _dataDic)
             {
                 _dataDic = CSVUtil.ParseContent<uint, PushData>(content_, "k_id");
@@ -95,10 +95,10 @@ namespace Water.Config
         /// </summary>
         public static PushData GetData(uint key)
         {
-            // A CSV Load after this no longer parses, so load before looking up.
+            // Without a Lua config, the first lookup loads the CSV.
             if (null == _dataDic)
             {
-                _dataDic = new Dictionary<uint, PushData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, PushData>();
             }
             if (_dataDic.ContainsKey(key))
             {

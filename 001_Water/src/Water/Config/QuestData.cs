@@ -240,11 +240,10 @@ namespace Water.Config {
         }
 		public static QuestData GetData(uint key)
 		{
-            // Without a Lua config, only rows already loaded are found, so Load or LoadFromContent
-            // must run first. Once this empty dictionary exists, the CSV Load no longer parses.
+            // Without a Lua config, the first lookup loads the CSV.
             if (_dataDic == null)
 			{
-                _dataDic = new Dictionary<uint,  QuestData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint,  QuestData>();
 			}
         	  			
             if(_dataDic.ContainsKey(key)) {

@@ -70,7 +70,7 @@ namespace Water.Config
 		{
 			if(_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, RandomBossPropData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, RandomBossPropData>();
 			}
 			
 			if(_dataDic.ContainsKey(key) == true)

@@ -68,8 +68,7 @@ namespace Water.Config
 			{
 				if (_dataDic == null)
 				{
-					// Skipped when GetData has already created an empty dictionary, so Load must
-					// precede it in CSV mode.
+					// Parses only while the cache is null.
 					_dataDic = CSVUtil.Parse<uint, RankData>("config/Rank", "k_id");
 				}
 			}
@@ -108,7 +107,7 @@ namespace Water.Config
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new System.Collections.Generic.Dictionary<uint, RankData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, RankData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

@@ -98,7 +98,7 @@ namespace Water.Config
         {
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, RolenameData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, RolenameData>();
             }
             if (_dataDic.ContainsKey(key))
             {
@@ -108,8 +108,7 @@ namespace Water.Config
             {
                 return null;
             }
-            // Only Lua mode asks for or remembers misses; in CSV mode call Load first, since the
-            // empty cache made above stops Load from parsing.
+            // Only Lua mode asks for or remembers misses.
             if (_luaConfigName != null)
             {
                 object lua_result = LuaScriptMgr.Instance.CallLuaFunction_Object_String_Int("gameConfig.getConfigEntry", _luaConfigName, (int)key);

@@ -148,9 +148,8 @@ namespace Water.Config {
         {
             if (_dataDic == null)
             {
-                // Without a script link, Load must run before this. Once this empty dictionary
-                // exists, Load and LoadFromContent return it without parsing.
-                _dataDic = new Dictionary<uint, ServerPowerRankData>();
+                // Without a script link, the first lookup loads the CSV.
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, ServerPowerRankData>();
             }
             if (_dataDic.ContainsKey(key))
             {

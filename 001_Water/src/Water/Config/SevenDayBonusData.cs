@@ -97,7 +97,7 @@ namespace Water.Config
 		{
 			if ( _dataDic == null )
 			{
-				_dataDic = new Dictionary<uint, SevenDayBonusData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, SevenDayBonusData>();
 			}
 			if ( _dataDic.ContainsKey(key) )
 			{

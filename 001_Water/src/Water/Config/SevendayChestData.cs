@@ -92,7 +92,7 @@ namespace Water.Config
 
         public static Dictionary<uint, SevendayChestData> LoadFromContent(string content_)
         {
-            // Ignored whenever a dictionary exists, including the empty one from GetData.
+            // Ignored whenever a dictionary exists, including what GetData cached.
             if (null == _dataDic)
             {
                 _dataDic = CSVUtil.ParseContent<uint, SevendayChestData>(content_, "k_id");
@@ -106,11 +106,10 @@ namespace Water.Config
         /// </summary>
         public static SevendayChestData GetData(uint key)
         {
-            // In CSV mode this empty dictionary stops Load from parsing, so Load has to come
-            // first.
+            // Without a Lua config, the first lookup loads the CSV.
             if (null == _dataDic)
             {
-                _dataDic = new Dictionary<uint, SevendayChestData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, SevendayChestData>();
             }
             if (_dataDic.ContainsKey(key))
             {

@@ -71,7 +71,7 @@ namespace Water.Config
 		{
 			if(_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, SevendaySpData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, SevendaySpData>();
 			}
 			
 			if(_dataDic.ContainsKey(key) == true)

@@ -112,7 +112,7 @@ namespace Water.Config
         {
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, ShareActivityData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, ShareActivityData>();
             }
             if (_dataDic.ContainsKey(key))
             {

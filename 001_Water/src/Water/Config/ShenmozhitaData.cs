@@ -110,8 +110,7 @@ namespace Water.Config
 		public static Dictionary<uint, ShenmozhitaData> Load() {
 			if (_luaConfigName == null) {
 				if (_dataDic == null) {
-					// Parses only while the cache is null. GetData replaces a null cache with an
-					// empty one, so Load must run first or no CSV rows appear.
+					// Parses only while the cache is null.
 					_dataDic = CSVUtil.Parse<uint, ShenmozhitaData>("config/Shenmozhita", "k_Floor_Id");
 				}
 			} else if (!loadedFromLua) {
@@ -147,7 +146,7 @@ namespace Water.Config
 
 		public static ShenmozhitaData GetData(uint key) {
 			if (_dataDic == null) {
-				_dataDic = new Dictionary<uint, ShenmozhitaData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, ShenmozhitaData>();
 			}
 			if (_dataDic.ContainsKey(key)) {
 				return _dataDic[key] as ShenmozhitaData;

@@ -105,7 +105,7 @@ namespace Water.Config
 		public static Shop_refreshData GetData(uint key)
 		{
 			if (null == _dataDic)
-				_dataDic = new System.Collections.Generic.Dictionary<uint, Shop_refreshData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, Shop_refreshData>();
 
 			if (_dataDic.ContainsKey(key))
 			{

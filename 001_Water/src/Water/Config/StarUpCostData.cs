@@ -70,7 +70,7 @@ namespace Water.Config
 		{
 			if(_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, StarUpCostData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, StarUpCostData>();
 			}
 			
 			if(_dataDic.ContainsKey(key) == true)

@@ -98,10 +98,10 @@ namespace Water.Config
 
         public static StrMasterData GetData(uint key)
         {
-            // An empty dictionary created here stops a later CSV Load from parsing the file.
+            // Without a Lua config, the first lookup loads the CSV.
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, StrMasterData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, StrMasterData>();
             }
             if (_dataDic.ContainsKey(key))
             {

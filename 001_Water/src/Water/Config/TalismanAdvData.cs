@@ -114,8 +114,7 @@ namespace Water.Config
 		public static Dictionary<uint, TalismanAdvData> Load() {
 			if (_luaConfigName == null) {
 				if (_dataDic == null) {
-					// Runs only while the cache is null. Calling GetData first leaves an empty
-					// dictionary, and then the CSV is never parsed.
+					// Runs only while the cache is null.
 					_dataDic = CSVUtil.Parse<uint, TalismanAdvData>("config/TalismanAdv", "k_Id");
 				}
 			} else if (!loadedFromLua) {
@@ -150,7 +149,7 @@ namespace Water.Config
 
 		public static TalismanAdvData GetData(uint key) {
 			if (_dataDic == null) {
-				_dataDic = new Dictionary<uint, TalismanAdvData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, TalismanAdvData>();
 			}
 			if (_dataDic.ContainsKey(key)) {
 				return _dataDic[key] as TalismanAdvData;

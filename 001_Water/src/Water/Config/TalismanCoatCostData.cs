@@ -73,8 +73,7 @@ namespace Water.Config
 
 		/// <summary>
 		/// The Lua table is fetched at most once per linkLuaConfig, even when the fetch returns
-		/// null. The CSV file is parsed only while the cache is null, so run this before GetData in
-		/// CSV mode.
+		/// null. The CSV file is parsed only while the cache is null.
 		/// </summary>
 		public static Dictionary<uint, TalismanCoatCostData> Load()
 		{
@@ -117,7 +116,7 @@ namespace Water.Config
 		/// </summary>
 		public static TalismanCoatCostData GetData(uint key)
 		{
-			if (_dataDic == null) _dataDic = new Dictionary<uint, TalismanCoatCostData>();
+			if (_dataDic == null) _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, TalismanCoatCostData>();
 			if (_dataDic.ContainsKey(key)) return _dataDic[key];
 			if (_emptyDatas != null && _emptyDatas.Contains(key)) return null;
 			if (_luaConfigName != null)

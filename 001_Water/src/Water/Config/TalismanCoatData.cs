@@ -173,8 +173,7 @@ public class TalismanCoatData
 	{
 		if (_luaConfigName == null)
 		{
-			// Parsed once from the bundled file. Later calls, and any call after GetData has
-			// created the dictionary, return the existing cache.
+			// Parsed once from the bundled file. Later calls return the existing cache.
 			if (_dataDic == null)
 				_dataDic = CSVUtil.Parse<uint, TalismanCoatData>("config/TalismanCoat", "k_Coat_Id");
 		}
@@ -214,7 +213,7 @@ public class TalismanCoatData
 	public static TalismanCoatData GetData(uint key)
     {
         if (_dataDic == null)
-            _dataDic = new Dictionary<uint, TalismanCoatData>();
+            _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, TalismanCoatData>();
 
         if (_dataDic.ContainsKey(key))
         {

@@ -59,8 +59,7 @@ namespace Water.Config
 			{
 				if (_dataDic == null)
 				{
-					// Only parsed if _dataDic is still null; an earlier GetData leaves it empty
-					// and blocks this parse.
+					// Only parsed if _dataDic is still null.
 					_dataDic = CSVUtil.Parse<uint, TalismanStrCostData>("config/TalismanStrCost", "k_Id");
 				}
 			}
@@ -101,7 +100,7 @@ namespace Water.Config
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new System.Collections.Generic.Dictionary<uint, TalismanStrCostData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, TalismanStrCostData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

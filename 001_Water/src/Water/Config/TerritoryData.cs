@@ -122,7 +122,7 @@ public class TerritoryData {
 	{
 		if (_dataDic == null)
 		{
-			// Ignored once a dictionary exists, including the empty one GetData creates.
+			// Ignored once a dictionary exists, including what GetData cached.
 			_dataDic = GameBase.Util.CSVUtil.ParseContent<uint, TerritoryData>(content_, "k_Mine_Id");
 		}
 
@@ -133,7 +133,7 @@ public class TerritoryData {
 	{
 		if (_dataDic == null)
 		{
-			_dataDic = new Dictionary<uint, TerritoryData>();
+			_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, TerritoryData>();
 		}
 
 		if (_dataDic.ContainsKey(key))

@@ -72,7 +72,7 @@ namespace Water.Config
         {
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<string, TextData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<string, TextData>();
             }
 
             if (_dataDic.ContainsKey(key))

@@ -68,7 +68,7 @@ namespace Water.Config
 		{
 			if(_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, TitleData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, TitleData>();
 			}
 			
 			if(_dataDic.ContainsKey(key) == true)

@@ -48,8 +48,7 @@ namespace Water.Config
 			{
 				if ( _dataDic == null )
 				{
-					// Runs only while _dataDic is null; if GetData ran first it left an empty
-					// dictionary here and this file is never parsed.
+					// Runs only while _dataDic is null.
 					_dataDic = GameBase.Util.CSVUtil.Parse<uint, TrapData>("config/Trap", "k_Trap_Id");
 				}
 			}
@@ -96,7 +95,7 @@ namespace Water.Config
 		{
 			if ( _dataDic == null )
 			{
-				_dataDic = new Dictionary<uint, TrapData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, TrapData>();
 			}
 			if ( _dataDic.ContainsKey(key) )
 			{

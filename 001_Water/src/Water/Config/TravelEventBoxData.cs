@@ -69,7 +69,7 @@ namespace Water.Config
 		{
 			if(_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, TravelEventBoxData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, TravelEventBoxData>();
 			}
 			
 			if(_dataDic.ContainsKey(key) == true)

@@ -90,8 +90,8 @@ using GameBase.Util;
         static Dictionary<uint,TravelEventData> _dataDic = null;
         public static TravelEventData GetData(uint key)
         {
-            // In file mode this empty cache stops Load from parsing; Load must run first.
-            if (_dataDic == null) _dataDic = new Dictionary<uint, TravelEventData>();
+            // In file mode the first lookup loads the CSV.
+            if (_dataDic == null) _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, TravelEventData>();
 
             if (_dataDic.ContainsKey(key))
             {

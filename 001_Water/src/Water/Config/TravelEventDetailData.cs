@@ -111,8 +111,8 @@ namespace Water.Config
 		{
 			if(_dataDic == null)
 			{
-				// From here on Load and LoadFromContent see a cache and skip parsing.
-				_dataDic=new Dictionary<uint,TravelEventDetailData>();
+				// Without a Lua config, the first lookup loads the CSV.
+				_dataDic=_luaConfigName == null ? Load() : new Dictionary<uint,TravelEventDetailData>();
 			}
 			if(_dataDic.ContainsKey(key))
 			{

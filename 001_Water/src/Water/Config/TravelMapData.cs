@@ -172,8 +172,8 @@ namespace Water.Config
 		
 		public static Dictionary<uint, TravelMapData> LoadFromContent(string content_)
 		{
-			// Ignores content_ whenever a dictionary already exists, including the empty one
-			// GetData creates.
+			// Ignores content_ whenever a dictionary already exists, including what GetData
+			// cached.
 			if (_dataDic == null)
 			{
 				_dataDic = CSVUtil.ParseContent<uint, TravelMapData>(content_, "k_Map_Id");
@@ -189,7 +189,7 @@ namespace Water.Config
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, TravelMapData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, TravelMapData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

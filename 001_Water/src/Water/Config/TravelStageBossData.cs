@@ -231,8 +231,7 @@ namespace Water.Config
         {
             if (_luaConfigName == null)
             {
-	        	// Only runs while no cache exists; a cache GetData created first suppresses this
-	        	// parse.
+	        	// Only runs while no cache exists.
 	        	if (_dataDic == null)
 	            {
                     _dataDic = CSVUtil.Parse<uint, TravelStageBossData>("config/TravelStageBoss", "k_StageBoss_Id");
@@ -283,7 +282,7 @@ namespace Water.Config
         {
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, TravelStageBossData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, TravelStageBossData>();
             }
             if (_dataDic.ContainsKey(key))
             {

@@ -618,7 +618,7 @@ namespace Water.Config{
 		public static Dictionary<uint, TravelStageData> Load()
 		{
             // Without a linked Lua config, the CSV is parsed only while no dictionary exists. Any
-            // existing dictionary, even an empty one created by GetData, is returned as it is.
+            // existing dictionary is returned as it is.
             if (_luaConfigName == null)
             {
                 if (_dataDic == null)
@@ -675,7 +675,7 @@ namespace Water.Config{
         {
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, TravelStageData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, TravelStageData>();
             }
             if (_dataDic.ContainsKey(key))
             {

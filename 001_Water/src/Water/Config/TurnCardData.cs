@@ -114,9 +114,7 @@ namespace Water.Config
 		{
 			if (_luaConfigName == null)
 			{
-				// Parses only while the cache is null. If GetData runs first it creates an empty
-				// dictionary, and this branch then never fills it, so in CSV mode Load must come
-				// before GetData.
+				// Parses only while the cache is null.
 				if (((Dictionary<uint, TurnCardData>) _dataDic) == null)
 				{
 					_dataDic = CSVUtil.Parse<uint, TurnCardData>("config/TurnCard", "k_Actvt_Id");
@@ -163,7 +161,7 @@ namespace Water.Config
 		{
 			if (((Dictionary<uint, TurnCardData>) _dataDic) == null)
 			{
-				_dataDic = new Dictionary<uint, TurnCardData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, TurnCardData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

@@ -61,7 +61,7 @@ namespace Water.Config
 
         public static Dictionary<uint, TurnCardGroupData> LoadFromContent(string content_)
         {
-            // Skipped once Load or GetData has created the dictionary, even an empty one.
+            // Skipped once Load or GetData has created the dictionary.
             if (_dataDic == null)
             {
                 _dataDic = CSVUtil.ParseContent<uint, TurnCardGroupData>(content_, "k_Actvt_Id");
@@ -73,9 +73,8 @@ namespace Water.Config
         {
             if (_dataDic == null)
             {
-                // An empty dictionary created here also stops a later CSV Load from parsing, since
-                // Load checks only for null.
-                _dataDic = new Dictionary<uint, TurnCardGroupData>();
+                // Without a Lua config, the first lookup loads the CSV.
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, TurnCardGroupData>();
             }
 
             if (_dataDic.ContainsKey(key))

@@ -85,7 +85,7 @@ namespace Water.Config
 		public static UnionBattleAwardData GetData(uint key)
 		{
 			if (null == _dataDic)
-				_dataDic = new System.Collections.Generic.Dictionary<uint, UnionBattleAwardData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, UnionBattleAwardData>();
 
 			if (_dataDic.ContainsKey(key))
 			{

@@ -89,8 +89,8 @@ using GameBase.Util;
         static Dictionary<uint,UnionImgData> _dataDic = null;
         public static UnionImgData GetData(uint key)
         {
-            // In file mode this empty cache stops Load from parsing; call Load first.
-            if (_dataDic == null) _dataDic = new Dictionary<uint, UnionImgData>();
+            // Without a Lua config, the first lookup loads the CSV.
+            if (_dataDic == null) _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, UnionImgData>();
 
             if (_dataDic.ContainsKey(key))
             {

@@ -202,7 +202,7 @@ namespace Water.Config
         {
             if (_dataDic == null)
             {
-                _dataDic = new System.Collections.Generic.Dictionary<uint, Water.Config.UnionMissionReqData>();
+                _dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, Water.Config.UnionMissionReqData>();
             }
             
             if (_dataDic.ContainsKey(key))

@@ -102,12 +102,12 @@ namespace Water.Config {
 		}
 		
 		/// <summary>
-		/// Returns null for unknown ids, and in CSV mode misses are not recorded. An empty cache
-		/// created here makes a later CSV Load skip parsing.
+		/// Returns null for unknown ids, and in CSV mode misses are not recorded. Without a Lua
+		/// config, the first lookup loads the CSV.
 		/// </summary>
 		public static UnionMissionStarData GetData(uint key) {
 			if(_dataDic == null) {
-				_dataDic = new Dictionary<uint, UnionMissionStarData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, UnionMissionStarData>();
 			}
 			if(_dataDic.ContainsKey(key)) {
 				return _dataDic[key];

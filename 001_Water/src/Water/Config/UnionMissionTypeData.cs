@@ -102,11 +102,10 @@ namespace Water.Config {
 
         public static UnionMissionTypeData GetData(uint key)
         {
-            // With no script table linked, Load must come first. Once this empty dictionary
-            // exists, Load and LoadFromContent no longer parse.
+            // Without a Lua config, the first lookup loads the CSV.
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, UnionMissionTypeData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, UnionMissionTypeData>();
             }
             if (_dataDic.ContainsKey(key))
             {

@@ -153,9 +153,8 @@ namespace Water.Config
         {
             if (_dataDic == null)
             {
-                // An empty dictionary made here blocks later CSV parsing by Load and
-                // LoadFromContent, so those must run first.
-                _dataDic = new Dictionary<uint, UnionOfficeData>();
+                // Without a Lua config, the first lookup loads the CSV.
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, UnionOfficeData>();
             }
             if (_dataDic.ContainsKey(key))
             {

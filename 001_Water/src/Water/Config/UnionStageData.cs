@@ -91,7 +91,7 @@ namespace Water.Config
 		{
 			if (null == _dataDic)
 			{
-				// Skipped once a dictionary exists, including the empty one GetData creates.
+				// Skipped once a dictionary exists, including what GetData cached.
 				_dataDic = GameBase.Util.CSVUtil.ParseContent<uint, UnionStageData>(content_, "k_UnionStage_Id");	
 			}
 			return _dataDic;    
@@ -100,7 +100,7 @@ namespace Water.Config
 		public static UnionStageData GetData(uint key)
 		{
 			if (null == _dataDic)
-				_dataDic = new System.Collections.Generic.Dictionary<uint, UnionStageData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, UnionStageData>();
 
 			if (_dataDic.ContainsKey(key))
 			{

@@ -107,9 +107,8 @@ namespace Water.Config
         {
             if (_dataDic == null)
             {
-                // Creating the dictionary here means CSV data loaded afterwards through Load or
-                // LoadFromContent is never parsed.
-                _dataDic = new Dictionary<uint, UnionStageRankData>();
+                // Without a Lua config, the first lookup loads the CSV.
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, UnionStageRankData>();
             }
             if (_dataDic.ContainsKey(key))
             {

@@ -39,8 +39,7 @@ namespace Water.Config
 			{
 				if ( _dataDic == null )
 				{
-					// Runs only while _dataDic is null; a GetData call made first leaves an empty
-					// dictionary and the file is never parsed.
+					// Runs only while _dataDic is null.
 					_dataDic = GameBase.Util.CSVUtil.Parse<uint, UnionWorkData>("config/UnionWork", "k_Buildlv");
 				}
 			}
@@ -85,7 +84,7 @@ namespace Water.Config
 		{
 			if ( _dataDic == null )
 			{
-				_dataDic = new Dictionary<uint, UnionWorkData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, UnionWorkData>();
 			}
 			if ( _dataDic.ContainsKey(key) )
 			{

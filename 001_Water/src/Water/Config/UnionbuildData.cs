@@ -102,7 +102,7 @@ namespace Water.Config
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, UnionbuildData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, UnionbuildData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

@@ -110,9 +110,8 @@ namespace Water.Config {
         {
             if (_dataDic == null)
             {
-                // Without a script link, run Load before this. Otherwise this empty dictionary
-                // stays and Load returns it unparsed.
-                _dataDic = new Dictionary<uint, UnionlvData>();
+                // Without a Lua config, the first lookup loads the CSV.
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, UnionlvData>();
             }
             if (_dataDic.ContainsKey(key))
             {

@@ -90,8 +90,7 @@ namespace Water.Config
         {
 	        if (_dataDic == null)
 	        {
-                // Once GetData has created even an empty cache, this returns it and the content is
-                // not parsed.
+                // Once GetData has created a cache, this returns it and the content is not parsed.
                 _dataDic = CSVUtil.ParseContent<uint, UnionshopData>(content_, "k_Buildlv");
             }
 
@@ -102,7 +101,7 @@ namespace Water.Config
         {
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, UnionshopData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, UnionshopData>();
             }
             if (_dataDic.ContainsKey(key))
             {

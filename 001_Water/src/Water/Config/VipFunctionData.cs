@@ -57,8 +57,7 @@ namespace Water.Config
         {
             if (_luaConfigName == null)
             {
-                // Parses the CSV only while nothing is cached. A cache left empty by an earlier
-                // GetData is returned as is.
+                // Parses the CSV only while nothing is cached.
                 if (_dataDic == null)
                 {
                     _dataDic = GameBase.Util.CSVUtil.Parse<uint, Water.Config.VipFunctionData>("config/VipFunction", "k_VipFunc_Id");
@@ -111,7 +110,7 @@ namespace Water.Config
         {
             if (_dataDic == null)
             {
-                _dataDic = new System.Collections.Generic.Dictionary<uint, Water.Config.VipFunctionData>();
+                _dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, Water.Config.VipFunctionData>();
             }
             
             if (_dataDic.ContainsKey(key))

@@ -74,8 +74,7 @@ namespace Water.Config
 		public static Dictionary<uint, VipPrivilegeData> Load() {
 			if (_luaConfigName == null) {
 				if (_dataDic == null) {
-					// Parses only while the cache is null. GetData on an empty cache creates an
-					// empty dictionary that blocks this parse.
+					// Parses only while the cache is null.
 					_dataDic = CSVUtil.Parse<uint, VipPrivilegeData>("config/VipPrivilege", "k_Privilege_Id");
 				}
 			} else if (!loadedFromLua) {
@@ -108,7 +107,7 @@ namespace Water.Config
 
 		public static VipPrivilegeData GetData(uint key) {
 			if (_dataDic == null) {
-				_dataDic = new Dictionary<uint, VipPrivilegeData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, VipPrivilegeData>();
 			}
 			if (_dataDic.ContainsKey(key)) {
 				return _dataDic[key] as VipPrivilegeData;

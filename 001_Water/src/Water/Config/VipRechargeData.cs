@@ -89,7 +89,7 @@ namespace Water.Config
 		{
 			if (null == _dataDic)
 			{
-				// Ignored once any dictionary exists, including the empty one GetData makes.
+				// Ignored once any dictionary exists, including what GetData cached.
 				_dataDic = GameBase.Util.CSVUtil.ParseContent<uint, VipRechargeData>(content_, "k_Recharge_Id");	
 			}
 			return _dataDic;    
@@ -98,7 +98,7 @@ namespace Water.Config
 		public static VipRechargeData GetData(uint key)
 		{
 			if (null == _dataDic)
-				_dataDic = new System.Collections.Generic.Dictionary<uint, VipRechargeData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, VipRechargeData>();
 
 			if (_dataDic.ContainsKey(key))
 			{

@@ -55,8 +55,7 @@ namespace Water.Config
 			{
 				if (_dataDic == null)
 				{
-					// Read only when nothing is cached; call Load before GetData or this table
-					// stays empty.
+					// Read only when nothing is cached.
 					_dataDic = CSVUtil.Parse<uint, VipWeekGiftData>("config/VipWeekGift", "k_lv");
 				}
 			}
@@ -95,7 +94,7 @@ namespace Water.Config
 		{
 			if (_dataDic == null)
 			{
-				_dataDic = new System.Collections.Generic.Dictionary<uint, VipWeekGiftData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, VipWeekGiftData>();
 			}
 			if (_dataDic.ContainsKey(key))
 			{

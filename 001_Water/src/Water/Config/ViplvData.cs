@@ -192,8 +192,7 @@ namespace Water.Config
 		}
 
 		/// <summary>
-		/// In CSV mode the file is parsed only while the cache is null. If GetData ran first, the
-		/// cache is an empty dictionary and the file is never parsed.
+		/// In CSV mode the file is parsed only while the cache is null.
 		/// </summary>
 		public static System.Collections.Generic.Dictionary<uint, ViplvData> Load()
 		{
@@ -245,10 +244,9 @@ namespace Water.Config
 
 		public static ViplvData GetData(uint key)
 		{
-			// After this, Load in CSV mode and LoadFromContent see a non-null cache and no longer
-			// parse.
+			// Without a Lua config, the first lookup loads the CSV.
 			if (_dataDic == null)
-				_dataDic = new System.Collections.Generic.Dictionary<uint, ViplvData>();
+				_dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, ViplvData>();
 			if (_dataDic.ContainsKey(key))
 				return _dataDic[key];
 			if (_emptyDatas != null && _emptyDatas.Contains(key))

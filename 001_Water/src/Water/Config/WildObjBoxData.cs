@@ -97,7 +97,7 @@ public class WildObjBoxData
 
     public static Dictionary<uint, WildObjBoxData> LoadFromContent(string content_)
     {
-        // Parses only while no cache exists. Once GetData has created its empty dictionary, the
+        // Parses only while no cache exists. Once GetData has created its dictionary, the
         // content is ignored.
         if (_dataDic == null)
             _dataDic = CSVUtil.ParseContent<uint, WildObjBoxData>(content_, "k_Box_Id");
@@ -107,7 +107,7 @@ public class WildObjBoxData
 	public static WildObjBoxData GetData(uint key)
     {
         if (_dataDic == null)
-            _dataDic = new Dictionary<uint, WildObjBoxData>();
+            _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, WildObjBoxData>();
 
         if (_dataDic.ContainsKey(key))
         {

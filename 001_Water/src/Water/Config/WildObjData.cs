@@ -134,9 +134,8 @@ namespace Water.Config
 		{
 			if(_dataDic == null)
 			{
-				// Later Load or LoadFromContent calls see this cache and do not parse; load before
-				// looking up.
-				_dataDic=new Dictionary<uint,WildObjData>();
+				// Without a Lua config, the first lookup loads the CSV.
+				_dataDic=_luaConfigName == null ? Load() : new Dictionary<uint,WildObjData>();
 			}
 			if(_dataDic.ContainsKey(key))
 			{

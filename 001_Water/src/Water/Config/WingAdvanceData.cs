@@ -69,8 +69,7 @@ namespace Water.Config
         {
             if (_luaConfigName == null)
             {
-	        	// Parses only while no cache exists, so in CSV mode Load must run before any
-	        	// GetData.
+	        	// Parses only while no cache exists.
 	        	if (_dataDic == null)
 	            {
                     _dataDic = CSVUtil.Parse<uint, WingAdvanceData>("config/WingAdvance", "k_Id");
@@ -122,7 +121,7 @@ namespace Water.Config
         {
             if (_dataDic == null)
             {
-                _dataDic = new Dictionary<uint, WingAdvanceData>();
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, WingAdvanceData>();
             }
             if (_dataDic.ContainsKey(key))
             {

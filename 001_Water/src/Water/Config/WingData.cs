@@ -155,7 +155,7 @@ public class WingData {
 	{
 		if (_dataDic == null)
 		{
-			// Does nothing once a dictionary exists, including the empty one GetData creates.
+			// Does nothing once a dictionary exists, including what GetData cached.
 			_dataDic = GameBase.Util.CSVUtil.ParseContent<uint, WingData>(content_, "k_Wing_Id");
 		}
 
@@ -166,7 +166,7 @@ public class WingData {
 	{
 		if (_dataDic == null)
 		{
-			_dataDic = new Dictionary<uint, WingData>();
+			_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, WingData>();
 		}
 
 		if (_dataDic.ContainsKey(key))

@@ -94,7 +94,7 @@ public class WorldTreeChestData {
 	{
 		if (_dataDic == null)
 		{
-			_dataDic = new Dictionary<uint, WorldTreeChestData>();
+			_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, WorldTreeChestData>();
 		}
 
 		if (_dataDic.ContainsKey(key))

@@ -146,9 +146,8 @@ namespace Water.Config
         {
             if (_dataDic == null)
             {
-                // An empty cache made here keeps the CSV parse in Load and LoadFromContent from
-                // running, since both require a null cache.
-                _dataDic = new System.Collections.Generic.Dictionary<uint, Water.Config.WorldTreeData>();
+                // Without a Lua config, the first lookup loads the CSV.
+                _dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, Water.Config.WorldTreeData>();
             }
             
             if (_dataDic.ContainsKey(key))

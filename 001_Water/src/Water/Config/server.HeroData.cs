@@ -427,13 +427,13 @@ public class HeroData
 
     /// <summary>
     /// Lookup order is cached rows, then remembered misses, then a single-entry script request in
-    /// Lua mode. In CSV mode a key not already cached returns null.
+    /// Lua mode. In CSV mode the first lookup loads the CSV, and a key not in it returns null.
     /// </summary>
     public static HeroData GetData(uint key)
     {
         if (_dataDic == null)
         {
-            _dataDic = new Dictionary<uint, HeroData>();
+            _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, HeroData>();
         }
 
         if (_dataDic.ContainsKey(key))

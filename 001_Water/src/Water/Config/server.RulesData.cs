@@ -162,7 +162,7 @@ public class RulesData
     {
         if (_dataDic == null)
         {
-            _dataDic = new Dictionary<uint, RulesData>();
+            _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, RulesData>();
         }
 
         if (_dataDic.ContainsKey(key))

@@ -103,7 +103,7 @@ public class positionData
     {
         if (_dataDic == null)
         {
-            _dataDic = new Dictionary<uint, positionData>();
+            _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, positionData>();
         }
 
         if (_dataDic.ContainsKey(key))
