@@ -755,7 +755,7 @@ public class HeroTeam
 				command = STRUCT_BR_BATTLE_CMD.E_BR_CMD.BR_USE_ITEM
 			};
 			item.argsInt.Add(1);
-			item.argsInt.Add(20010001);
+			item.argsInt.Add((int)SpecialItemID.GOLD);
 			item.argsInt.Add((int)offsetNum);
 			item.argsInt.Add(Team.TeamID);
 			item.argsInt.Add(93);

@@ -490,7 +490,7 @@ namespace Water
 
         public ReqItem GetReqGold()
         {
-            return new ReqItem(20010001, GetStarUpReqGold());
+            return new ReqItem((int)SpecialItemID.GOLD, GetStarUpReqGold());
         }
 
         /// <summary>
@@ -626,10 +626,10 @@ namespace Water
             {
                 GetAllAddExpFoods_result = new List<ReqExpItem>()
             {
-              new ReqExpItem(10503001, 1, 20010001),
-              new ReqExpItem(10503002, 1, 20010001),
-              new ReqExpItem(10503003, 1, 20010001),
-              new ReqExpItem(10503004, 1, 20010001)
+              new ReqExpItem(10503001, 1, (int)SpecialItemID.GOLD),
+              new ReqExpItem(10503002, 1, (int)SpecialItemID.GOLD),
+              new ReqExpItem(10503003, 1, (int)SpecialItemID.GOLD),
+              new ReqExpItem(10503004, 1, (int)SpecialItemID.GOLD)
             };
             }
             return GetAllAddExpFoods_result;
