@@ -166,9 +166,9 @@ public class Water_ChatMediatorWrap
 	{
 		// This is a static call with no instance on the stack, so both arguments start at index 1.
 		LuaScriptMgr.CheckArgsCount(L, 2);
-		string colorKey = LuaScriptMgr.GetLuaString(L, 1);
-		string text = LuaScriptMgr.GetLuaString(L, 2);
-		Water.BubbleChatMsgData chatBubbleMsgData = Water.ChatMediator.GetChatBubbleMsgData(colorKey, text);
+		string text = LuaScriptMgr.GetLuaString(L, 1);
+		string color16 = LuaScriptMgr.GetLuaString(L, 2);
+		Water.BubbleChatMsgData chatBubbleMsgData = Water.ChatMediator.GetChatBubbleMsgData(text, color16);
 		LuaScriptMgr.PushObject(L, chatBubbleMsgData);
 		return 1;
 	}
