@@ -108,12 +108,7 @@ public class DailyMissionTypeData
 	public static DailyMissionTypeData GetData(uint key)
     {
         if (_dataDic == null)
-        {
-            if (_luaConfigName == null && Load() == null)
-                return null;
-            if (_dataDic == null)
-                _dataDic = new Dictionary<uint, DailyMissionTypeData>();
-        }
+            _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, DailyMissionTypeData>();
 
         if (_dataDic.ContainsKey(key))
         {
