@@ -47,6 +47,18 @@ namespace Water.Tests
         }
 
         [Fact]
+        public void AViewThatAsksToHideTheJoystickHidesItUntilItTakesTheRequestBack()
+        {
+            mgr.OpenUI(UIType.MainUI, null, false);
+            BaseView view = mgr.GetSingleViewByUIType(UIType.MainUI);
+            GameJoystick.JoyStickParentGob = new GameObject("joystick");
+            view.requestHideJoystick(true);
+            Assert.False(GameJoystick.JoyStickParentGob.activeSelf);
+            view.requestHideJoystick(false);
+            Assert.True(GameJoystick.JoyStickParentGob.activeSelf);
+        }
+
+        [Fact]
         public void CloseUIDestroysAViewOrCachesItAsItsUITypeSays()
         {
             mgr.OpenUI(UIType.SellDebris_UI, null, false);

@@ -64,11 +64,14 @@ namespace Water
 		public bool IsSubUI { get; private set; }
 
 		/// <summary>
-		/// The joystick hides while a view that asked for it is shown (GameJoystick keeps that list; it
-		/// comes into the build with the battle flow, issue 14).
+		/// The joystick hides while a view that asked for it is shown (GameJoystick keeps that list).
 		/// </summary>
 		public void requestHideJoystick(bool isHide_)
 		{
+			if (isHide_)
+				GameJoystick.addHideJoystickView(this);
+			else
+				GameJoystick.removeHideJoystickView(this);
 		}
 
 		public virtual void OnGetFromCache(object param_)
