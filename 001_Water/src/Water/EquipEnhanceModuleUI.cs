@@ -30,9 +30,9 @@ namespace Water
         {
             // Role.Instance outlives this panel, so the handler must be detached here. Otherwise
             // showEffect keeps firing on a disposed view.
-            Role.Instance.equip.EquipEnhanceCompleteWithCrit -= new Action<int, int>(this.showEffect);
+            Role.Instance.equip.EquipEnhanceCompleteWithCrit -= this.showEffect;
             this._teamslotSnapShot = null;
-            // 7000 is the same guide key as 0x1b58, which InitUIView binds.
+            // 7000 is the guide key InitUIView binds.
             Guide.UnBindRectransform(7000);
             base.Dispose();
         }
@@ -48,21 +48,21 @@ namespace Water
         public override void InitUIView(object param)
         {
             base.InitUIView(param);
-            this.lvl1_txt = base.getUIComponent<TextMeshProUGUI>("lvl1_txt", null);
-            this.lvl2_txt = base.getUIComponent<TextMeshProUGUI>("lvl2_txt", null);
-            this.prop1_panel = base.getUIComponent<PropItemUI>("prop1_panel", null);
-            this.prop2_panel = base.getUIComponent<PropItemUI>("prop2_panel", null);
-            this.arrow_img = base.getUIComponent<Image>("arrow_img", null);
-            this.advgoldreq_txt = base.getUIComponent<TextMeshProUGUI>("advgoldreq_txt", null);
-            this.str5_btn = base.getUIComponent<Button>("str5_btn", null);
-            this.str_btn = base.getUIComponent<Button>("str_btn", null);
-            this.btn3_panel = base.getUIComponent<Transform>("btn3_panel", null);
-            this.max3_lbl = base.getUIComponent<Transform>("max3_lbl", null);
-            this.str5_btn.onClick.AddListener(new UnityEngine.Events.UnityAction(this.str5_btn_OnClick));
-            this.str_btn.onClick.AddListener(new UnityEngine.Events.UnityAction(this.str_btn_OnClick));
-            Role.Instance.equip.EquipEnhanceCompleteWithCrit += new Action<int, int>(this.showEffect);
-            // 0x1b58 equals 7000, the key released in Dispose.
-            Guide.BindRectransform(0x1b58, this.str_btn.transform as RectTransform);
+            this.lvl1_txt = base.getUIComponent<TextMeshProUGUI>("lvl1_txt");
+            this.lvl2_txt = base.getUIComponent<TextMeshProUGUI>("lvl2_txt");
+            this.prop1_panel = base.getUIComponent<PropItemUI>("prop1_panel");
+            this.prop2_panel = base.getUIComponent<PropItemUI>("prop2_panel");
+            this.arrow_img = base.getUIComponent<Image>("arrow_img");
+            this.advgoldreq_txt = base.getUIComponent<TextMeshProUGUI>("advgoldreq_txt");
+            this.str5_btn = base.getUIComponent<Button>("str5_btn");
+            this.str_btn = base.getUIComponent<Button>("str_btn");
+            this.btn3_panel = base.getUIComponent<Transform>("btn3_panel");
+            this.max3_lbl = base.getUIComponent<Transform>("max3_lbl");
+            this.str5_btn.onClick.AddListener(this.str5_btn_OnClick);
+            this.str_btn.onClick.AddListener(this.str_btn_OnClick);
+            Role.Instance.equip.EquipEnhanceCompleteWithCrit += this.showEffect;
+            // 7000 is the key released in Dispose.
+            Guide.BindRectransform(7000, this.str_btn.transform as RectTransform);
         }
 
         /// <summary>
