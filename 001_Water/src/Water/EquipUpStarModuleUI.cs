@@ -54,13 +54,10 @@ namespace Water
             // Ends any automatic run and restores the buttons before the handlers are detached.
             this.stop_btn_OnClick();
             EquipsMediator equip = Role.Instance.equip;
-            // This is a delegate field, not an event, so it is detached by hand. Removal matches
-            // on target and method, so a new wrapper instance still finds the one added in
-            // InitUIView.
-            equip.EquipUpStarCompleteWithSuccAndStars = (UnityAction<bool, int, int>) Delegate.Remove((Delegate) equip.EquipUpStarCompleteWithSuccAndStars, new UnityAction<bool, int, int>(this.ShowEffect));
-            this._esd.starModule.targetStarChanged -= new Action(this.refreshAutoStarNum);
-            SingletonFactory<EventManager>.Instance.RemoveEventListener("equipStarCompleted", new Action(this.waitUntilEffectDone));
-            Guide.UnBindRectransform(0x1b5a);
+            equip.EquipUpStarCompleteWithSuccAndStars -= this.ShowEffect;
+            this._esd.starModule.targetStarChanged -= this.refreshAutoStarNum;
+            SingletonFactory<EventManager>.Instance.RemoveEventListener("equipStarCompleted", this.waitUntilEffectDone);
+            Guide.UnBindRectransform(7002);
             base.Dispose();
         }
 
@@ -116,44 +113,44 @@ namespace Water
         public override void InitUIView(object obj)
         {
             base.InitUIView(obj);
-            this.nextstar_panel = base.addVirtualUIComponent<StarBar>("nextstar_panel", null);
-            this.prop_panel = base.getUIComponent<PropItemUI>("prop_panel", null);
-            this.prop2_panel = base.getUIComponent<PropItemUI>("prop2_panel", null);
-            this.succrate_txt = base.getUIComponent<TextMeshProUGUI>("succrate_txt", null);
-            this.reqItem_panel = base.getUIComponent<BaseList>("reqItem_panel", null);
-            this.skill_txt = base.getUIComponent<TextMeshProUGUI>("skill_txt", null);
-            this.upstargoldreq_txt = base.getUIComponent<TextMeshProUGUI>("upstargoldreq_txt", null);
-            this.autoset_txt = base.getUIComponent<TextMeshProUGUI>("autoset_txt", null);
-            this.star_panel = base.getUIComponent<StarAndLevelBar>("target_star_panel", null);
+            this.nextstar_panel = base.addVirtualUIComponent<StarBar>("nextstar_panel");
+            this.prop_panel = base.getUIComponent<PropItemUI>("prop_panel");
+            this.prop2_panel = base.getUIComponent<PropItemUI>("prop2_panel");
+            this.succrate_txt = base.getUIComponent<TextMeshProUGUI>("succrate_txt");
+            this.reqItem_panel = base.getUIComponent<BaseList>("reqItem_panel");
+            this.skill_txt = base.getUIComponent<TextMeshProUGUI>("skill_txt");
+            this.upstargoldreq_txt = base.getUIComponent<TextMeshProUGUI>("upstargoldreq_txt");
+            this.autoset_txt = base.getUIComponent<TextMeshProUGUI>("autoset_txt");
+            this.star_panel = base.getUIComponent<StarAndLevelBar>("target_star_panel");
             // ShowEffect depends on this FSM exposing the variables "upordown", "StarPos" and
             // "StarImg" and the event "StarGo".
             this.fsm = base.transform.GetChild(0).GetComponent<PlayMakerFSM>();
-            this.upgrade_txt = base.getUIComponent<TextMeshProUGUI>("upgrade_txt", null);
-            this.pick_tgl = base.getUIComponent<Toggle>("pick_tgl", null);
+            this.upgrade_txt = base.getUIComponent<TextMeshProUGUI>("upgrade_txt");
+            this.pick_tgl = base.getUIComponent<Toggle>("pick_tgl");
             // Toggling the protective item rebuilds the required list so that the item is added or
             // removed.
             this.pick_tgl.onValueChanged.AddListener((isOn) => this.refreshReqItem(this._esd));
-            this.upstar_btn = base.getUIComponent<Button>("upstar_btn", null);
-            this.upstar2_btn = base.getUIComponent<Button>("upstar2_btn", null);
-            this.set_btn = base.getUIComponent<Button>("set_btn", null);
-            this.stop_btn = base.getUIComponent<Button>("stop_btn", null);
-            this.btn2_panel = base.getUIComponent<Transform>("btn2_panel", null);
-            this.max2_lbl = base.getUIComponent<Transform>("max2_lbl", null);
-            this.arrow_img = base.getUIComponent<Image>("arrow_img", null);
+            this.upstar_btn = base.getUIComponent<Button>("upstar_btn");
+            this.upstar2_btn = base.getUIComponent<Button>("upstar2_btn");
+            this.set_btn = base.getUIComponent<Button>("set_btn");
+            this.stop_btn = base.getUIComponent<Button>("stop_btn");
+            this.btn2_panel = base.getUIComponent<Transform>("btn2_panel");
+            this.max2_lbl = base.getUIComponent<Transform>("max2_lbl");
+            this.arrow_img = base.getUIComponent<Image>("arrow_img");
             // Sets _esd, which the following lines dereference, so it must run first.
             this.RefreshChangeHeroAndLoad(Role.Instance.equip.GetEquipServerDataByUid(Role.Instance.equip.ShowUid));
             this.nextstar_panel.ShowStar(this._esd.star);
-            this._esd.starModule.targetStarChanged += new Action(this.refreshAutoStarNum);
+            this._esd.starModule.targetStarChanged += this.refreshAutoStarNum;
             EquipsMediator equip = Role.Instance.equip;
-            equip.EquipUpStarCompleteWithSuccAndStars = (UnityAction<bool, int, int>) Delegate.Combine((Delegate) equip.EquipUpStarCompleteWithSuccAndStars, new UnityAction<bool, int, int>(this.ShowEffect));
+            equip.EquipUpStarCompleteWithSuccAndStars += this.ShowEffect;
             this.reqItem_panel.SetListInit(typeof(ReqListItem), this.reqItem_panel.transform.GetChild(0));
-            this.upstar_btn.onClick.AddListener(new UnityAction(this.upstar_btn_OnClick));
-            this.upstar2_btn.onClick.AddListener(new UnityAction(this.upstar2_btn_OnClick));
-            this.set_btn.onClick.AddListener(new UnityAction(this.set_btn_OnClick));
-            this.stop_btn.onClick.AddListener(new UnityAction(this.stop_btn_OnClick));
+            this.upstar_btn.onClick.AddListener(this.upstar_btn_OnClick);
+            this.upstar2_btn.onClick.AddListener(this.upstar2_btn_OnClick);
+            this.set_btn.onClick.AddListener(this.set_btn_OnClick);
+            this.stop_btn.onClick.AddListener(this.stop_btn_OnClick);
             this._esd.starModule.targetStars = this._esd.nextStar;
-            SingletonFactory<EventManager>.Instance.AddEventListener("equipStarCompleted", new Action(this.waitUntilEffectDone));
-            Guide.BindRectransform(0x1b5a, this.upstar_btn.transform as RectTransform);
+            SingletonFactory<EventManager>.Instance.AddEventListener("equipStarCompleted", this.waitUntilEffectDone);
+            Guide.BindRectransform(7002, this.upstar_btn.transform as RectTransform);
         }
 
         public void refreshAutoStarNum()
@@ -260,8 +257,8 @@ namespace Water
         {
             if (this._esd != null)
             {
-                this._esd.starModule.targetStarChanged -= new Action(this.refreshAutoStarNum);
-                esd.starModule.targetStarChanged += new Action(this.refreshAutoStarNum);
+                this._esd.starModule.targetStarChanged -= this.refreshAutoStarNum;
+                esd.starModule.targetStarChanged += this.refreshAutoStarNum;
             }
             this._esd = esd;
             this.refreshProtectedItemNote(this._esd);
@@ -286,17 +283,17 @@ namespace Water
         {
             // upordown is 1 on success and 2 on failure. StarImg gets a new sprite only on
             // success.
-            HutongGames.PlayMaker.FsmInt fsmInt = this.fsm.Fsm.Variables.GetFsmInt("upordown");
-            HutongGames.PlayMaker.FsmInt pos = this.fsm.Fsm.Variables.GetFsmInt("StarPos");
-            HutongGames.PlayMaker.FsmObject obj2 = this.fsm.Fsm.Variables.GetFsmObject("StarImg");
+            FsmInt upordown = this.fsm.Fsm.Variables.GetFsmInt("upordown");
+            FsmInt pos = this.fsm.Fsm.Variables.GetFsmInt("StarPos");
+            FsmObject starImg = this.fsm.Fsm.Variables.GetFsmObject("StarImg");
             if (succ)
             {
-                obj2.Value = this.GetSpriteByStarLv(stars);
-                fsmInt.Value = 1;
+                starImg.Value = this.GetSpriteByStarLv(stars);
+                upordown.Value = 1;
             }
             else
             {
-                fsmInt.Value = 2;
+                upordown.Value = 2;
             }
             // StarPos comes from the position within a group of five. Examples: success at 7 gives
             // 2, failure at 7 gives 3, 10 gives 5, success at 6 gives 6, success at 1 gives 1. On
@@ -335,11 +332,11 @@ namespace Water
             SingletonFactory<UIManager>.Instance.SetGriphicsGrey(this.upstar2_btn.targetGraphic, true);
             if (succ)
             {
-                ArtFontEffectUIView.OpenAndShowArtFontEffectUIView(EArtFontEffectKind.shengxingchenggong, new object[0]);
+                ArtFontEffectUIView.OpenAndShowArtFontEffectUIView(EArtFontEffectKind.shengxingchenggong);
             }
             else
             {
-                ArtFontEffectUIView.OpenAndShowArtFontEffectUIView(EArtFontEffectKind.shengxingshibai, new object[0]);
+                ArtFontEffectUIView.OpenAndShowArtFontEffectUIView(EArtFontEffectKind.shengxingshibai);
             }
         }
 
@@ -454,7 +451,7 @@ namespace Water
             this.stop_btn.Visible(this.isUntilSucc);
             this.upstar2_btn.Visible(!this.isUntilSucc);
             // The Canvas is created once with override sorting, so the stop button can draw above
-            // other UI. Its sorting order is 1000 (0x3e8) during a run and 10 otherwise.
+            // other UI. Its sorting order is 1000 during a run and 10 otherwise.
             if (this.stop_btn_Canvas == null)
             {
                 this.stop_btn_Canvas = this.stop_btn.gameObject.AddComponent<Canvas>();
@@ -464,7 +461,7 @@ namespace Water
             }
             if (this.isUntilSucc)
             {
-                this.stop_btn_Canvas.sortingOrder = 0x3e8;
+                this.stop_btn_Canvas.sortingOrder = 1000;
             }
             else
             {

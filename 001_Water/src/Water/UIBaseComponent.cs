@@ -20,14 +20,6 @@ namespace Water
 			set { gameObject.SetActive(value); }
 		}
 
-		/// <summary>
-		/// The form the equipment panels call: every caller passes null as the second argument.
-		/// </summary>
-		public T getUIComponent<T>(string name, object param_)
-		{
-			return getUIComponent<T>(name);
-		}
-
 		protected virtual void Awake()
 		{
 			AwakeInit();
