@@ -345,11 +345,8 @@ namespace Water.Config
 	    /// mode only). In CSV mode a miss returns null and is not recorded.
 	    /// </summary>
 	    public static AwakeData GetData(uint key) {
-	        if (_dataDic == null && _luaConfigName == null) {
-	            Load();
-	        }
 	        if (_dataDic == null) {
-	            _dataDic = new Dictionary<uint, AwakeData>();
+	            _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, AwakeData>();
 	        }
 	        if (_dataDic.ContainsKey(key)) {
 	            return _dataDic[key];

@@ -113,13 +113,9 @@ public class HallowsAdvanceCostData {
 
 	public static HallowsAdvanceCostData GetData(uint key)
 	{
-		if (_dataDic == null && _luaConfigName == null)
-		{
-			Load();
-		}
 		if (_dataDic == null)
 		{
-			_dataDic = new Dictionary<uint, HallowsAdvanceCostData>();
+			_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, HallowsAdvanceCostData>();
 		}
 
 		if (_dataDic.ContainsKey(key))

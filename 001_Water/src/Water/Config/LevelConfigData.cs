@@ -315,13 +315,9 @@ namespace Water.Config
         {
             // In CSV mode a null cache is filled by Load here. In script mode an empty cache is
             // created and rows are fetched one by one.
-            if (_dataDic == null && _luaConfigName == null)
-            {
-                Load();
-            }
             if (_dataDic == null)
             {
-                _dataDic = new System.Collections.Generic.Dictionary<uint, Water.Config.LevelConfigData>();
+                _dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, Water.Config.LevelConfigData>();
             }
             
             if (_dataDic.ContainsKey(key))

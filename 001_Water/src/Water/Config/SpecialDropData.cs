@@ -126,10 +126,8 @@ public class SpecialDropData
 
 	public static SpecialDropData GetData(uint key)
     {
-        if (_dataDic == null && _luaConfigName == null)
-            Load();
         if (_dataDic == null)
-            _dataDic = new Dictionary<uint, SpecialDropData>();
+            _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, SpecialDropData>();
 
         if (_dataDic.ContainsKey(key))
         {

@@ -285,13 +285,9 @@ namespace Water.Config
 		{
 			// Without a Lua config the CSV is loaded first; otherwise created empty so the lookups
 			// below never see null.
-			if(_dataDic == null && _luaConfigName == null)
-			{
-				Load();
-			}
 			if(_dataDic == null)
 			{
-				_dataDic = new Dictionary<uint, StageData>();
+				_dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, StageData>();
 			}
 			
 			if(_dataDic.ContainsKey(key))

@@ -99,8 +99,7 @@ namespace Water.Config
 
         public static UnionCampData GetData(uint key)
         {
-            if (_dataDic == null && _luaConfigName == null) Load();
-            if (_dataDic == null) _dataDic = new Dictionary<uint, UnionCampData>();
+            if (_dataDic == null) _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, UnionCampData>();
 
             if (_dataDic.ContainsKey(key))
             {

@@ -115,14 +115,7 @@ namespace Water.Config
             // created and filled entry by entry.
             if (null == _dataDic)
             {
-                if (null == _luaConfigName)
-                {
-                    Load();
-                }
-                else
-                {
-                    _dataDic = new Dictionary<uint, UnionDonateData>();
-                }
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, UnionDonateData>();
             }
             if (_dataDic.ContainsKey(key))
             {

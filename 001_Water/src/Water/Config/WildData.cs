@@ -274,13 +274,9 @@ namespace Water.Config
         
         public static WildData GetData(uint key)
         {
-            if (_dataDic == null && _luaConfigName == null)
-            {
-                Load();
-            }
             if (_dataDic == null)
             {
-                _dataDic = new System.Collections.Generic.Dictionary<uint, Water.Config.WildData>();
+                _dataDic = _luaConfigName == null ? Load() : new System.Collections.Generic.Dictionary<uint, Water.Config.WildData>();
             }
             
             if (_dataDic.ContainsKey(key))

@@ -143,14 +143,7 @@ namespace Water.Config {
         {
             if (_dataDic == null)
             {
-                if (_luaConfigName == null)
-                {
-                    Load();
-                }
-                else
-                {
-                    _dataDic = new Dictionary<uint, WildMissionReqBoxData>();
-                }
+                _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, WildMissionReqBoxData>();
             }
             if (_dataDic.ContainsKey(key))
             {

@@ -127,14 +127,7 @@ public class LuxurySigninData
     {
         if (_dataDic == null)
         {
-            if (_luaConfigName == null)
-            {
-                Load();
-            }
-            else
-            {
-                _dataDic = new Dictionary<uint, LuxurySigninData>();
-            }
+            _dataDic = _luaConfigName == null ? Load() : new Dictionary<uint, LuxurySigninData>();
         }
 
         if (_dataDic.ContainsKey(key))
