@@ -169,15 +169,7 @@ namespace Water
 
             // Under 1 unit horizontally, nothing starts and IsRunning keeps its value; a walk under
             // way takes the new point.
-            if (Vector2.Distance(v2, tv2) < 1)
-            {
-                if (_isPathFinding)
-                {
-                    _targetPos = pos;
-                    _navAgent.destination = _targetPos;
-                }
-                return;
-            }
+            if (Vector2.Distance(v2, tv2) < 1 && !_isPathFinding) return;
 
             _targetPos = pos;
             _navAgent.enabled = true;
