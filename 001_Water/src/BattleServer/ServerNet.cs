@@ -115,7 +115,9 @@ namespace BattleServer
                     BinaryReader hreader = new BinaryReader(new MemoryStream(_header));
                     int packageLength = hreader.ReadInt32();
 
-                    if (packageLength < ProtocolConf.PACKGE_LEN + sizeof(uint) || packageLength < ProtocolConf.PROTOCOL_HEAD_LENGTH)
+                    // A package longer than one receive buffer is refused, so that no header can
+                    // make the session buffer without end.
+                    if (packageLength < ProtocolConf.PACKGE_LEN + sizeof(uint) || packageLength < ProtocolConf.PROTOCOL_HEAD_LENGTH || packageLength > ConnSession.BufferSize)
                     {
                         hreader.Close();
                         UnityEngine.Debug.LogErrorFormat("[NET] session[{0}] closed with invalid package length {1}", session.sessionId, packageLength);
@@ -149,7 +151,17 @@ namespace BattleServer
                             }
                             else
                             {
-                                item.Protocol = ProtoBuf.Serializer.NonGeneric.Deserialize(type, ms) as IExtensible;
+                                try
+                                {
+                                    item.Protocol = ProtoBuf.Serializer.NonGeneric.Deserialize(type, ms) as IExtensible;
+                                }
+                                catch (Exception ex)
+                                {
+                                    hreader.Close();
+                                    UnityEngine.Debug.LogErrorFormat("[NET] session[{0}] closed with bad protocol {1}:{2}", session.sessionId, item.ProtocolId, ex.Message);
+                                    session.closeFlag = true;
+                                    return;
+                                }
                             }
                         }
                         lock (session.recvQueue)
