@@ -176,8 +176,9 @@ public class BattleFlowTests : System.IDisposable
         host.Hp = 40;
         Assert.False(filter.Filter(EventArgs(host, target, false), "SOL_AFTER_SKILL"));
         Assert.True(filter.Filter(EventArgs(host, target, true), "SOL_AFTER_SKILL"));
-        // the target-HP conditions compare the other way round from the self ones, as written
-        Assert.True(new BattleEventFilter("10:5000").Filter(EventArgs(host, target, false), "SOL_AFTER_SKILL"));
+        // target HP (20%) above 50% fails, below 50% holds
+        Assert.False(new BattleEventFilter("10:5000").Filter(EventArgs(host, target, false), "SOL_AFTER_SKILL"));
+        Assert.True(new BattleEventFilter("11:5000").Filter(EventArgs(host, target, false), "SOL_AFTER_SKILL"));
         Assert.True(new BattleEventFilter("12:0:9|9:5000").Filter(EventArgs(host, target, false), "SOL_AFTER_SKILL"));
         Assert.False(new BattleEventFilter("12:0:9").Filter(EventArgs(host, target, false), "SOL_AFTER_SKILL"));
 

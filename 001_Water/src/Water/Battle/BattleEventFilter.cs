@@ -183,9 +183,9 @@ namespace Water.Battle
 				// 拥有者血量小于某个血量%
 				return CompareHp(args, getHost(id), "<", cond.args[0]);
 			case EBattleConditionKey.TargetHpGt:
-				return CompareHp(args, getTarget(id), "<", cond.args[0]);
-			case EBattleConditionKey.TargetHpLt:
 				return CompareHp(args, getTarget(id), ">", cond.args[0]);
+			case EBattleConditionKey.TargetHpLt:
+				return CompareHp(args, getTarget(id), "<", cond.args[0]);
 			case EBattleConditionKey.TargetHasBuff:
 				// 敌人拥有某类型的状态
 				return CompareHasBuff(cond, args, EBattleEventArgKey.Target);
