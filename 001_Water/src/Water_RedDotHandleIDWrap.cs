@@ -861,7 +861,7 @@ public class Water_RedDotHandleIDWrap
 	[MonoPInvokeCallback(typeof(LuaCSFunction))]
 	static int get_WorldTree_GatherCanGetReward(IntPtr L)
 	{
-		LuaScriptMgr.Push(L, 53000003);
+		LuaScriptMgr.Push(L, 53000007);
 		return 1;
 	}
 

@@ -135,6 +135,12 @@ namespace Water.Tests
 
                 mgr.DoString("canUp = false; Water.RedDotReminderHandle.MarkRedDotStateDirty(33000004, 7)");
                 Assert.False(tab.Find(RedDotReminderHandle.RedDotGameObjectName).gameObject.activeSelf);
+
+                // each world tree dot keeps its own condition
+                Assert.Equal(false, mgr.DoString(@"local H, ID = Water.RedDotReminderHandle, Water.RedDotHandleID
+                    H.SetRedDotStateCallbackLua(ID.WorldTree_GatherCanUp, 0, function(state) return false end)
+                    H.SetRedDotStateCallbackLua(ID.WorldTree_GatherCanGetReward, 0, function(state) return true end)
+                    return H.GetRedDotStateValue(ID.WorldTree_GatherCanUp, 0)")[0]);
             }
             finally
             {

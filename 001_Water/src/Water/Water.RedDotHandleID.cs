@@ -99,7 +99,7 @@ namespace Water
 		public const int WorldTree_OutPutGoldReachedTheLimit = 53000001;
 		public const int WorldTree_CanAdv = 53000002;
 		public const int WorldTree_GatherCanUp = 53000003;
-		public const int WorldTree_GatherCanGetReward = 53000003;
+		public const int WorldTree_GatherCanGetReward = 53000007;
 		public const int WorldTree_HightBoxReward = 53000004;
 		public const int WorldTree_GatherCanUnLock = 53000005;
 		public const int WorldTree_CanGrowUp = 53000006;
