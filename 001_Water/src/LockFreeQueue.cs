@@ -48,8 +48,9 @@ public class LockFreeQueue<T>
         }
 
         // Head and tail only grow, and the slot is the index modulo capacity, so tail 70 with
-        // capacity 64 writes slot 6.
-        int n = tail % capacity;
+        // capacity 64 writes slot 6. Past int.MaxValue the counters wrap negative; read unsigned,
+        // the slot stays in range, and runs on without a jump when capacity is a power of two.
+        int n = (int)((uint)tail % (uint)capacity);
         items[n] = item;
         ++tail;
     }
@@ -62,7 +63,7 @@ public class LockFreeQueue<T>
             return default(T);
         }
 
-        int n = head % capacity;
+        int n = (int)((uint)head % (uint)capacity);
         T result = items[n];
         ++head;
         return result;

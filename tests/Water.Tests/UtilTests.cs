@@ -82,6 +82,13 @@ public class UtilTests
 
         Assert.Equal(Enumerable.Range(1, n), got);
         Assert.Equal(0, queue.Dequeue());
+
+        // after about two billion items the counters pass int.MaxValue, and the queue goes on
+        queue.head = queue.tail = int.MaxValue;
+        queue.Enqueue(1);
+        queue.Enqueue(2);
+        queue.Enqueue(3);
+        Assert.Equal(new[] { 1, 2, 3 }, new[] { queue.Dequeue(), queue.Dequeue(), queue.Dequeue() });
     }
 
     [Fact]
